@@ -1,0 +1,1216 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Threading;
+using System.Security.Permissions;
+using System.Net;
+using System.Net.Sockets;
+using BaseDevice.Bases;
+using BaseDevice.Connector;
+using DTV.Global;
+using pelrerel5004M.Classes;
+using NetFwTypeLib;
+using GUI_Lib;
+using System.Drawing.Imaging;
+
+
+namespace pelrerel5004M.Forms
+{
+	public partial class FormMX5004MMain : FormBase
+	{
+		 private void RESYUV420_Click(object sender, System.EventArgs e)
+		        {
+            bool bRet = false;
+            byte bVal = 0;
+            if (RESYUV420.Checked)
+            {
+                bVal = 1;
+            }
+            else
+            {
+                bVal = 0;
+            }
+			if(!GUICommandStart())
+			{
+				return;
+			}
+            bRet = DevCtrl.Set4k2k420(bVal);
+			GUICommandEnd(bRet);
+
+		}
+		
+		private void GetASSCCode_Click(object sender, System.EventArgs e)
+		{
+            bool bRet = false;
+            string assCode = "";
+            byte[] ASSCCode = new byte[6];
+            DevCtrl.Connector.SetPortReadTimeout(8000);
+            if (!GUICommandStart())
+            {
+                DevCtrl.Connector.SetPortReadTimeout(1000);
+                return;
+			}
+            bRet = DevCtrl.GetASSCCodeFromEagleyes(ref ASSCCode);
+            if (bRet)
+            {
+                assCode = System.Text.Encoding.Default.GetString(ASSCCode, 0, 6);
+                Text_CloudAssCode.Text = assCode;
+            }
+            else
+            {
+                MessageBox.Show("Get association code failed!");
+            }
+            GUICommandEnd(true);
+            DevCtrl.Connector.SetPortReadTimeout(1000);
+        }
+        
+		private void ConnectCloud_Click(object sender, System.EventArgs e)
+		{
+            bool bRet = false;
+            if (!GUICommandStart())
+            {
+                return;
+            }
+            bRet = DevCtrl.RunCloudNormalMode();
+            GUICommandEnd(bRet);
+        }
+
+		private void buttonEDIDLearn2_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+            byte bVal=0;
+            switch (comboBoxEDIDLearnChannel.SelectedIndex)
+            {
+                case 0:
+                    bVal = 1;
+                    break;
+                case 1:
+                    bVal = (byte)2;
+                    break;
+                case 2:
+                    bVal = (byte)4;
+                    break;
+                case 3:
+                    bVal = (byte)8;
+                    break;
+                case 4:
+                    bVal = (byte)0xF;
+                    break;
+            }
+            if (!GUICommandStart())
+			{
+				return;
+			}
+	
+			bRet = DevCtrl.SetInputEDIDLearningFromDisplay(bVal);
+
+			GUICommandEnd(bRet);
+			if(!bRet)		//error handle
+			{
+				DialogResult drSave = MessageBox.Show(@"EDID learning failed! Would you want to try again.", "Warning Message", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+				while (drSave == DialogResult.Yes)
+				{
+					if(!GUICommandStart())
+					{
+						return;
+					}
+	
+					bRet = DevCtrl.SetInputEDIDLearningFromDisplay(bVal);
+
+					GUICommandEnd(bRet);
+					if (bRet)
+					{
+						break;
+					}
+					drSave = MessageBox.Show(@"EDID learning failed! Would you want to try again.", "Warning Message", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+				}
+			}
+
+		}
+
+		private void SwitchMode_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = (byte)SwitchMode.SelectedIndex;
+			if(!GUICommandStart())
+			{
+				return;
+			}
+	
+			bRet = DevCtrl.SetSwitchMode(bVal);
+
+			if(bRet)
+			{
+				DevCtrl.SystemCtrl1 = bVal;
+                UpdateWipeModeGUI();
+            }
+
+			GUICommandEnd(bRet);
+		}
+
+        private void FileIn_Click(object sender, System.EventArgs e)
+        {
+            OpenFileDialog FileOpen = new OpenFileDialog();
+            FileOpen.Filter = "BMP(*.bmp)|*.bmp|JPEG(*.jpg,*.jpeg)|*.jpg|AllFile(*.*)|*.*";
+            FileOpen.Title = "Select BMP Picture";
+            FileOpen.RestoreDirectory = true;
+            FileOpen.FilterIndex = 1;
+            if (FileOpen.ShowDialog() == DialogResult.OK)
+            {
+                ImageForm f1 = new ImageForm(FileOpen.FileName);
+                PIC5.Image = f1.image;
+                PIC5.Refresh();
+                SplashBmpChange = true;
+            }
+
+        }
+
+        private void SplashProcess_Click(object sender, System.EventArgs e)
+        {
+            int i, j, m;
+            if (SplashBmpChange)
+            {
+                if (MyColorPalette_Splash != null)
+                {
+                    MyColorPalette_Splash = null;
+                }
+                MyColorPalette_Splash = new byte[256 * 3];
+
+                if (MyColorMap_Splash != null)
+                {
+                    MyColorMap_Splash = null;
+                }
+                MyColorMap_Splash = new Int32[256, 256, 256];
+                for (i = 0; i < 256; i++)
+                {
+                    for (j = 0; j < 256; j++)
+                    {
+                        for (m = 0; m < 256; m++)
+                        {
+                            MyColorMap_Splash[i, j, m] = -1;
+                        }
+                    }
+                }
+                ColorPaletteNum_Splash = 0;
+                if (ColorPaletteData_Splash != null)
+                {
+                    ColorPaletteData_Splash = null;
+                }
+                ColorPaletteData_Splash = new Color[256];
+
+                if (Splash_Progress() == false)
+                {
+                    MessageBox.Show("Color over 256!");
+                    return;
+                }
+                MessageBox.Show("Color" + ColorPaletteNum_Splash.ToString());
+                SplashBmpChange = false;
+            }
+            uint W = uint.Parse(ImageWidth.Text);
+            if (W % 128 != 0)
+            {
+                MessageBox.Show("The image width must be the multiple of 128.");
+                return;
+            }
+            BG_Index = BackGroundSel.SelectedIndex + 1;
+            Thread OSD_Thread_Splash = new Thread(new ThreadStart(WritingOSDSplash));
+            OSD_Thread_Splash.Start();
+
+        }
+
+        private bool Splash_Progress()
+        {
+            Bitmap pic = new Bitmap(PIC5.Image);
+            int h = pic.Height;
+            int w = pic.Width;
+            if (OSDSplashData1D != null)
+            {
+                OSDSplashData1D=null;
+            }
+            ImageWidth.Text = w.ToString();
+            ImageHeight.Text = h.ToString();
+            IMG_Width = (uint)w;
+            IMG_Height = (uint)h;
+            OSDSplashData1D = new Byte[w * h];
+            SplashDataLen = (uint)(w * h);
+            for (int i = 0; i < h; i++)
+            {
+                for (int j = 0; j < w; j++)
+                {
+                    Color cl = pic.GetPixel(j, i);
+                    byte uR = cl.R;
+                    byte uG = cl.G;
+                    byte uB = cl.B;
+                    if (MyColorMap_Splash[uR, uG, uB] == -1)
+                    {
+                        if (ColorPaletteNum_Splash > 255)
+                        {
+                            return false;
+                        }
+                        MyColorMap_Splash[uR, uG, uB] = (int)ColorPaletteNum_Splash;
+                        ColorPaletteData_Splash[ColorPaletteNum_Splash] = cl;
+                        ColorPaletteNum_Splash++;
+                    }
+                    OSDSplashData1D[j+i*w] = (byte)MyColorMap_Splash[uR, uG, uB];
+                }
+
+            }
+
+            Color Black = Color.FromArgb(0, 0, 0);
+            for (int c = 0; c < 256; c++)
+            {
+                if (c > ColorPaletteNum_Splash)
+                {
+                    ColorPaletteData_Splash[ColorPaletteNum_Splash] = Black;
+                }
+                MyColorPalette[c * 3] = ColorPaletteData_Splash[c].R;
+                MyColorPalette[c * 3 + 1] = ColorPaletteData_Splash[c].G;
+                MyColorPalette[c * 3 + 2] = ColorPaletteData_Splash[c].B;
+
+
+            }
+            pic.Dispose();
+            return true;
+
+
+
+        }
+
+
+
+        public static void NetFwDelApps(String executablePath)
+        {
+            Type tNetFwMgr;
+            INetFwMgr fwMgr;
+
+            tNetFwMgr = Type.GetTypeFromProgID("HNetCfg.FwMgr");
+            fwMgr = (INetFwMgr)Activator.CreateInstance(tNetFwMgr);
+            fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications.Remove(executablePath);
+
+        }
+
+        public static void NetFwAddApps(String name, String executablePath)
+        {
+
+
+            Type tNetFwMgr;
+            INetFwMgr fwMgr;
+
+            tNetFwMgr = Type.GetTypeFromProgID("HNetCfg.FwMgr");
+
+            fwMgr = (INetFwMgr)Activator.CreateInstance(tNetFwMgr);
+
+            Type tNetFwAuthApp = Type.GetTypeFromProgID("HNetCfg.FwAuthorizedApplication");
+            INetFwAuthorizedApplication myFire = (INetFwAuthorizedApplication)Activator.CreateInstance(tNetFwAuthApp);
+
+
+            myFire.Name = name;
+            myFire.ProcessImageFileName = executablePath;
+            myFire.Enabled = true;
+
+            fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications.Add(myFire);
+
+
+            //check added or not 
+            bool AppExists = false;
+            foreach (INetFwAuthorizedApplication oAuthApp in fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications)
+            {
+                if (myFire == oAuthApp)
+                {
+                    AppExists = true;
+                    break;
+
+                }
+            }
+            if (!AppExists)
+            {
+                //if failed to add,try again.
+                fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications.Add(myFire);
+            }
+
+        }
+
+
+        public void WritingOSDSplash()
+        {
+
+            Cursor.Current = Cursors.WaitCursor;
+            uint W = uint.Parse(ImageWidth.Text);
+            uint H = uint.Parse(ImageHeight.Text);
+            uint i;
+
+            if (DevCtrl.Connector.ConnectorSel == 0)
+            {
+                if (OSD_SetImageSize(W, H) == false)
+                {
+                    SetStatusInfo("Erase failed");
+                    return;
+                }
+                else
+                {
+                    SetStatusInfo("Erase Done");
+                }
+                SetStatusInfo("Write pallete...");
+                if (WriteDataBlock_Palette() == false)
+                {
+                    SetStatusInfo("Write pallete failed");
+                    return;
+                }
+                else
+                {
+                    SetStatusInfo("Write pallete completed");
+                }
+                SetStatusInfo("Write OSD BG...");
+                if (WriteDataBlock_BMP() == false)
+                {
+                    SetStatusInfo("Write data failed");
+                    return;
+                }
+                else
+                {
+                    SetStatusInfo("Write OSD BG completed");
+                }
+
+            }
+            else
+            {
+                IPAddress IP = IPAddress.Parse(DevCtrl.Connector.IPAddress);
+                byte[] bIPAddress = IP.GetAddressBytes();
+                long Address = 0;
+                Address = bIPAddress[0];
+                long temp = bIPAddress[1];
+                Address += temp << 8;
+                temp = bIPAddress[2];
+                Address += temp << 16;
+                temp = bIPAddress[3];
+                Address += temp << 24;
+
+                byte[] myReadBuffer = new byte[1024];
+
+                IPEndPoint m_ServerEndpoint = new IPEndPoint(Address, 54321);
+                bool ACK_Sta = false;
+
+                byte[] recvByteBuff = new byte[2];
+                IPEndPoint m_ReceivingIPEndpoint =
+                new IPEndPoint(IPAddress.Any, 54321);
+                Socket m_SendingSocket =
+                new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+
+                m_SendingSocket.Bind(m_ReceivingIPEndpoint);
+
+                IPEndPoint tempRemoteEP = new IPEndPoint(IPAddress.Any, 0);
+                EndPoint RemoteEP = (EndPoint)tempRemoteEP;
+                int ErrorCount = 0;
+                int recvByteCount = 0;
+
+                Socket m_WriteSocket =
+                new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+
+                m_SendingSocket.ReceiveTimeout = 50;
+                myReadBuffer[0] = 0x08;
+                myReadBuffer[1] = 0x80;	//write to splash block
+                myReadBuffer[2] = (byte)(BG_Index - 1);
+                myReadBuffer[3] = (byte)((W >> 8) & 0xFF);
+                myReadBuffer[4] = (byte)(W & 0xFF);
+                myReadBuffer[5] = (byte)((H >> 8) & 0xFF);
+                myReadBuffer[6] = (byte)(H & 0xFF);
+                myReadBuffer[7] = 0x4B;
+
+                m_WriteSocket.SendTo(myReadBuffer, 8, SocketFlags.None, m_ServerEndpoint);
+                do
+                {
+                    ErrorCount++;
+                    recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                    Thread.Sleep(1);
+                } while (recvByteCount <= 0);
+                if (recvByteBuff[0] != 0xAA)
+                {
+                    SetStatusInfo("Error ACK");
+
+                    m_WriteSocket.Close();
+                    m_SendingSocket.Close();
+                    return;
+                }
+                //Erase the flash
+                myReadBuffer[0] = 0x03;
+                myReadBuffer[1] = 0x81;
+                myReadBuffer[2] = 0x84;		//erase command
+                SetStatusInfo("Erase the flash...");
+                do
+                {
+                    m_WriteSocket.SendTo(myReadBuffer, 3, SocketFlags.None, m_ServerEndpoint);
+
+                    for (ErrorCount = 0; ErrorCount < 100; ErrorCount++)
+                    {
+                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        Thread.Sleep(1);
+                        if (recvByteCount > 0)
+                        {
+                            if (recvByteBuff[0] == 0xDD)		//DD means erase OK
+                            {
+                                ACK_Sta = true;
+                                break;
+                            }
+                            else if (recvByteBuff[0] == 0xEE) 		//EE means CRC error. 
+                            {
+                                break;
+                            }
+                        }
+                    }
+                    Thread.Sleep(1000);
+                } while (!ACK_Sta);
+
+                if (recvByteBuff[0] == 0xDD)
+                {
+                    SetStatusInfo("Erase Done...");
+                }
+                else
+                {
+                    m_WriteSocket.Close();
+                    m_SendingSocket.Close();
+                    SetStatusInfo("Erase Fail...");
+                    return;
+                }
+
+
+                uint DataLT = (W * H);
+                uint TotalLen = DataLT + 256 * 3;
+                uint WritingNum = (TotalLen % 1024 == 0) ? (TotalLen / 1024) : (TotalLen / 1024 + 1);
+
+                SetProgressBarMaxNum((int)WritingNum);
+                SetBarValue(0);
+
+                //send Palette
+                int z;
+                for (z = 0; z < 256 * 3; z++)
+                {
+                    myReadBuffer[z] = MyColorPalette[z];
+                }
+                for (z = 0; z < 256; z++)
+                {
+                    myReadBuffer[z + 768] = OSDSplashData1D[z];
+                }
+                m_WriteSocket.SendTo(myReadBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
+                Thread.Sleep(30);
+                try
+                {
+                    recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                    if (recvByteCount > 0)
+                    {
+                        SetStatusInfo("Writing....");
+                    }
+                    else
+                    {
+                        SetStatusInfo("Write Fail");
+                        m_WriteSocket.Close();
+                        m_SendingSocket.Close();
+                    }
+                }
+                catch
+                {
+                    SetStatusInfo("Timeout");
+                }
+
+                
+
+                SetBarValue(0);
+                uint Lend = 0;
+                for (i = 0; i < (WritingNum - 1); i++)
+                {
+                    SetStatusInfo("Writing....");
+                    ACK_Sta = false;
+                    Lend = 1024 * i + 256;
+
+                    for (uint j = 0; j < 1024; j++)
+                    {
+                        if (Lend + j < DataLT)
+                        {
+                            myReadBuffer[j] = OSDSplashData1D[Lend + j];
+                        }
+                        else
+                        {
+                            myReadBuffer[j] = 0xFF;
+                        }
+                    }
+                    m_WriteSocket.SendTo(myReadBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
+                    Thread.Sleep(30);
+                    try
+                    {
+                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        if (recvByteCount > 0)
+                        {
+                            ACK_Sta = true;
+                        }
+                        if (ACK_Sta == false)
+                        {
+                            m_WriteSocket.Close();
+                            m_SendingSocket.Close();
+                            return;
+                        }
+                    }
+                    catch
+                    {
+                        SetStatusInfo("Timeout");
+                    }
+
+                    
+
+                    SetBarValue((int)i);
+
+
+                }
+
+                SetBarValue((int)WritingNum);
+                m_WriteSocket.Close();
+                m_SendingSocket.Close();
+                SetStatusInfo("Finish");
+
+            }
+            Cursor.Current = Cursors.Arrow;
+
+        }
+
+
+
+        public bool SendResponse(string cmd, bool endLine)
+        {
+            int sendDataLength;
+            byte[] sendData;
+
+            try
+            {
+
+                // Nothing to TX
+                if (cmd == null || cmd.Length < 1)
+                {
+                    return true;
+                }
+
+                if (endLine == true)
+                {
+                    // Convert string to ascii bytes and add cr-lf
+                    sendData = System.Text.Encoding.ASCII.GetBytes(cmd + "\r\n");
+                }
+                else // assume terminal emulation
+                {
+                    // Convert string to ascii bytes
+                    sendData = System.Text.Encoding.ASCII.GetBytes(cmd);
+                }
+
+                // Nothing to TX
+                if (sendData == null || sendData.Length < 1)
+                {
+                    return false;
+                }
+
+                sendDataLength = sendData.Length;
+                DevCtrl.Connector.RS232EreaseBuffer();
+                DevCtrl.Connector.RS232Write(sendData, (uint)sendDataLength);
+                System.Threading.Thread.Sleep(50);
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public bool OSD_SetImageSize(uint W, uint H)
+        {
+            string cmd;
+            byte[] revbyte = new byte[30];
+            int revlen;
+            int errorcnt = 0;
+            cmd = "#OSD_BG " + BG_Index.ToString() + " " + W.ToString() + " " + H.ToString();
+            revlen = cmd.Length + 2;
+            SendResponse(cmd, true);
+            SetStatusInfo("Wait for erase...");
+            Thread.Sleep(100);
+            if (DevCtrl.Connector.RS232Read(revbyte, (uint)revlen) == false)
+            {
+                return false;
+            }
+            for (int i = 0; i < 5000; i++)
+            {
+                if (DevCtrl.Connector.RS232Read(revbyte, 1) == false)
+                {
+                    errorcnt++;
+                    Thread.Sleep(10);
+                }
+                else
+                {
+                    errorcnt = 0;
+                    if (revbyte[0] == 0xdd)
+                    {
+                        revbyte[0] = 0;
+                        return true;
+                    }
+                }
+                if (errorcnt > 50)
+                {
+                    break;
+                }
+
+            }
+            return false;
+        }
+        public bool WriteDataBlock_Palette()
+        {
+            byte[] revbyte = new byte[2];
+            for (int i = 0; i < 3; i++)
+            {
+
+                DevCtrl.Connector.ConnectorWrite(MyColorPalette, (uint)(i * 256), 256);
+                for (int j = 0; j < 100; j++)
+                {
+                    if (DevCtrl.Connector.RS232Read(revbyte, 1) == true)
+                    {
+                        break;
+                    }
+                    else
+                    {
+                        Thread.Sleep(10);
+                    }
+                }
+
+                if (revbyte[0] != 0xee)
+                {
+                    return false;
+                }
+
+            }
+            return true;
+
+
+        }
+        public bool WriteDataBlock_BMP()
+        {
+            byte[] revbyte = new byte[2];
+            int timeout = 100;
+            OSDWritingNum = (IMG_Width * IMG_Height) / 256;
+            SetProgressBarMaxNum((int)OSDWritingNum);
+            SetBarValue(0);
+            for (int i = 0; i < OSDWritingNum; i++)
+            {
+                SetBarValue(i + 1);
+                DevCtrl.Connector.ConnectorWrite(OSDSplashData1D, (uint)(i * 256), 256);
+
+                if (i == OSDWritingNum - 1)
+                {
+                    timeout = 2000;
+                }
+                for (int j = 0; j < timeout; j++)
+                {
+                    if (DevCtrl.Connector.RS232Read(revbyte, 1) == true)
+                    {
+                        break;
+                    }
+                    else
+                    {
+                        Thread.Sleep(1);
+                    }
+                }
+                if (revbyte[0] != 0xee)
+                {
+                    return false;
+                }
+            }
+            return true;
+
+
+        }
+		private void WipeMode_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = (byte)WipeMode.SelectedIndex;
+			if(!GUICommandStart())
+			{
+				return;
+            }
+
+            bRet = DevCtrl.SetWipeMode(bVal);
+
+           
+
+			GUICommandEnd(bRet);
+
+		}
+        
+		private void GetRegisterCode_Click(object sender, System.EventArgs e)
+        {
+            bool bRet = false;
+            string assCode = "";
+            byte[] ASSCCode = new byte[6];
+			DevCtrl.Connector.SetPortReadTimeout(8000);
+			if(!GUICommandStart())
+            {
+				DevCtrl.Connector.SetPortReadTimeout(1000);
+				return;
+            }
+			bRet = DevCtrl.GetAssociationCode(ref ASSCCode);
+            if(bRet)
+            {
+                assCode = System.Text.Encoding.Default.GetString(ASSCCode,0,6);
+                Text_CloudAssCode.Text = assCode;
+            }
+            else
+            {
+                MessageBox.Show("Get association code failed!");
+            }
+            GUICommandEnd(true);
+			DevCtrl.Connector.SetPortReadTimeout(1000);
+        }
+
+		private void RunNormalCloud_Click(object sender, System.EventArgs e)
+		{
+            bool bRet = false;
+			if(!GUICommandStart())
+            {
+				return;
+            }
+			bRet = DevCtrl.ResetCloudToNormal();
+            if(bRet)
+            {
+                MessageBox.Show("Reset Cloud");
+            }
+            else
+            {
+                MessageBox.Show("Reset failed!");
+            }
+			GUICommandEnd(true);
+		}
+
+		private void Crop_Enable_Click(object sender, System.EventArgs e)
+		{
+			 bool bRet = false;
+			byte bVal=0;    
+            bVal = (Crop_Enable.Checked)?(byte)0x01:(byte)0x00;
+			if(!GUICommandStart())
+			{
+				return;
+            }
+
+            bRet = DevCtrl.CropModeCtrl(FocusWindow, bVal);
+			if(bRet)
+			{
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.CropAllFunction = Crop_Enable.Checked; 
+			}
+            GUICommandEnd(bRet);
+		}
+
+		private void Update_Crop_Preview()
+		{
+			Rectangle rtCropImage = new Rectangle();
+			int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
+			int Width = DevCtrl.InputWidth[inputSel];
+			int Height = DevCtrl.InputHeight[inputSel];
+			double dHRatio = Width * 2*12/Crop_Preview.Width;
+			double dVRatio = Height * 2*12/Crop_Preview.Height;
+			int tx1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop;
+			int ty1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom;
+			int tx2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft;
+			int ty2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight;
+			rtCropImage.X = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop * 2*12 / dHRatio);
+			rtCropImage.Y = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom * 2*12 / dVRatio);
+			rtCropImage.Width = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft * 2*12 / dHRatio);
+			rtCropImage.Height = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight * 2*12 / dVRatio);
+
+			if(tx1 + tx2 > Width ||ty1 + ty2 > Height)
+			{
+				rtCropImage.X = 0;
+				rtCropImage.Y = 0;
+				rtCropImage.Width = (int)(Width * 2*12 / dHRatio);
+				rtCropImage.Height = (int)(Height * 2*12/ dVRatio);
+			}
+			dm.SetItemRec(rtCropImage);
+		}
+
+		private void Crop_Apply_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+
+			if(!GUICommandStart())
+			{
+				return;
+			}
+	
+			UInt32 tx1 = Convert.ToUInt16(Crop_HStart.Text);
+			UInt32 ty1 = Convert.ToUInt16(Crop_VStart.Text);
+			UInt32 tx2 = Convert.ToUInt16(Crop_Width.Text);
+			UInt32 ty2 = Convert.ToUInt16(Crop_Height.Text);
+
+			int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
+
+			if((tx1+tx2>DevCtrl.InputWidth[inputSel])||(ty1+ty2>DevCtrl.InputHeight[inputSel]))
+			{
+				this.Cursor = Cursors.Default;
+				MessageBox.Show("Error parameters");
+				return;
+			}
+			bRet = DevCtrl.CropInputPosition(FocusWindow,tx1,ty1,tx2,ty2);
+
+			if(bRet)
+			{
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop = Convert.ToUInt16(Crop_HStart.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom = Convert.ToUInt16(Crop_VStart.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft = Convert.ToUInt16(Crop_Width.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight = Convert.ToUInt16(Crop_Height.Text);
+				Update_Crop_Preview();
+			}
+
+			GUICommandEnd(bRet);
+		}
+
+        private void Input_Info_Sel_SelectionChangeCommitted(object sender, System.EventArgs e)
+        {
+            Source_Width.Text = DevCtrl.InputWidth[Input_Info_Sel.SelectedIndex].ToString();
+            Source_Height.Text = DevCtrl.InputHeight[Input_Info_Sel.SelectedIndex].ToString();
+
+        }
+
+        private void Crop_Preview_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            if (dm.IsCtlPoint)
+            {
+                int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
+                int Width = DevCtrl.InputWidth[inputSel];
+                int Height = DevCtrl.InputHeight[inputSel];
+                double dHRatio = Width * 2 * 12 / Crop_Preview.Width;
+                double dVRatio = Height * 2 * 12 / Crop_Preview.Height;
+                Crop_HStart.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Left * dHRatio / 24)).ToString();
+                Crop_VStart.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Top * dVRatio / 24)).ToString();
+                Crop_Width.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Width * dHRatio) / 24).ToString();
+                Crop_Height.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Height * dVRatio / 24)).ToString();
+
+
+            }
+
+        }
+        
+		private void HDR_ON_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = 1;
+
+			if (!GUICommandStart())
+			{
+				Update_HDR_GUI();
+				return;
+			}
+
+			bRet = DevCtrl.SetHDRMode(bVal);
+
+			if(!bRet){
+				Update_HDR_GUI();
+			}
+			else
+			{
+				DevCtrl.HDR_access = 1;
+			}
+
+			Update_HDR_GUI();
+			
+			GUICommandEnd(bRet);
+		}
+
+		private void HDR_OFF_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = 0;
+
+			if (!GUICommandStart())
+			{
+				Update_HDR_GUI();
+				return;
+			}
+
+			bRet = DevCtrl.SetHDRMode(bVal);
+
+			if(!bRet){
+				Update_HDR_GUI();
+			}
+			else
+			{
+				DevCtrl.HDR_access = 0;
+			}
+			
+			GUICommandEnd(bRet);
+		}
+
+		private void FormMX5004MMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+			if (DevCtrl.Connector.ConnectorIsOpen() && DevCtrl.Connector.ConnectorSel == 1)
+			{
+				DevCtrl.Connector.ConnectorClose();
+			}
+		}
+
+		private void IP_Apply_Click(object sender, System.EventArgs e)
+		{
+            bool bRet = false;
+
+			byte[] network;
+			
+			int i0, i1, i2, i3, i4;
+            network = new byte[21];
+			byte [] ipBytes = new byte[4];
+
+            ipBytes = ipAddress.GetAddressBytes();
+			for(i0 = 0; i0 < 4; i0++)
+			{
+				network[i0] = ipBytes[i0];
+			}
+            
+			ipBytes = maskAddress.GetAddressBytes();
+			for(i1 = 0; i1 < 4; i1++)
+			{
+				network[i1+4] = ipBytes[i1];
+			}
+
+            ipBytes = gatewayAddress.GetAddressBytes();
+			for(i2 = 0; i2 < 4; i2++)
+			{
+				network[i2+8] = ipBytes[i2];
+			}
+
+            ipBytes = PrimaryDNSAddress.GetAddressBytes();
+			for(i3 = 0; i3 < 4; i3++)
+			{
+				network[i3+12] = ipBytes[i3];
+			}
+            ipBytes = SecondDNSAddress.GetAddressBytes();
+            for(i4 = 0; i4 < 4; i4++)
+			{
+				network[i4+16] = ipBytes[i4];
+			}
+            if (IP_MODE_Static.Checked)
+            {
+                network[20] = 0;
+            }
+            else
+            {
+                network[20] = 1;
+            }
+
+			if(!GUICommandStart())
+			{
+				Update_IP_GUI ();
+				return;
+			}
+	
+			bRet = DevCtrl.SetIP_config(network);
+
+
+			if(!bRet){
+				Update_IP_GUI ();
+			}
+			else{                 
+                DevCtrl.IP_MODE =  (IP_MODE_DHCP.Checked) ? (byte)1 : (byte)0;
+                DevCtrl.DeviceIPAddress = ipAddress.GetAddressBytes();
+                DevCtrl.DeviceMask = maskAddress.GetAddressBytes();
+                DevCtrl.DeviceGateway = gatewayAddress.GetAddressBytes();
+                DevCtrl.DevicePrimaryDNS = PrimaryDNSAddress.GetAddressBytes();
+                DevCtrl.DeviceSecondDNS = SecondDNSAddress.GetAddressBytes();
+			}
+
+			GUICommandEnd(bRet);
+        }
+		private void button1_Click(object sender, EventArgs e)
+		{
+			bool bRet = false;
+			string macStr;
+            string displaystr = "";
+            byte[] macAddress = new byte[6];
+			if(!GUICommandStart())
+			{
+				return;
+			}
+			bRet = DevCtrl.GetMACAddress(ref macAddress);
+
+			if(bRet){
+				for(int i = 0; i < 6; i++)
+				{
+                    macStr = string.Format("{0:X}", macAddress[i]);
+                    macStr = macStr.PadLeft(2, '0');
+                    displaystr = displaystr + macStr;
+                    if (i < 5)
+                    {
+                        displaystr = displaystr + "-";
+                    }                
+                }
+                _Text_MAC.Text = displaystr;
+                
+			}
+			else{
+                MessageBox.Show("Get MAC failed!");
+			}
+			GUICommandEnd(true);
+        }
+
+		private void Text_MAC_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label49_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label48_Click(object sender, EventArgs e)
+        {
+
+        }
+        
+		private void AudioModeFix_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = 0;
+
+			if (!GUICommandStart())
+			{
+				Update_AudioMode_GUI();
+				return;
+			}
+
+			bRet = DevCtrl.SetAudioMode(bVal);
+
+			if(!bRet){
+				Update_AudioMode_GUI();
+			}
+			else
+			{
+				DevCtrl.DevAudioMode = false;
+			}
+			
+			GUICommandEnd(bRet);
+		}
+
+		private void AudioModeFull_Click(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = 1;
+
+			if (!GUICommandStart())
+			{
+				Update_AudioMode_GUI();
+				return;
+			}
+
+			bRet = DevCtrl.SetAudioMode(bVal);
+
+			if(!bRet){
+				Update_AudioMode_GUI();
+			}
+			else
+			{
+				DevCtrl.DevAudioMode = true;
+			}
+			
+			GUICommandEnd(bRet);
+		}
+		private void CB_HDCP_RX_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+			byte bSel ,bVal ;
+			ComboBox box = (ComboBox)sender;
+			if(box == CB_HDCP_RX1)
+			{
+				bSel = 0;
+				bVal = (byte)CB_HDCP_RX1.SelectedIndex ;
+			}
+			else if(box == CB_HDCP_RX2)
+			{
+				bSel = 1;
+				bVal = (byte)CB_HDCP_RX2.SelectedIndex ;
+			}
+			else if(box == CB_HDCP_RX3)
+			{
+				bSel = 2;
+				bVal = (byte)CB_HDCP_RX3.SelectedIndex ;
+			}
+			else
+			{
+				bSel = 3;
+				bVal = (byte)CB_HDCP_RX4.SelectedIndex ;
+			}
+			bool bRet = false;
+
+			if(!GUICommandStart())
+			{
+				return;
+			}
+
+			bRet = DevCtrl.SetRxHDCP(bSel, bVal);
+			if(bRet)
+			{
+				DevCtrl.InputHDCP[bSel] = bVal ;			
+			}
+			else
+			{
+				if(box == CB_HDCP_RX1)
+				{
+					CB_HDCP_RX1.SelectedIndex = (int)DevCtrl.InputHDCP[0];
+				}
+				else if(box == CB_HDCP_RX2)
+				{
+					CB_HDCP_RX2.SelectedIndex = (int)DevCtrl.InputHDCP[1];
+				}
+				else if(box == CB_HDCP_RX3)
+				{
+					CB_HDCP_RX3.SelectedIndex = (int)DevCtrl.InputHDCP[2];
+				}
+				else
+				{
+					CB_HDCP_RX4.SelectedIndex = (int)DevCtrl.InputHDCP[3];
+				}
+			}
+
+			GUICommandEnd(true);	
+		}
+
+		private void CB_OutputHDCP_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+			bool bRet = false;
+			byte bVal = (byte)CB_OutputHDCP.SelectedIndex ;
+			
+			if(!GUICommandStart())
+			{
+				return;
+			}
+			bRet = DevCtrl.SetTxHDCP(bVal);
+			if(bRet)
+			{
+
+				DevCtrl.OutputHDCP = bVal;
+			}
+			else
+			{
+				CB_OutputHDCP.SelectedIndex = (int)DevCtrl.OutputHDCP;
+			}
+
+			GUICommandEnd(true);
+		}
+        
+        
+		private void UpdateIP_Status()
+		{
+			if(IP_MODE_DHCP.Checked)
+			{
+				ipAddress.Enabled =  false;
+				maskAddress.Enabled =  false;
+				gatewayAddress.Enabled =  false;
+				PrimaryDNSAddress.Enabled =  false;
+				SecondDNSAddress.Enabled =  false;
+			}
+			else
+			{
+                ipAddress.Enabled = true;
+                maskAddress.Enabled = true;
+                gatewayAddress.Enabled = true;
+                PrimaryDNSAddress.Enabled = true;
+                SecondDNSAddress.Enabled = true;
+			}
+
+		}
+    }
+}
