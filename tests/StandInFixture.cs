@@ -1,0 +1,30 @@
+using System;
+using DeviceStandIn;
+using jrdconnector;
+
+namespace MXControlSuite.Tests
+{
+    /// <summary>
+    /// Test helper: the device stand-in on a free loopback port, and a Connector linked to it over Ethernet.
+    /// </summary>
+    public sealed class StandIn : IDisposable
+    {
+        public StandInDevice Device;
+        public Connector Connector = new Connector();
+
+        public StandIn(string model)
+        {
+            Device = new StandInDevice(model);
+            Connector.ConnectorSel = 1;
+            Connector.IPAddress = "127.0.0.1";
+            Connector.IPPortNumber = Device.StartTcp("127.0.0.1", 0);
+            Connector.ConnectorOpen();
+        }
+
+        public void Dispose()
+        {
+            Connector.ConnectorClose();
+            Device.Stop();
+        }
+    }
+}
