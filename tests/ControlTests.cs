@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using valdaLio;
+using zalreVex.Objects;
 using Xunit;
 
 namespace MXControlSuite.Tests
@@ -13,15 +14,88 @@ namespace MXControlSuite.Tests
             c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { c, e });
         }
 
+        static MouseEventArgs Left(int x, int y)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+        }
+
         [Fact]
         public void BorderControl_DragDrawsRectangle()
         {
             BorderControl bc = new BorderControl();
             bc.Size = new Size(200, 100);
-            Raise(bc, "BorderControl_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 20, 0));
-            Raise(bc, "BorderControl_MouseMove", new MouseEventArgs(MouseButtons.Left, 1, 60, 70, 0));
-            Raise(bc, "BorderControl_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 60, 70, 0));
+            Raise(bc, "BorderControl_MouseDown", Left(10, 20));
+            Raise(bc, "BorderControl_MouseMove", Left(60, 70));
+            Raise(bc, "BorderControl_MouseUp", Left(60, 70));
             Assert.Equal(Rectangle.FromLTRB(10, 20, 60, 70), bc.GetBorderRectangle());
+        }
+
+        [Fact]
+        public void BorderControl_SetBorderRectangle_ClampsToControl()
+        {
+            BorderControl bc = new BorderControl();
+            bc.Size = new Size(200, 100);
+            bc.SetBorderRectangle(Rectangle.FromLTRB(-10, -5, 250, 150));
+            Assert.Equal(new Rectangle(0, 0, 200, 100), bc.GetBorderRectangle());
+            bc.SetBorderRectangle(new Rectangle(20, 30, 40, 0));
+            Assert.Equal(new Rectangle(20, 30, 40, 1), bc.GetBorderRectangle());
+        }
+
+        [Fact]
+        public void FrameControl_SB_DragLeafEdgeResizesLeafAndParent()
+        {
+            // Root 600x400 -> 2x2 parents of 300x200 -> 2x2 leaves of 150x100 each.
+            FrameControl_SB fc = new FrameControl_SB();
+            SB_Frame parent = fc.FrameData.ArrayChilds[0];
+            SB_Frame leaf = parent.ArrayChilds[1];
+            Assert.Equal(new Rectangle(150, 0, 150, 100), leaf.GUIRect);
+
+            // Grab the leaf's right edge and drag it 30 pixels to the right in two moves.
+            Raise(fc, "FrameControl_SB_MouseDown", Left(297, 50));
+            Raise(fc, "FrameControl_SB_MouseMove", Left(312, 50));
+            Raise(fc, "FrameControl_SB_MouseMove", Left(327, 50));
+            Raise(fc, "FrameControl_SB_MouseUp", Left(327, 50));
+
+            Assert.Same(leaf, fc.FocusFrame);
+            Assert.Equal(new Rectangle(150, 0, 180, 100), leaf.GUIRect);
+            Assert.Equal(new Rectangle(0, 0, 330, 200), parent.GUIRect);
+        }
+
+        [Fact]
+        public void ObjectContainer_KeepsChildAspectFitAndCentred()
+        {
+            ObjectContainer oc = new ObjectContainer();
+            Panel child = new Panel();
+            oc.Controls.Add(child);
+            oc.ObjectCtrl = child;
+            oc.ObjectMappingWidth = 16;
+            oc.ObjectMappingHeight = 9;
+            oc.ObjectAutoSizeEnable = true;
+
+            oc.Size = new Size(400, 400);
+            Assert.Equal(new Rectangle(0, 87, 400, 225), child.Bounds);
+            oc.Size = new Size(800, 300);
+            Assert.Equal(new Rectangle(133, 0, 533, 300), child.Bounds);
+        }
+
+        [Fact]
+        public void DisplayFrameData_SetSubFrameData_ReversesLayers()
+        {
+            SubFrame[] frames = new SubFrame[3];
+            for (int i = 0; i < frames.Length; i++)
+            {
+                frames[i] = new SubFrame();
+                frames[i].FrameIndex = (uint)i;
+            }
+            DisplayFrameData data = new DisplayFrameData();
+            data.SetSubFrameData(frames);
+
+            for (int i = 0; i < frames.Length; i++)
+            {
+                Assert.Same(frames[i], data.WinSizePosData[i].WinSizePos);
+                Assert.True(data.WinSizePosData[i].Visible);
+                Assert.Same(data.WinSizePosData[frames.Length - 1 - i], data.WinLayer[i]);
+            }
         }
     }
 }
