@@ -1,9 +1,5 @@
 using BaseDeviceClass;
 using jrdresxLib;
-using pelrerel5004M.Forms;
-using jrDeviceHWMapping;
-using jrResource;
-using definition.CMDDefinition;
 
 namespace pelrerel5004M
 {
