@@ -376,9 +376,11 @@ namespace DeviceStandIn
             {
                 while (true)
                 {
-                    using (FileStream link = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                    // A SerialPort, not a FileStream: Mono's buffered FileStream writes back what it read (an echo).
+                    using (System.IO.Ports.SerialPort link = new System.IO.Ports.SerialPort(path, 115200))
                     {
-                        Serve(link);
+                        link.Open();
+                        Serve(link.BaseStream);
                     }
                     Thread.Sleep(200);
                 }
