@@ -18,6 +18,7 @@ namespace mixerchip0004adv.RegisterData
             ClientSize = new Size(600, 420);
             labelState.Dock = DockStyle.Bottom;
             Controls.AddRange(new Control[] { dataGridCompare, labelState });
+            FormChipRegisterLoading.AddCloseButton(this);
         }
 
         public void UpdateChipState()

@@ -22,6 +22,7 @@ namespace mixerchip0004adv.RegisterData
             progressBar.Dock = DockStyle.Bottom;
             labelState.Dock = DockStyle.Bottom;
             Controls.AddRange(new Control[] { dataGridList, progressBar, labelState });
+            AddCloseButton(this);
             Shown += delegate { WriteRegisterList(); };
         }
 
@@ -38,6 +39,17 @@ namespace mixerchip0004adv.RegisterData
                 grid.Columns.Add(column, column);
             }
             return grid;
+        }
+
+        /// <summary>A Close button at the bottom of the form, also pressed by Escape.</summary>
+        public static void AddCloseButton(Form form)
+        {
+            Button button = new Button();
+            button.Text = "Close";
+            button.Dock = DockStyle.Bottom;
+            button.DialogResult = DialogResult.OK;
+            form.Controls.Add(button);
+            form.CancelButton = button;
         }
 
         /// <summary>"0x" and the data in hex, two digits a byte.</summary>

@@ -23,7 +23,7 @@ namespace jrdconnector
         public FormSerialPort()
         {
             Text = "Port Setting";
-            ClientSize = new Size(260, 190);
+            ClientSize = new Size(260, 215);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -38,6 +38,7 @@ namespace jrdconnector
             buttonConnect.Location = new Point(100, 155);
             buttonConnect.Click += new EventHandler(buttonConnect_Click);
             Controls.Add(buttonConnect);
+            mixerchip0004adv.RegisterData.FormChipRegisterLoading.AddCloseButton(this);
         }
 
         private void AddRow(int row, string name, Control ctrl)
