@@ -376,15 +376,46 @@ namespace DeviceStandIn
             {
                 while (true)
                 {
-                    using (FileStream link = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                    try
                     {
-                        Serve(link);
+                        using (SerialLink link = new SerialLink(path))
+                        {
+                            Serve(link);
+                        }
+                    }
+                    catch (IOException)
+                    {
                     }
                     Thread.Sleep(200);
                 }
             });
             serve.IsBackground = true;
             serve.Start();
+        }
+
+        /// <summary>
+        /// A serial line (pty) as one stream, read and written through two streams of the path: Mono's FileStream sends back
+        /// what it has read when the same stream writes.
+        /// </summary>
+        private class SerialLink : Stream
+        {
+            private FileStream In, Out;
+            public SerialLink(string path)
+            {
+                In = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                Out = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+            }
+            public override int Read(byte[] buf, int offset, int len) { return In.Read(buf, offset, len); }
+            public override void Write(byte[] buf, int offset, int len) { Out.Write(buf, offset, len); }
+            public override void Flush() { Out.Flush(); }
+            protected override void Dispose(bool disposing) { In.Dispose(); Out.Dispose(); base.Dispose(disposing); }
+            public override bool CanRead { get { return true; } }
+            public override bool CanWrite { get { return true; } }
+            public override bool CanSeek { get { return false; } }
+            public override long Length { get { throw new NotSupportedException(); } }
+            public override long Position { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+            public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
+            public override void SetLength(long value) { throw new NotSupportedException(); }
         }
 
         public void Stop()

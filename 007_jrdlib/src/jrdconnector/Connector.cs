@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Net.Sockets;
+using System.Threading;
 
 namespace jrdconnector
 {
@@ -176,10 +179,66 @@ namespace jrdconnector
                 RS232Port.Open();
                 return true;
             }
+            catch (IOException) when (File.Exists(PortName))
+            {
+                RS232Port = null;
+                try
+                {
+                    RS232Pty = OpenPty(PortName);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+                RS232EreaseBuffer();
+                return true;
+            }
             catch (Exception)
             {
                 RS232Port = null;
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// A pseudo-terminal (a socat pty standing for a serial line): Mono's SerialPort cannot open one (it sets modem lines,
+        /// which a pty refuses), so it is opened as a file; one reader thread per pty for the whole run queues what comes in.
+        /// </summary>
+        private class PtyLink
+        {
+            public FileStream Stream;   // for writing; a reader thread has its own
+            public BlockingCollection<byte> Received = new BlockingCollection<byte>();
+        }
+        private static Dictionary<string, PtyLink> PtyLinks = new Dictionary<string, PtyLink>();
+        private PtyLink RS232Pty = null;
+
+        private static PtyLink OpenPty(string path)
+        {
+            lock (PtyLinks)
+            {
+                PtyLink link;
+                if (PtyLinks.TryGetValue(path, out link) == false)
+                {
+                    link = new PtyLink();
+                    link.Stream = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+                    FileStream input = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                    Thread reader = new Thread(() =>
+                    {
+                        try
+                        {
+                            int b;
+                            while ((b = input.ReadByte()) >= 0) link.Received.Add((byte)b);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        lock (PtyLinks) PtyLinks.Remove(path);
+                    });
+                    reader.IsBackground = true;
+                    reader.Start();
+                    PtyLinks[path] = link;
+                }
+                return link;
             }
         }
 
@@ -190,18 +249,25 @@ namespace jrdconnector
                 RS232Port.Close();
             }
             RS232Port = null;
+            RS232Pty = null;
             return true;
         }
 
         public bool RS232IsOpen()
         {
-            return (RS232Port != null) && RS232Port.IsOpen;
+            return ((RS232Port != null) && RS232Port.IsOpen) || RS232Pty != null;
         }
 
         public bool RS232Write(byte[] buf, uint len)
         {
             try
             {
+                if (RS232Pty != null)
+                {
+                    RS232Pty.Stream.Write(buf, 0, (int)len);
+                    RS232Pty.Stream.Flush();
+                    return true;
+                }
                 RS232Port.Write(buf, 0, (int)len);
                 return true;
             }
@@ -221,6 +287,11 @@ namespace jrdconnector
                 int count = 0;
                 while (count < len)
                 {
+                    if (RS232Pty != null)
+                    {
+                        if (RS232Pty.Received.TryTake(out buf[count++], ReadTimeout) == false) return false;
+                        continue;
+                    }
                     count += RS232Port.Read(buf, count, (int)len - count);
                 }
                 return true;
@@ -235,6 +306,8 @@ namespace jrdconnector
         {
             try
             {
+                byte b;
+                while (RS232Pty != null && RS232Pty.Received.TryTake(out b)) { }
                 RS232Port.DiscardInBuffer();
             }
             catch (Exception)
