@@ -16,7 +16,7 @@ namespace mixerchip0004adv
         public System.Windows.Forms.RadioButton[] ArrayRadioButton;
         public string[] ArrayComPortString;
         public string[] ArrayComPortState;
-        public ixranoFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate FWUpdateCtrl;
+        public jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate FWUpdateCtrl;
         public MX0004ChipOSDFile OSDFileSplashScreen;
         public byte FormPanelIndex;
         public bool IsScaningOK;
@@ -84,7 +84,7 @@ namespace mixerchip0004adv
             ArrayRadioButton[1] = radioButtonFirmwareUpdate;
             ArrayRadioButton[2] = radioButtonFontUpdate;
             ArrayRadioButton[3] = radioButtonSplashScreenUpdate;
-            FWUpdateCtrl = new ixranoFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate();
+            FWUpdateCtrl = new jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate();
 
             OSDFileSplashScreen = new MX0004ChipOSDFile();
             OSDFileSplashScreen.Palette_FlashSize = 896;
@@ -267,7 +267,7 @@ namespace mixerchip0004adv
 
         public void buttonFirmwareUpdate_Click(object sender, EventArgs e)
         {
-            ixranoFirmwareUpdate.MircoChip.FormMircoChipFWUpdate FWForm = new ixranoFirmwareUpdate.MircoChip.FormMircoChipFWUpdate();
+            jrdFirmwareUpdate.MircoChip.FormMircoChipFWUpdate FWForm = new jrdFirmwareUpdate.MircoChip.FormMircoChipFWUpdate();
             FormIPAddressSetting IPForm = new FormIPAddressSetting();
             valdaLio.WaitForm WForm = new valdaLio.WaitForm();
             byte Count = 0;
@@ -302,7 +302,7 @@ namespace mixerchip0004adv
             }
 
             // Run: Firmware updating
-            pictureBoxUpdateFirmware.Image = ixranoBaseClassSource.Source.BaseSource.Run.ToBitmap();
+            pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
 
             if (ChipCtrl.SetDeviceSoftwareReset(500))
             {
@@ -323,7 +323,7 @@ namespace mixerchip0004adv
 
             if (FWForm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
-                pictureBoxUpdateFirmware.Image = ixranoBaseClassSource.Source.BaseSource.PortClose;
+                pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
                 IsUpdateEthernetIP = false;
                 FWForm.ChipCtrl.pConnector.ConnectorClose();
                 FWForm.ChipCtrl.pConnector.ConnectorOpen();
@@ -331,7 +331,7 @@ namespace mixerchip0004adv
             else
             {
                 // Run the ethernet setting.
-                pictureBoxUpdateFirmware.Image = ixranoBaseClassSource.Source.BaseSource.PortOpen;
+                pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
             }
 
             // Wait for the device
@@ -341,7 +341,7 @@ namespace mixerchip0004adv
                 WForm.SetContentString("Please wait for the device start.");
                 WForm.ShowDialog();
 
-                pictureBoxFactoryReset.Image = ixranoBaseClassSource.Source.BaseSource.Run.ToBitmap();
+                pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
 
                 // Retry to execute factory reset
                 Count = 0;
@@ -359,7 +359,7 @@ namespace mixerchip0004adv
                         WForm.SetContentString("Please wait for the \"Factory Reset\".");
                         WForm.ShowDialog();
 
-                        pictureBoxFactoryReset.Image = ixranoBaseClassSource.Source.BaseSource.PortOpen;
+                        pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
                         break;
                     }
                 }
@@ -367,7 +367,7 @@ namespace mixerchip0004adv
                 // Result
                 if (Count >= 10)
                 {
-                    pictureBoxFactoryReset.Image = ixranoBaseClassSource.Source.BaseSource.PortClose;
+                    pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
 
                 }
 
@@ -376,7 +376,7 @@ namespace mixerchip0004adv
                 WForm.ShowDialog();
             }
             // Please set the ethernet setting.
-            pictureBoxEthernetSetting.Image = ixranoBaseClassSource.Source.BaseSource.Run.ToBitmap();
+            pictureBoxEthernetSetting.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
 
             if (System.Windows.Forms.MessageBox.Show("Would you want to set the ethernet configure now?" +
                                                     " Setting \"Yes\", Later \"No\"", "Information",
@@ -401,7 +401,7 @@ namespace mixerchip0004adv
                                                     System.Windows.Forms.MessageBoxIcon.Information)
                                 == System.Windows.Forms.DialogResult.No)
                     {
-                        pictureBoxEthernetSetting.Image = ixranoBaseClassSource.Source.BaseSource.PortClose;
+                        pictureBoxEthernetSetting.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
                         return;
                     }
                 }
@@ -410,7 +410,7 @@ namespace mixerchip0004adv
                 IPForm.ShowDialog();
             }
 
-            pictureBoxEthernetSetting.Image = ixranoBaseClassSource.Source.BaseSource.PortOpen;
+            pictureBoxEthernetSetting.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
             
             SwitchPanel(2, true);
         }

@@ -1,0 +1,76 @@
+// STAND-IN FOR THE HARDWARE (see StandInDevice.cs): the MCU's boot loader, as jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate
+// describes its protocol (commands 0xB0 .. 0xB5 in the command frames). It checks what it receives (the frame sums, the
+// row size, the verify sum) and keeps the received image in FirmwareImage. The OSD flash writes, the background-image size
+// and the IP setting are the core's commands 0x0C, 0x0B and 0x09 / 0x0A.
+using System;
+using System.Collections.Generic;
+
+namespace DeviceStandIn
+{
+    public partial class StandInDevice
+    {
+        public const int BOOT_ROW_SIZE = 64;
+        /// <summary>The boot loader answers "still starting" (2) for this long after the break.</summary>
+        public int BootStartMs = 300;
+        public bool InBootLoader = false;
+        public DateTime BootBreakTime;
+        /// <summary>The image received since the last erase: row address -> row.</summary>
+        public SortedDictionary<uint, byte[]> FirmwareImage = new SortedDictionary<uint, byte[]>();
+        /// <summary>Times the boot loader started a received image (command 0xB5 after a good verify).</summary>
+        public int FirmwareRunCount = 0;
+
+        partial void InitFlash()
+        {
+            CommandHandlers.Add(BootLoader);
+        }
+
+        private byte[] BootLoader(byte cmd, byte[] data)
+        {
+            if (cmd == 0xB0)
+            {
+                InBootLoader = true;
+                BootBreakTime = DateTime.Now;
+                return new byte[0];
+            }
+            if (cmd < 0xB1 || cmd > 0xB5 || InBootLoader == false)
+            {
+                return null;
+            }
+            switch (cmd)
+            {
+                case 0xB1:
+                    return new byte[] { (byte)((DateTime.Now - BootBreakTime).TotalMilliseconds < BootStartMs ? 2 : 1) };
+                case 0xB2:
+                    FirmwareImage.Clear();
+                    return new byte[0];
+                case 0xB3:
+                    {
+                        if (data.Length != 4 + BOOT_ROW_SIZE) return null;
+                        uint address = (uint)((data[0] << 24) | (data[1] << 16) | (data[2] << 8) | data[3]);
+                        if (address % BOOT_ROW_SIZE != 0) return null;
+                        byte[] row = new byte[BOOT_ROW_SIZE];
+                        Array.Copy(data, 4, row, 0, row.Length);
+                        FirmwareImage[address] = row;
+                        return new byte[0];
+                    }
+                case 0xB4:
+                    {
+                        int sum = 0;
+                        foreach (byte[] row in FirmwareImage.Values)
+                        {
+                            foreach (byte b in row)
+                            {
+                                sum += b;
+                            }
+                        }
+                        return new byte[] { (byte)(sum >> 8), (byte)sum };
+                    }
+                default:
+                    if (FirmwareImage.Count == 0) return null;
+                    InBootLoader = false;
+                    FirmwareRunCount++;
+                    return new byte[0];
+            }
+        }
+    }
+}
