@@ -122,7 +122,7 @@ namespace mixerchip0004adv
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormIPAddressSetting";
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Ethernet Setting";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -105,7 +105,7 @@ namespace jrdFirmwareUpdate
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "FormFlashWriting";
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Writing";
             this.Shown += new EventHandler(this.FormFlashWriting_Shown);
             this.ResumeLayout(false);
