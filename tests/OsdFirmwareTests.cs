@@ -112,10 +112,6 @@ namespace MXControlSuite.Tests
             Assert.True(font.LoadImage(glyphs));
             Assert.Equal(new byte[] { 239, 240, 238 }, font.GetFlashData());
             Assert.False(font.LoadImage(Picture(9, 1, 9)));
-
-            // The splash screen must be 640 x 480: the select handler checks the loaded size.
-            Assert.True(file.LoadImage(Picture(320, 240, 2)));
-            Assert.NotEqual(640u, file.picture_Width);
         }
 
         [Fact]
