@@ -56,6 +56,8 @@ namespace jrMixerChipDrv
         public Connector Connector = null;
         public bool HeaderCommand = false;
         public string DeviceFirmwareVersion = "";
+        /// <summary>The boot-loader updater of the device's sub chip (FormMX5004MFirmwareUpdate's sub firmware).</summary>
+        public jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate SubFWCtrl = new jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate();
 
         #region IP information
         public byte[] DeviceIPAddress = new byte[4];
