@@ -1,9 +1,6 @@
 using jrdconnector;
 using evraVio.GUIObject;
 using System.Windows.Forms;
-using IPAddressControlLib;
-using jrdBaseClass;
-using jrdFirmwareUpdate;
 using valdaLio;
 
 namespace evraVio

@@ -943,7 +943,6 @@ namespace evraVio.Forms
             this.pictureBoxPictureSetting.Size = new System.Drawing.Size(175, 33);
             this.pictureBoxPictureSetting.TabIndex = 25;
             this.pictureBoxPictureSetting.TabStop = false;
-            this.pictureBoxPictureSetting.Visible = false;
             this.pictureBoxPictureSetting.Click += new System.EventHandler(this.pictureBoxPictureSetting_Click);
             // 
             // pictureBoxFactoryReset
@@ -1602,7 +1601,27 @@ namespace evraVio.Forms
             ArrayInputSelectedImage[1] = Properties.Resources.Program_Out_Button_2_on;
             ArrayInputSelectedImage[2] = Properties.Resources.Program_Out_Button_3_on;
             ArrayInputSelectedImage[3] = Properties.Resources.Program_Out_Button_4_on;
+
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormMainSetting));
+            for (byte count = 0; count < ArrayInputPictures.Length; count++)
+            {
+                ArrayInputPictures[count] = AddProgramOutButton(ArrayUnInputSelectedImage[count], 20 + count * 68, 445, 64, pictureBoxInput_Click);
+            }
+            AddProgramOutButton((Image)resources.GetObject("pictureBoxTake.Image"), 20, 500, 132, pictureBoxTake_Click);
+            AddProgramOutButton((Image)resources.GetObject("pictureBoxStillStore.Image"), 156, 500, 132, pictureBoxStillStore_Click);
             outputProcess1.SetImageMode();
+        }
+        //Input select, Take and Still store buttons of the Program Out panel
+        private PictureBox AddProgramOutButton(Image image, int x, int y, int width, EventHandler click)
+        {
+            PictureBox button = new PictureBox();
+            button.Image = image;
+            button.Cursor = Cursors.Hand;
+            button.SizeMode = PictureBoxSizeMode.StretchImage;
+            button.SetBounds(x, y, width, 40);
+            button.Click += click;
+            panelProgramOut.Controls.Add(button);
+            return button;
         }
         //Fill the output resolution list from the device resolution table
         public void UpdateAllGUISetting()
@@ -1817,10 +1836,12 @@ namespace evraVio.Forms
         #region Utility
         private void pictureBoxPictureSetting_Click(object sender, EventArgs e)
         {
+#if OSD // FormPictureAdvanceSetting: left out until the OSD classes of 004 land
             FormPictureAdvanceSetting pictureAdvanceSetting = new FormPictureAdvanceSetting();
             pictureAdvanceSetting.DevCtrl = DevCtrl;
             pictureAdvanceSetting.UpdateAllGUIState();
             pictureAdvanceSetting.ShowDialog();
+#endif
 
         }
         #endregion
@@ -2045,9 +2066,11 @@ namespace evraVio.Forms
         }
         private void pictureBoxInformation_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormInformation
             FormInformation fmm = new FormInformation();
             fmm.DevCtrl = DevCtrl;
             fmm.ShowDialog();
+#endif
 
         }
 
@@ -2057,7 +2080,9 @@ namespace evraVio.Forms
                               "warning",
                               MessageBoxButtons.YesNo,
                               MessageBoxIcon.Warning);
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect connectForm = new Formconnect();
+#endif
            
             if (result == DialogResult.Yes)
             {
@@ -2157,10 +2182,12 @@ namespace evraVio.Forms
 
         private void pictureconnect_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect connectForm = new Formconnect();
             connectForm.ChipCtrl = DevCtrl;
             connectForm.UpdatePortParameter();
             connectForm.ShowDialog();           
+#endif
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_GetDeviceAllInfo();
             GUICommandEnd(CMDback);
@@ -2169,8 +2196,10 @@ namespace evraVio.Forms
 
         private void pictureBoxIP_setting_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormIPsetting
             FormIPsetting ip_setting = new FormIPsetting();
             ip_setting.DevCtrl = DevCtrl;
+#endif
             GUICommandStart();                       
             bool result = DevCtrl.GetDeviceIPInformation();
             if (result)
@@ -2180,8 +2209,10 @@ namespace evraVio.Forms
             GUICommandEnd(result);           
             if (result)
             {
+#if ISSUE12 // left out until issue 12 brings FormIPsetting
                 ip_setting.UpdateIPDataFromDevice();
                 ip_setting.ShowDialog();
+#endif
             }
         }
 
@@ -2197,6 +2228,7 @@ namespace evraVio.Forms
         }
         private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormFirmwareUpdate_connect
             FormFirmwareUpdate_connect fmm = new FormFirmwareUpdate_connect();
             fmm.DevCtrl = DevCtrl;
             fmm.DevCtrl.AppData = DevCtrl.AppData;
@@ -2204,6 +2236,7 @@ namespace evraVio.Forms
             fmm.UpdateApplictionData();
             timer1.Enabled = false;
             fmm.ShowDialog();
+#endif
         }
 
         private void FormMainSetting_Shown(object sender, EventArgs e)

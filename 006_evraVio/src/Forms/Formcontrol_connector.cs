@@ -153,6 +153,7 @@ namespace evraVio.Forms
 
         private void button_IPSetting_Click(object sender, EventArgs e)
         {
+#if OSD // FormIPAddressSetting: left out until it lands in 004
             mixerchip0004adv.FormIPAddressSetting Form = new mixerchip0004adv.FormIPAddressSetting();
             Form.ChipCtrl = DevCtrl;
             if (Form.ChipCtrl.GetDeviceIPInformation())
@@ -160,6 +161,7 @@ namespace evraVio.Forms
                 Form.UpdateIPDataFromDevice();
                 Form.ShowDialog();
             }
+#endif
 
         }
 
@@ -173,10 +175,12 @@ namespace evraVio.Forms
 
         private void button1_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect Form = new Formconnect();
             Form.ChipCtrl = DevCtrl;
             Form.UpdatePortParameter();
             Form.ShowDialog();
+#endif
         }
 
         #endregion
