@@ -492,6 +492,12 @@ namespace evraVio.Forms
             this.panelProgramOut.TabIndex = 0;
             this.panelProgramOut.Paint += new System.Windows.Forms.PaintEventHandler(this.panelProgramOut_Paint);
             this.panelProgramOut.Resize += new System.EventHandler(this.panelProgramOut_Resize);
+            this.ArrayInputPictures[0] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input1, 20, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[1] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input2, 88, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[2] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input3, 156, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[3] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input4, 224, 445, 64, this.pictureBoxInput_Click);
+            AddProgramOutButton(((System.Drawing.Image)(resources.GetObject("pictureBoxTake.Image"))), 20, 500, 132, this.pictureBoxTake_Click);
+            AddProgramOutButton(((System.Drawing.Image)(resources.GetObject("pictureBoxStillStore.Image"))), 156, 500, 132, this.pictureBoxStillStore_Click);
             // 
             // outputProcess1
             // 
@@ -1601,14 +1607,6 @@ namespace evraVio.Forms
             ArrayInputSelectedImage[1] = Properties.Resources.Program_Out_Button_2_on;
             ArrayInputSelectedImage[2] = Properties.Resources.Program_Out_Button_3_on;
             ArrayInputSelectedImage[3] = Properties.Resources.Program_Out_Button_4_on;
-
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormMainSetting));
-            for (byte count = 0; count < ArrayInputPictures.Length; count++)
-            {
-                ArrayInputPictures[count] = AddProgramOutButton(ArrayUnInputSelectedImage[count], 20 + count * 68, 445, 64, pictureBoxInput_Click);
-            }
-            AddProgramOutButton((Image)resources.GetObject("pictureBoxTake.Image"), 20, 500, 132, pictureBoxTake_Click);
-            AddProgramOutButton((Image)resources.GetObject("pictureBoxStillStore.Image"), 156, 500, 132, pictureBoxStillStore_Click);
             outputProcess1.SetImageMode();
         }
         //Input select, Take and Still store buttons of the Program Out panel
