@@ -1,0 +1,337 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using evraVio;
+using evraVio.Forms;
+using Xunit;
+
+namespace MXControlSuite.Tests
+{
+    /// <summary>
+    /// The VSW-2200 program's jobs through FormMainSetting's own handlers, with DEV_VSW2200 against the stand-in.
+    /// </summary>
+    public class VSW2200Tests
+    {
+        /// <summary>The stand-in as a VSW-2200 and the setting form on it, as the main menu opens it.</summary>
+        private sealed class Setting : IDisposable
+        {
+            public StandIn StandIn = new StandIn("VSW2200");
+            public DEV_VSW2200 Dev = new DEV_VSW2200();
+            public FormMainSetting Form = new FormMainSetting();
+
+            public Setting()
+            {
+                Dev.Connector = StandIn.Connector;
+                Assert.True(Dev.VSW_GetDeviceAllInfo());
+                Form.DevCtrl = Dev;
+                Form.DevCtrl2 = new DEV_VSW2200 { Connector = StandIn.Connector };
+                Form.UpdateAllGUISetting();
+                Form.UpdateAllGUIState();
+            }
+
+            public void Click(string handler, object sender = null)
+            {
+                typeof(FormMainSetting).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { sender, EventArgs.Empty });
+            }
+
+            public T Control<T>(string name)
+            {
+                return (T)typeof(FormMainSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            }
+
+            public byte Param(byte id, byte index = 0)
+            {
+                return StandIn.Device.GetParameter(id, index)[0];
+            }
+
+            public void Dispose()
+            {
+                Form.Dispose();
+                StandIn.Dispose();
+            }
+        }
+
+        /// <summary>Answers every dialog that opens on this thread with result (a MessageBox, a WaitForm ...).</summary>
+        private static System.Windows.Forms.Timer AnswerDialogs(DialogResult result, Action<Form> look = null)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Visible && form.Modal)
+                    {
+                        look?.Invoke(form);
+                        form.DialogResult = result;
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void MainMenuOpensTheSettingPageAndShowsTheLink()
+        {
+            using (StandIn standIn = new StandIn("VSW2200"))
+            using (FormMainMenu menu = new FormMainMenu())
+            {
+                menu.DevCtrl = new DEV_VSW2200 { Connector = standIn.Connector };
+                menu.DevCtrl2 = new DEV_VSW2200 { Connector = standIn.Connector };
+                Assert.True(menu.DevCtrl.VSW_GetDeviceAllInfo());
+                bool programOutShown = false;
+                Button programOut = (Button)menu.Controls[1];
+                using (AnswerDialogs(DialogResult.OK, form => programOutShown = form.Controls.Find("panelProgramOut", true)[0].Visible
+                    && !form.Controls.Find("panelQuadView", true)[0].Visible && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59.94Hz"))
+                {
+                    typeof(FormMainMenu).GetMethod("buttonPage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { programOut, EventArgs.Empty });
+                }
+                Assert.True(programOutShown);
+                Assert.Equal("Connected, firmware 1.00", menu.Controls[5].Text);
+                standIn.Connector.ConnectorClose();
+                menu.UpdateAllGUIState();
+                Assert.Equal("Not connected", menu.Controls[5].Text);
+            }
+        }
+
+        [Fact]
+        public void QuadLayouts()
+        {
+            using (Setting s = new Setting())
+            {
+                string[] buttons = { "pictureBoxLayoutCross", "pictureBoxLayoutFocusT", "pictureBoxLayoutFocusB", "pictureBoxLayoutFocusL", "pictureBoxLayoutFocusR" };
+                for (byte mode = 0; mode < buttons.Length; mode++)
+                {
+                    s.Dev.VSW_Screen_Mode = 1;
+                    s.Click("pictureBoxLayout_Click", s.Control<PictureBox>(buttons[mode]));
+                    Assert.Equal(mode, s.Param(DEV_VSW2200.PARAM_LAYOUT));
+                    Assert.Equal(0, s.Dev.VSW_Screen_Mode);
+                }
+            }
+        }
+
+        [Fact]
+        public void LabelTextOnlyChangedOnesAreSentAndPositions()
+        {
+            using (Setting s = new Setting())
+            {
+                // Input 1 changes on the device behind the program's back: the program still holds "Input 1", so it must not send it.
+                byte[] label = new byte[23];
+                label[0] = DEV_VSW2200.PARAM_LABEL_TEXT;
+                label[2] = 1;
+                label[3] = (byte)'X';
+                Assert.NotNull(s.StandIn.Device.Execute(0x11, label));
+                s.Control<TextBox>("textBoxInput2").Text = "Camera B";
+                s.Click("pictureBoxTextApply_Click");
+                Assert.Equal("Camera B", s.Dev.VSW_QVArrayChannel[1].LabelText);
+                byte[] text = s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_LABEL_TEXT, 1);
+                Assert.Equal("Camera B", System.Text.Encoding.ASCII.GetString(text, 1, text[0]));
+                Assert.Equal((byte)'X', s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_LABEL_TEXT, 0)[1]);
+
+                s.Control<ComboBox>("comboBoxLabelPosInput3").SelectedIndex = 5;
+                Assert.Equal(5, s.Param(DEV_VSW2200.PARAM_LABEL_POSITION, 2));
+                Assert.Equal(5, s.Dev.VSW_QVArrayChannel[2].LabelPosition);
+            }
+        }
+
+        [Fact]
+        public void BorderAndLabelsOnOff()
+        {
+            using (Setting s = new Setting())
+            {
+                s.Click("pictureBoxBorderOff_Click");
+                s.Click("pictureBoxLabelOff_Click");
+                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_BORDER));
+                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
+                s.Click("pictureBoxBorderOn_Click");
+                s.Click("pictureBoxLabelOn_Click");
+                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_BORDER));
+                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
+            }
+        }
+
+        [Fact]
+        public void PictureAdjustAndColourDefault()
+        {
+            using (Setting s = new Setting())
+            {
+                string[] bars = { "Brightness", "Contrast", "Saturation" };
+                byte[] ids = { DEV_VSW2200.PARAM_BRIGHTNESS, DEV_VSW2200.PARAM_CONTRAST, DEV_VSW2200.PARAM_SATURATION };
+                for (int i = 0; i < bars.Length; i++)
+                {
+                    s.Control<TrackBar>("trackBar" + bars[i]).Value = 200 + i;
+                    s.Click("trackBar" + bars[i] + "_MouseCaptureChanged");
+                    Assert.Equal(200 + i, s.Param(ids[i]));
+                }
+                s.Click("pictureBoxColorDefault_Click");
+                for (byte id = DEV_VSW2200.PARAM_BRIGHTNESS; id <= DEV_VSW2200.PARAM_SATURATION; id++)
+                {
+                    Assert.Equal(128, s.Param(id));
+                }
+                Assert.Equal(128, s.Control<TrackBar>("trackBarBrightness").Value);
+            }
+        }
+
+        [Fact]
+        public void FlipsResetTheShiftAndBlockVerticalShift()
+        {
+            using (Setting s = new Setting())
+            {
+                Assert.True(s.Dev.VSW_PO_SetHorizontalShift(120));
+                s.Click("pictureBoxVFlipOn_Click");
+                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_VFLIP));
+                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                s.Click("pictureBoxShiftUp_Click");
+                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                s.Click("pictureBoxVFlipOff_Click");
+                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_VFLIP));
+
+                s.Click("pictureBoxHFlipOn_Click");
+                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_HFLIP));
+                s.Click("pictureBoxShiftDown_Click");
+                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                s.Click("pictureBoxHFlipOff_Click");
+                s.Click("pictureBoxShiftDown_Click");
+                Assert.Equal(49, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Assert.Equal("49", s.Control<TextBox>("textBoxVShift").Text);
+            }
+        }
+
+        [Fact]
+        public void ShiftsStopAtTheirLimitsAndDefault()
+        {
+            using (Setting s = new Setting())
+            {
+                s.Click("pictureBoxShiftRight_Click");
+                Assert.Equal(101, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.True(s.Dev.VSW_PO_SetHorizontalShift(150) && s.Dev.VSW_PO_SetVerticalShift(100));
+                s.Click("pictureBoxShiftRight_Click");
+                s.Click("pictureBoxShiftUp_Click");
+                Assert.Equal(150, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Assert.True(s.Dev.VSW_PO_SetHorizontalShift(50) && s.Dev.VSW_PO_SetVerticalShift(0));
+                s.Click("pictureBoxShiftLeft_Click");
+                s.Click("pictureBoxShiftDown_Click");
+                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                s.Click("pictureBoxShiftDefault_Click");
+                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+            }
+        }
+
+        [Fact]
+        public void OutputResolutionAndReconnect()
+        {
+            using (Setting s = new Setting())
+            {
+                s.Control<ComboBox>("comboBoxOutputResolution").SelectedIndex = 8;
+                Assert.Equal(s.Dev.ResTable.ArrayIndex[8], s.Param(DEV_VSW2200.PARAM_OUTPUT_RESOLUTION));
+                Assert.True(s.StandIn.Connector.ConnectorIsOpen());
+                Assert.True(s.Dev.VSW_GetDeviceAllInfo());
+                Assert.Equal(s.Dev.ResTable.ArrayIndex[8], s.Dev.VSW_OutputResolution);
+            }
+        }
+
+        [Fact]
+        public void TakeAnInputTakeAndStillStore()
+        {
+            using (Setting s = new Setting())
+            {
+                s.Click("pictureBoxInput_Click", s.Form.ArrayInputPictures[2]);
+                Assert.Equal(2, s.Param(DEV_VSW2200.PARAM_TAKE_CHANNEL));
+                Assert.Same(s.Form.ArrayInputSelectedImage[2], s.Form.ArrayInputPictures[2].Image);
+                Assert.Same(s.Form.ArrayUnInputSelectedImage[0], s.Form.ArrayInputPictures[0].Image);
+                s.Click("pictureBoxTake_Click");
+                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_SCREEN_MODE));
+                s.Click("pictureBoxStillStore_Click");
+                Assert.Equal(0x80, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
+                s.Click("pictureBoxStillStore_Click");
+                Assert.Equal(0x00, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
+            }
+        }
+
+        [Fact]
+        public void RefreshAndConnectToggle()
+        {
+            using (Setting s = new Setting())
+            {
+                s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_BRIGHTNESS, 0, 40 });
+                s.Click("pictureBoxRefresh_Click");
+                Assert.Equal(40, s.Control<TrackBar>("trackBarBrightness").Value);
+                s.Click("pictureBox1ConnectedState_Click");
+                Assert.False(s.StandIn.Connector.ConnectorIsOpen());
+                s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_CONTRAST, 0, 30 });
+                s.Click("pictureBox1ConnectedState_Click");
+                Assert.True(s.StandIn.Connector.ConnectorIsOpen());
+                Assert.Equal(30, s.Dev.VSW_POContrast);
+                Assert.Equal(30, s.Control<TrackBar>("trackBarContrast").Value);
+            }
+        }
+
+        [Fact]
+        public void FactoryResetAfterYes()
+        {
+            using (Setting s = new Setting())
+            {
+                s.Click("pictureBoxLayout_Click", s.Control<PictureBox>("pictureBoxLayoutFocusR"));
+                using (AnswerDialogs(DialogResult.Yes))
+                {
+                    s.Click("pictureBoxFactoryReset_Click");
+                }
+                Assert.Equal(1, s.StandIn.Device.FactoryResetCount);
+                Assert.Equal(0, s.Dev.VSW_QVLayoutMode);
+                Assert.Equal(VSW2200OutputResolution.DEFAULT_INDEX, s.Form.DevCtrl2.VSW_OutputResolution2);
+                Assert.True(s.StandIn.Connector.ConnectorIsOpen());
+            }
+        }
+
+        [Fact]
+        public void FrontPanelNotificationsUpdateTheState()
+        {
+            using (Setting s = new Setting())
+            {
+                s.StandIn.Device.Notify('C', 'H', 2);
+                Thread.Sleep(100);
+                s.Click("timer1_Tick");
+                Assert.Equal(1, s.Dev.VSW_Screen_Mode);
+                Assert.Equal(2, s.Dev.VSW_TakeChannel);
+                s.StandIn.Device.Notify('M', 'U', 0);
+                Thread.Sleep(100);
+                s.Click("timer1_Tick");
+                Assert.Equal(0x04, s.Dev.VSW_SystemControl);
+                s.StandIn.Device.Notify('B', 'A', 1);
+                Thread.Sleep(100);
+                s.Click("timer1_Tick");
+                Assert.Equal(1, s.Dev.VSW_Audio_Bar_ON_OFF);
+            }
+        }
+
+        [Fact]
+        public void RefusedCommandsKeepTheStateAndTheGUIShowsIt()
+        {
+            using (Setting s = new Setting())
+            {
+                s.StandIn.Device.RefuseCount = 1;
+                s.Control<TrackBar>("trackBarBrightness").Value = 10;
+                s.Click("trackBarBrightness_MouseCaptureChanged");
+                Assert.False(s.Form.CMDback);
+                Assert.Equal(128, s.Dev.VSW_POBrightness);
+                Assert.Equal(128, s.Control<TrackBar>("trackBarBrightness").Value);
+
+                s.StandIn.Device.RefuseCount = 1;
+                s.Click("pictureBoxInput_Click", s.Form.ArrayInputPictures[3]);
+                Assert.Equal(0, s.Dev.VSW_TakeChannel);
+                Assert.NotSame(s.Form.ArrayInputSelectedImage[3], s.Form.ArrayInputPictures[3].Image);
+
+                // A label longer than the device takes is refused.
+                Assert.False(s.Dev.VSW_QV_SetLabelText(0, 21, new string('A', 21)));
+                Assert.Equal("Input 1", s.Dev.VSW_QVArrayChannel[0].LabelText);
+            }
+        }
+    }
+}
