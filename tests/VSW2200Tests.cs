@@ -85,7 +85,7 @@ namespace MXControlSuite.Tests
                 bool programOutShown = false;
                 Button programOut = (Button)menu.Controls[1];
                 using (AnswerDialogs(DialogResult.OK, form => programOutShown = form.Controls.Find("panelProgramOut", true)[0].Visible
-                    && !form.Controls.Find("panelQuadView", true)[0].Visible && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59.94Hz"))
+                    && !form.Controls.Find("panelQuadView", true)[0].Visible && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59Hz"))
                 {
                     typeof(FormMainMenu).GetMethod("buttonPage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { programOut, EventArgs.Empty });
                 }

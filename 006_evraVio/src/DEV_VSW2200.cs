@@ -19,13 +19,13 @@ namespace evraVio
     /// </summary>
     public class VSW2200OutputResolution : BaseDeviceClass.ResolutionData
     {
-        public const byte DEFAULT_INDEX = 1; // 720p59.94, the factory default
+        public const byte DEFAULT_INDEX = 2; // 720p59.94, the factory default
 
         public VSW2200OutputResolution()
         {
-            int[] width = { 1280, 1280, 1280, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 3840, 3840 };
-            int[] height = { 720, 720, 720, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 2160, 2160 };
-            float[] frequency = { 50, 59.94f, 60, 23.98f, 24, 25, 29.97f, 30, 50, 59.94f, 50, 59.94f, 60, 25, 30 };
+            int[] width = { 1280, 1280, 1280, 1280, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 1920, 3840, 3840 };
+            int[] height = { 720, 720, 720, 720, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 1080, 2160, 2160 };
+            int[] frequency = { 30, 50, 59, 60, 24, 25, 30, 50, 59, 60, 50, 59, 60, 25, 30 }; // 59: 59.94 Hz
             ArrayData = new BaseDeviceClass.ResolutionStruct[width.Length];
             ArrayIndex = new byte[width.Length];
             for (byte i = 0; i < width.Length; i++)

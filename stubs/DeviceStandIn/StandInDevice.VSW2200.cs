@@ -35,8 +35,8 @@ namespace DeviceStandIn
             Declare(0x35, 0, 1, 0);          // vertical flip
             Declare(0x36, 0, 150, 100);      // horizontal shift 50..150
             Declare(0x37, 0, 100, 50);       // vertical shift 0..100
-            Declare(0x38, 0, 14, 1);         // output resolution: 720p59.94
-            Declare(0x38, 1, 14, 1);         // second output
+            Declare(0x38, 0, 14, 2);         // output resolution: 720p59.94
+            Declare(0x38, 1, 14, 2);         // second output
             Declare(0x39, 0, 3, 0);          // input for the next take
             Declare(0x3A, 0, 1, 0);          // screen: quad view / taken input full screen
             Declare(0x3B, 0, 255, 0);        // still-store picture control
