@@ -1834,12 +1834,10 @@ namespace evraVio.Forms
         #region Utility
         private void pictureBoxPictureSetting_Click(object sender, EventArgs e)
         {
-#if OSD // FormPictureAdvanceSetting: left out until the OSD classes of 004 land
             FormPictureAdvanceSetting pictureAdvanceSetting = new FormPictureAdvanceSetting();
             pictureAdvanceSetting.DevCtrl = DevCtrl;
             pictureAdvanceSetting.UpdateAllGUIState();
             pictureAdvanceSetting.ShowDialog();
-#endif
 
         }
         #endregion

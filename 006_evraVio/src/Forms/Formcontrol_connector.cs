@@ -153,7 +153,6 @@ namespace evraVio.Forms
 
         private void button_IPSetting_Click(object sender, EventArgs e)
         {
-#if OSD // FormIPAddressSetting: left out until it lands in 004
             mixerchip0004adv.FormIPAddressSetting Form = new mixerchip0004adv.FormIPAddressSetting();
             Form.ChipCtrl = DevCtrl;
             if (Form.ChipCtrl.GetDeviceIPInformation())
@@ -161,7 +160,6 @@ namespace evraVio.Forms
                 Form.UpdateIPDataFromDevice();
                 Form.ShowDialog();
             }
-#endif
 
         }
 

@@ -43,7 +43,7 @@ namespace jrdFirmwareUpdate.MircoChip
         public int WFBankNumMax = 5;
         /// <summary>The loaded image: row address -> ROW_SIZE bytes, in address order.</summary>
         public SortedDictionary<uint, byte[]> ImageRows = new SortedDictionary<uint, byte[]>();
-        private ChipControl Link = new ChipControl();
+        private ChipControl Link = null;
 
         #region Image file
         /// <summary>
@@ -127,6 +127,7 @@ namespace jrdFirmwareUpdate.MircoChip
         #region Boot loader
         private bool Send(byte cmd, byte[] data, ref byte[] answer)
         {
+            Link = Link ?? new ChipControl(); // made on use: ChipControl itself holds a MircoChipFirmwareUpdate
             Link.Connector = pConnector;
             return Link.SendCommand(cmd, data, ref answer);
         }
