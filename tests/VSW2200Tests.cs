@@ -32,12 +32,12 @@ namespace MXControlSuite.Tests
 
             public void Click(string handler, object sender = null)
             {
-                typeof(FormMainSetting).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { sender, EventArgs.Empty });
+                Invoke(Form, handler, sender);
             }
 
             public T Control<T>(string name)
             {
-                return (T)typeof(FormMainSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+                return Member<T>(Form, name);
             }
 
             public byte Param(byte id, byte index = 0)
@@ -52,7 +52,17 @@ namespace MXControlSuite.Tests
             }
         }
 
-        /// <summary>Answers every dialog that opens on this thread with result (a MessageBox, a WaitForm ...).</summary>
+        private static void Invoke(Form form, string handler, object sender = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, EventArgs.Empty });
+        }
+
+        private static T Member<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Answers every dialog that opens on this thread with result (a MessageBox, a WaitForm ...); flash writing runs on.</summary>
         private static System.Windows.Forms.Timer AnswerDialogs(DialogResult result, Action<Form> look = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
@@ -61,7 +71,7 @@ namespace MXControlSuite.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form.Visible && form.Modal)
+                    if (form.Visible && form.Modal && !(form is jrdFirmwareUpdate.FormFlashWriting))
                     {
                         look?.Invoke(form);
                         form.DialogResult = result;
@@ -87,7 +97,7 @@ namespace MXControlSuite.Tests
                 using (AnswerDialogs(DialogResult.OK, form => programOutShown = form.Controls.Find("panelProgramOut", true)[0].Visible
                     && !form.Controls.Find("panelQuadView", true)[0].Visible && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59Hz"))
                 {
-                    typeof(FormMainMenu).GetMethod("buttonPage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { programOut, EventArgs.Empty });
+                    Invoke(menu, "buttonPage_Click", programOut);
                 }
                 Assert.True(programOutShown);
                 Assert.Equal("Connected, firmware 1.00", menu.Controls[5].Text);
@@ -331,6 +341,39 @@ namespace MXControlSuite.Tests
                 // A label longer than the device takes is refused.
                 Assert.False(s.Dev.VSW_QV_SetLabelText(0, 21, new string('A', 21)));
                 Assert.Equal("Input 1", s.Dev.VSW_QVArrayChannel[0].LabelText);
+            }
+        }
+
+        [Fact]
+        public void StillStoreSettingsApplyFillColourAndUpload()
+        {
+            using (Setting s = new Setting())
+            using (FormPictureAdvanceSetting still = new FormPictureAdvanceSetting())
+            {
+                still.DevCtrl = s.Dev;
+                still.UpdateAllGUIState();
+                Member<CheckBox>(still, "checkBoxOutputCtrl_BKGPictureEnable").Checked = true;
+                Member<ComboBox>(still, "comboBoxOutputCtrl_PictureSel").SelectedIndex = 2;
+                Invoke(still, "buttonOutputCtrl_BKGPictureApply_Click");
+                Assert.Equal(0x80 | 0x40 | 0x14 | 0x02, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL)); // enable, fill, middle-middle, picture 3
+
+                s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_PICTURE_COLOR, 1, 1, 2, 3 });
+                using (AnswerDialogs(DialogResult.OK))
+                {
+                    Invoke(still, "pictureBoxFillColorImage_Click", still.ArrayPBImage[1]);
+                }
+                Assert.Equal(new byte[] { 0, 0, 0 }, s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_PICTURE_COLOR, 1));
+
+                Member<RadioButton>(still, "radioButtonBKGImage2").Checked = true;
+                Assert.True(still.ArrayOSDData[1].LoadImage(new System.Drawing.Bitmap(32, 24)));
+                using (AnswerDialogs(DialogResult.OK))
+                {
+                    Invoke(still, "pictureBox_Update_Click");
+                }
+                Assert.Equal(32u, s.StandIn.Device.BackgroundSize[1, 0]);
+                Assert.Equal(24u, s.StandIn.Device.BackgroundSize[1, 1]);
+                Assert.True(s.StandIn.Device.Flash.ContainsKey((uint)still.ArrayOSDData[1].FlashStartAddress));
+                Assert.Equal(0, s.StandIn.Device.DebugMode);
             }
         }
     }
