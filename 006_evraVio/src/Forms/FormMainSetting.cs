@@ -492,6 +492,12 @@ namespace evraVio.Forms
             this.panelProgramOut.TabIndex = 0;
             this.panelProgramOut.Paint += new System.Windows.Forms.PaintEventHandler(this.panelProgramOut_Paint);
             this.panelProgramOut.Resize += new System.EventHandler(this.panelProgramOut_Resize);
+            this.ArrayInputPictures[0] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input1, 20, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[1] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input2, 88, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[2] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input3, 156, 445, 64, this.pictureBoxInput_Click);
+            this.ArrayInputPictures[3] = AddProgramOutButton(global::evraVio.Properties.Resources.VSW_2200_Input4, 224, 445, 64, this.pictureBoxInput_Click);
+            AddProgramOutButton(((System.Drawing.Image)(resources.GetObject("pictureBoxTake.Image"))), 20, 500, 132, this.pictureBoxTake_Click);
+            AddProgramOutButton(((System.Drawing.Image)(resources.GetObject("pictureBoxStillStore.Image"))), 156, 500, 132, this.pictureBoxStillStore_Click);
             // 
             // outputProcess1
             // 
@@ -943,7 +949,6 @@ namespace evraVio.Forms
             this.pictureBoxPictureSetting.Size = new System.Drawing.Size(175, 33);
             this.pictureBoxPictureSetting.TabIndex = 25;
             this.pictureBoxPictureSetting.TabStop = false;
-            this.pictureBoxPictureSetting.Visible = false;
             this.pictureBoxPictureSetting.Click += new System.EventHandler(this.pictureBoxPictureSetting_Click);
             // 
             // pictureBoxFactoryReset
@@ -1604,6 +1609,18 @@ namespace evraVio.Forms
             ArrayInputSelectedImage[3] = Properties.Resources.Program_Out_Button_4_on;
             outputProcess1.SetImageMode();
         }
+        //Input select, Take and Still store buttons of the Program Out panel
+        private PictureBox AddProgramOutButton(Image image, int x, int y, int width, EventHandler click)
+        {
+            PictureBox button = new PictureBox();
+            button.Image = image;
+            button.Cursor = Cursors.Hand;
+            button.SizeMode = PictureBoxSizeMode.StretchImage;
+            button.SetBounds(x, y, width, 40);
+            button.Click += click;
+            panelProgramOut.Controls.Add(button);
+            return button;
+        }
         //Fill the output resolution list from the device resolution table
         public void UpdateAllGUISetting()
         {
@@ -2045,9 +2062,11 @@ namespace evraVio.Forms
         }
         private void pictureBoxInformation_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormInformation
             FormInformation fmm = new FormInformation();
             fmm.DevCtrl = DevCtrl;
             fmm.ShowDialog();
+#endif
 
         }
 
@@ -2057,7 +2076,9 @@ namespace evraVio.Forms
                               "warning",
                               MessageBoxButtons.YesNo,
                               MessageBoxIcon.Warning);
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect connectForm = new Formconnect();
+#endif
            
             if (result == DialogResult.Yes)
             {
@@ -2157,10 +2178,12 @@ namespace evraVio.Forms
 
         private void pictureconnect_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect connectForm = new Formconnect();
             connectForm.ChipCtrl = DevCtrl;
             connectForm.UpdatePortParameter();
             connectForm.ShowDialog();           
+#endif
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_GetDeviceAllInfo();
             GUICommandEnd(CMDback);
@@ -2169,8 +2192,10 @@ namespace evraVio.Forms
 
         private void pictureBoxIP_setting_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormIPsetting
             FormIPsetting ip_setting = new FormIPsetting();
             ip_setting.DevCtrl = DevCtrl;
+#endif
             GUICommandStart();                       
             bool result = DevCtrl.GetDeviceIPInformation();
             if (result)
@@ -2180,8 +2205,10 @@ namespace evraVio.Forms
             GUICommandEnd(result);           
             if (result)
             {
+#if ISSUE12 // left out until issue 12 brings FormIPsetting
                 ip_setting.UpdateIPDataFromDevice();
                 ip_setting.ShowDialog();
+#endif
             }
         }
 
@@ -2197,6 +2224,7 @@ namespace evraVio.Forms
         }
         private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings FormFirmwareUpdate_connect
             FormFirmwareUpdate_connect fmm = new FormFirmwareUpdate_connect();
             fmm.DevCtrl = DevCtrl;
             fmm.DevCtrl.AppData = DevCtrl.AppData;
@@ -2204,6 +2232,7 @@ namespace evraVio.Forms
             fmm.UpdateApplictionData();
             timer1.Enabled = false;
             fmm.ShowDialog();
+#endif
         }
 
         private void FormMainSetting_Shown(object sender, EventArgs e)

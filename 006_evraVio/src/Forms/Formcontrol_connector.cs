@@ -173,10 +173,12 @@ namespace evraVio.Forms
 
         private void button1_Click(object sender, EventArgs e)
         {
+#if ISSUE12 // left out until issue 12 brings Formconnect
             Formconnect Form = new Formconnect();
             Form.ChipCtrl = DevCtrl;
             Form.UpdatePortParameter();
             Form.ShowDialog();
+#endif
         }
 
         #endregion
