@@ -1,6 +1,3 @@
-using pelrerel5004M.Forms;
-using definition.CMDDefinition;
-using jrDeviceHWMapping;
 namespace pelrerel5004M
 {
     public class MX5004MOutputResolution : BaseDeviceClass.ResolutionData

@@ -9,7 +9,7 @@ namespace pelrerel5004M.Forms
     /// <summary> 
     /// Summary description for FormMX5004MMain.
     /// </summary>
-    public partial class FormMX5004MMain : jrdBaseClass.FormBase
+    public partial class FormMX5004MMain : FormBase
     {
         #region IP address
         private void IP_MODE_DHCP_Click(object sender, System.EventArgs e)
@@ -127,5 +127,77 @@ namespace pelrerel5004M.Forms
             }
             base.Dispose(disposing);
         }
+
+        #region Issue 9: Advance Setting and Crop pages (stubs)
+        private void TextBoxCheck_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // issue 9: filter the label text keys
+        }
+
+        private void pictureBoxTextSetting_Click(object sender, EventArgs e)
+        {
+            // issue 9: window and source label texts
+        }
+
+        private void comboBoxAudioSource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // issue 9: audio source
+        }
+
+        private void pictureBoxSoundSetting_Click(object sender, EventArgs e)
+        {
+            // issue 9: apply the audio source
+        }
+
+        private void checkBoxWindowOSD_Click(object sender, EventArgs e)
+        {
+            // issue 9: window OSD flags
+        }
+
+        private void checkBoxWindowOSD_CheckStateChanged(object sender, EventArgs e)
+        {
+            // issue 9: enable the OSD options
+        }
+
+        private void checkBoxWindowTally_Click(object sender, EventArgs e)
+        {
+            // issue 9: border tally
+        }
+
+        private void buttonBackgroundLoad_Click(object sender, EventArgs e)
+        {
+            // issue 9: delete background picture
+        }
+
+        private void pictureBoxBackgroundSetting_Click(object sender, EventArgs e)
+        {
+            // issue 9: background setting
+        }
+
+        private void comboBoxCropArray_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // issue 9: crop grid
+        }
+
+        private void checkBoxWindowCropEnable_Click(object sender, EventArgs e)
+        {
+            // issue 9: crop grid enable
+        }
+
+        private void pictureBoxCropSetting_Click(object sender, EventArgs e)
+        {
+            // issue 9: apply the crop grid
+        }
+
+        private void Crop_Output_Select_Click(object sender, EventArgs e)
+        {
+            // issue 9: crop page output 1/2
+        }
+
+        private void Crop_WinSel_Click(object sender, EventArgs e)
+        {
+            // issue 9: visible windows of the output
+        }
+        #endregion
     }
 }

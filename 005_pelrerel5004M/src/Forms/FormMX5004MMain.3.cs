@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using System.Security.Cryptography;
-using DeviceClassLib;
 using valdaLio;
 using zalreVex;
-using jrdFirmwareUpdate;
 using mixerchip0004adv;
 using jrdresxLib;
 

@@ -5,12 +5,9 @@ using System.Threading;
 using System.Security.Permissions;
 using System.Net;
 using System.Net.Sockets;
-using BaseDevice.Bases;
-using BaseDevice.Connector;
-using DTV.Global;
-using pelrerel5004M.Classes;
 using NetFwTypeLib;
 using GUI_Lib;
+using valdaLio;
 using System.Drawing.Imaging;
 
 
@@ -18,6 +15,312 @@ namespace pelrerel5004M.Forms
 {
 	public partial class FormMX5004MMain : FormBase
 	{
+        #region Fields, start and GUI update
+        /// <summary>Window (0..3 = A..D) that the window-selection buttons of every page point at.</summary>
+        public byte FocusWindow = 0;
+        public int[] RWinHStart = new int[4];
+        public int[] RWinVStart = new int[4];
+        public int[] RWinWidth = new int[4];
+        public int[] RWinHeight = new int[4];
+        private DrawManager dm;
+
+        // background picture upload (FileIn / SplashProcess)
+        private bool SplashBmpChange = false;
+        private byte[] MyColorPalette_Splash;
+        private Int32[,,] MyColorMap_Splash;
+        private uint ColorPaletteNum_Splash;
+        private Color[] ColorPaletteData_Splash;
+        private int BG_Index;
+        private byte[] OSDSplashData1D;
+        private uint IMG_Width;
+        private uint IMG_Height;
+        private uint SplashDataLen;
+        private byte[] MyColorPalette = new byte[256 * 3];
+        private uint OSDWritingNum;
+
+        private MX5004MOutputResolution OutputResolutionTable = new MX5004MOutputResolution();
+        private static readonly string[] EDIDModeNames = new string[] { "1080p (built-in)", "2160p (built-in)", "From display", "From file" };
+        private PictureBox[] T1SelWin, T2SelWin, T3SelWin, Layers;
+        private ComboBox[] SourceWin, HDCPRX;
+        private TextBox[] CustomTextWin, CustomTextSource, TextEDIDMode;
+        private CheckBox[] CropWin;
+
+        public FormMX5004MMain()
+        {
+            InitializeComponent();
+            T1SelWin = new PictureBox[] { pictureBoxT1SelWin1, pictureBoxT1SelWin2, pictureBoxT1SelWin3, pictureBoxT1SelWin4 };
+            T2SelWin = new PictureBox[] { pictureBoxT2SelWin1, pictureBoxT2SelWin2, pictureBoxT2SelWin3, pictureBoxT2SelWin4 };
+            T3SelWin = new PictureBox[] { pictureBoxT3SelWin1, pictureBoxT3SelWin2, pictureBoxT3SelWin3, pictureBoxT3SelWin4 };
+            Layers = new PictureBox[] { Layer1, Layer2, Layer3, Layer4 };
+            SourceWin = new ComboBox[] { comboBoxSourceWinA, comboBoxSourceWinB, comboBoxSourceWinC, comboBoxSourceWinD };
+            HDCPRX = new ComboBox[] { CB_HDCP_RX1, CB_HDCP_RX2, CB_HDCP_RX3, CB_HDCP_RX4 };
+            CustomTextWin = new TextBox[] { textBoxCustomTextWin1, textBoxCustomTextWin2, textBoxCustomTextWin3, textBoxCustomTextWin4 };
+            CustomTextSource = new TextBox[] { textBoxCustomTextSource1, textBoxCustomTextSource2, textBoxCustomTextSource3, textBoxCustomTextSource4 };
+            TextEDIDMode = new TextBox[] { Text_EDID_M1, Text_EDID_M2, Text_EDID_M3, Text_EDID_M4 };
+            CropWin = new CheckBox[] { Crop_WinA, Crop_WinB, Crop_WinC, Crop_WinD };
+            // the crop rectangle follows the mouse before Crop_Preview_MouseMove reads it
+            Crop_Preview.MouseMove -= Crop_Preview_MouseMove;
+            dm = new DrawManager(Crop_Preview);
+            Crop_Preview.MouseMove += Crop_Preview_MouseMove;
+        }
+
+        private void FormMX5004MMain_Load(object sender, EventArgs e)
+        {
+            UpdateAppData();
+        }
+
+        public void UpdateAppData()
+        {
+            Text = DevCtrl.AppData.AppName;
+            Icon = DevCtrl.AppData.AppIcon;
+        }
+
+        /// <summary>
+        /// Fills what does not depend on the device: the output resolution list and the first choice of the lists.
+        /// </summary>
+        public void UpdateGUISetting()
+        {
+            GUIFlag = true;
+            comboBoxOutputResolution.Items.Clear();
+            foreach (BaseDeviceClass.ResolutionStruct res in OutputResolutionTable.ArrayData)
+            {
+                comboBoxOutputResolution.Items.Add(string.Format("{0} x {1} @ {2}Hz", res.ActiveWidth, res.ActiveHeight, res.Frequency));
+            }
+            foreach (ComboBox box in new ComboBox[] { comboBoxSaveCustomLayout, BackGroundSel, Input_Info_Sel, comboBoxEDIDInitSelect,
+                comboBoxEDIDInitChannel, comboBoxEDIDWriteChannel, comboBoxEDIDLearnChannel })
+            {
+                box.SelectedIndex = 0;
+            }
+            GUIFlag = false;
+        }
+
+        /// <summary>
+        /// Shows the device's state (DevCtrl) on every page; the handlers skip while GUIFlag is set.
+        /// </summary>
+        public void UpdateGUIDeviceCtrl()
+        {
+            GUIFlag = true;
+            for (byte i = 0; i < 4; i++)
+            {
+                SourceWin[i].SelectedIndex = DevCtrl.WindowChannel[i].InputSel;
+                CustomTextWin[i].Text = DevCtrl.WindowChannel[i].LabelText;
+                CustomTextSource[i].Text = DevCtrl.SourceLabel[i];
+                TextEDIDMode[i].Text = EDIDModeNames[DevCtrl.EDIDMode[i]];
+                HDCPRX[i].SelectedIndex = DevCtrl.InputHDCP[i];
+                CropWin[i].Checked = (DevCtrl.OutputChannel[DevCtrl.CropOutput].VisibleWindows & (1 << i)) != 0;
+            }
+            UpdateFramePreview();
+            SwitchMode.SelectedIndex = DevCtrl.SystemCtrl1;
+            WipeMode.SelectedIndex = DevCtrl.WipeModeCtrl;
+            UpdateWipeModeGUI();
+            RESYUV420.Checked = DevCtrl.YUV420Ctrl == 1;
+            RES1080to4K.Checked = DevCtrl.Res1080to4KCtrl == 1;
+            radioButtonROT1.Checked = DevCtrl.RotateCtrl1 == 0;
+            radioButtonROT2.Checked = DevCtrl.RotateCtrl1 == 1;
+            radioButtonROT3.Checked = DevCtrl.RotateCtrl1 == 2;
+            comboBoxOutputResolution.SelectedIndex = OutputResolutionTable.GetArrayDataPos(DevCtrl.OutputResolution);
+            trackBarPercent.Value = DevCtrl.DisplayRatio;
+            labelPercent.Text = DevCtrl.DisplayRatio + "%";
+
+            comboBoxAudioSource.SelectedIndex = DevCtrl.AudioSource;
+            Update_AudioMode_GUI();
+            comboBoxBackground.SelectedIndex = (DevCtrl.OutputChannel[0].BackgroundCtrl1 == 0) ? 4 : DevCtrl.OutputChannel[0].BackgroundCtrl1 - 1;
+            buttonBackgroundDelete.Enabled = comboBoxBackground.SelectedIndex < 4;
+            Update_HDR_GUI();
+
+            Crop_Output1.Checked = DevCtrl.CropOutput == 0;
+            Crop_Output2.Checked = DevCtrl.CropOutput == 1;
+            Source_Width.Text = DevCtrl.InputWidth[Input_Info_Sel.SelectedIndex].ToString();
+            Source_Height.Text = DevCtrl.InputHeight[Input_Info_Sel.SelectedIndex].ToString();
+
+            Update_IP_GUI();
+            _Text_MAC.Text = BitConverter.ToString(DevCtrl.DeviceMACAddress);
+            CB_OutputHDCP.SelectedIndex = DevCtrl.OutputHDCP;
+            UpdateGUIFocusWindow(FocusWindow);
+            GUIFlag = false;
+        }
+
+        /// <summary>
+        /// Draws the windows of DevCtrl.PAPLayout on both previews (the crop page's shows the windows its output shows).
+        /// </summary>
+        private void UpdateFramePreview()
+        {
+            foreach (FrameControlContainer frame in new FrameControlContainer[] { frameControlContainerOutput1, frameControlContainerOutput2 })
+            {
+                for (byte i = 0; i < 4; i++)
+                {
+                    byte source = DevCtrl.WindowChannel[i].InputSel;
+                    frame.SetFrameControlSubFrameSizePos(i, DevCtrl.PAPLayout.WinHStart[i], DevCtrl.PAPLayout.WinVStart[i], DevCtrl.PAPLayout.WinWidth[i], DevCtrl.PAPLayout.WinHeight[i]);
+                    frame.SetFrameControlSubFrameText(i, DevCtrl.WindowChannel[i].LabelText + ": " + ((source < 4) ? DevCtrl.SourceLabel[source] : "None"));
+                    frame.SetFrameControlSubFrameVisible(i, frame == frameControlContainerOutput1 || (DevCtrl.OutputChannel[DevCtrl.CropOutput].VisibleWindows & (1 << i)) != 0);
+                }
+                frame.SetFrameControlLayer(DevCtrl.WindowLayer);
+            }
+            for (byte i = 0; i < 4; i++)
+            {
+                Layers[i].Image = WindowImage(DevCtrl.WindowLayer[i]);
+            }
+        }
+
+        private static Image WindowImage(int window)
+        {
+            return new Image[] { miserdev5004M.Properties.Resources.WindowA, miserdev5004M.Properties.Resources.WindowB,
+                miserdev5004M.Properties.Resources.WindowC, miserdev5004M.Properties.Resources.WindowD }[window];
+        }
+
+        /// <summary>
+        /// Points every page's window selection at window (0..3): focus position and size, window label options, crop.
+        /// </summary>
+        public void UpdateGUIFocusWindow(byte window)
+        {
+            bool flag = GUIFlag;
+            GUIFlag = true;
+            FocusWindow = window;
+            for (int i = 0; i < 4; i++)
+            {
+                Color back = (i == window) ? Color.Yellow : Color.Transparent;
+                T1SelWin[i].BackColor = back;
+                T2SelWin[i].BackColor = back;
+                T3SelWin[i].BackColor = back;
+            }
+            textBoxFocusWinHStart.Text = DevCtrl.PAPLayout.WinHStart[window].ToString();
+            textBoxFocusWinHEnd.Text = (DevCtrl.PAPLayout.WinHStart[window] + DevCtrl.PAPLayout.WinWidth[window]).ToString();
+            textBoxFocusWinVStart.Text = DevCtrl.PAPLayout.WinVStart[window].ToString();
+            textBoxFocusWinVEnd.Text = (DevCtrl.PAPLayout.WinVStart[window] + DevCtrl.PAPLayout.WinHeight[window]).ToString();
+            frameControlContainerOutput1.FocusIndex = window;
+            frameControlContainerOutput1.Invalidate();
+
+            MX5004MWindowChannel channel = DevCtrl.WindowChannel[window];
+            labelT2SelectLable.Text = "Selected Window: Window " + (char)('A' + window);
+            checkBoxWindowOSD.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_ON) != 0;
+            checkBoxWindowLabel.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_LABEL) != 0;
+            checkBoxWindowBorder.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_BORDER) != 0;
+            checkBoxWindowSource.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_SOURCE) != 0;
+            checkBoxWindowTally.Checked = channel.Tally;
+
+            Crop_Enable.Checked = channel.WindowCrop.CropAllFunction;
+            Crop_HStart.Text = channel.WindowCrop.PixelTop.ToString();
+            Crop_VStart.Text = channel.WindowCrop.PixelBottom.ToString();
+            Crop_Width.Text = channel.WindowCrop.PixelLeft.ToString();
+            Crop_Height.Text = channel.WindowCrop.PixelRight.ToString();
+            Update_Crop_Preview();
+            GUIFlag = flag;
+        }
+
+        /// <summary>
+        /// Sizes the previews' canvas to their width, in the proportion of the output space.
+        /// </summary>
+        public void AutoSetFrameControlSize()
+        {
+            foreach (FrameControlContainer frame in new FrameControlContainer[] { frameControlContainerOutput1, frameControlContainerOutput2 })
+            {
+                frame.AutoScrollMinSize = new Size(frame.Width, frame.Width * frame.SpaceHeight / frame.SpaceWidth);
+            }
+        }
+
+        /// <summary>
+        /// Shows whether the device is linked; the pages work only while it is.
+        /// </summary>
+        public void LinkingError(bool linked)
+        {
+            pictureBoxConnectState.Image = linked ? miserdev5004M.Properties.Resources.ConnectEnable : miserdev5004M.Properties.Resources.ConnectDisable;
+            tabControlFunction.Enabled = linked;
+        }
+
+        public void UpdateConnectorTypeState()
+        {
+            pictureBoxConnectType.Image = (DevCtrl.Connector.ConnectorSel == 0) ? miserdev5004M.Properties.Resources.ConnectRS232 : miserdev5004M.Properties.Resources.ConnectEthernet;
+        }
+
+        /// <summary>The wipe direction applies to the Wipe switch mode only.</summary>
+        private void UpdateWipeModeGUI()
+        {
+            WipeMode.Enabled = DevCtrl.SystemCtrl1 == 3;
+        }
+
+        private void Update_HDR_GUI()
+        {
+            HDR_ON.Checked = DevCtrl.HDR_access == 1;
+            HDR_OFF.Checked = DevCtrl.HDR_access == 0;
+        }
+
+        private void Update_AudioMode_GUI()
+        {
+            AudioModeFix.Checked = DevCtrl.DevAudioMode == false;
+            AudioModeFull.Checked = DevCtrl.DevAudioMode;
+        }
+
+        private void Update_IP_GUI()
+        {
+            ipAddress.Text = new IPAddress(DevCtrl.DeviceIPAddress).ToString();
+            maskAddress.Text = new IPAddress(DevCtrl.DeviceMask).ToString();
+            gatewayAddress.Text = new IPAddress(DevCtrl.DeviceGateway).ToString();
+            PrimaryDNSAddress.Text = new IPAddress(DevCtrl.DevicePrimaryDNS).ToString();
+            SecondDNSAddress.Text = new IPAddress(DevCtrl.DeviceSecondDNS).ToString();
+            IP_MODE_DHCP.Checked = DevCtrl.IP_MODE == 1;
+            IP_MODE_Static.Checked = DevCtrl.IP_MODE == 0;
+            UpdateIP_Status();
+        }
+
+        public void SetStatusInfo(string text)
+        {
+            if (StatusInfo.InvokeRequired)
+            {
+                Invoke(new SetText(SetStatusInfo), text);
+                return;
+            }
+            StatusInfo.Text = text;
+        }
+
+        public void SetProgressBarMaxNum(int max)
+        {
+            if (FW_ProgressBar.InvokeRequired)
+            {
+                Invoke(new SetProgressBarMax(SetProgressBarMaxNum), max);
+                return;
+            }
+            FW_ProgressBar.Maximum = max;
+        }
+
+        public void SetBarValue(int value)
+        {
+            if (FW_ProgressBar.InvokeRequired)
+            {
+                Invoke(new SetProgressBarValue(SetBarValue), value);
+                return;
+            }
+            FW_ProgressBar.Value = value;
+        }
+
+        private void pictureBoxInfo_Click(object sender, EventArgs e)
+        {
+            FormSWFWVersion info = new FormSWFWVersion();
+            info.DevCtrl = DevCtrl;
+            info.UpdateVersion();
+            info.ShowDialog();
+        }
+
+        private void pictureBoxT1SelWin_Click(object sender, EventArgs e)
+        {
+            UpdateGUIFocusWindow((byte)Array.IndexOf(T1SelWin, sender));
+        }
+
+        private void pictureBoxT2SelWin_Click(object sender, EventArgs e)
+        {
+            UpdateGUIFocusWindow((byte)Array.IndexOf(T2SelWin, sender));
+        }
+
+        private void pictureBoxT3SelWin_Click(object sender, EventArgs e)
+        {
+            UpdateGUIFocusWindow((byte)Array.IndexOf(T3SelWin, sender));
+        }
+
+        private void trackBarPercent_Scroll(object sender, EventArgs e)
+        {
+            labelPercent.Text = trackBarPercent.Value + "%";
+        }
+        #endregion
+
 		 private void RESYUV420_Click(object sender, System.EventArgs e)
 		        {
             bool bRet = false;
@@ -761,6 +1064,28 @@ namespace pelrerel5004M.Forms
 			DevCtrl.Connector.SetPortReadTimeout(1000);
         }
 
+        #region Issue 10: EDID, Net, HDCP and Control pages (stubs)
+        private void buttonEDIDLearn_Click(object sender, EventArgs e)
+        {
+            // issue 10: write built-in EDID comboBoxEDIDInitSelect to comboBoxEDIDInitChannel
+        }
+
+        private void buttonEDIDLoad_Click(object sender, EventArgs e)
+        {
+            // issue 10: write an EDID file to comboBoxEDIDWriteChannel
+        }
+
+        private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
+        {
+            // issue 10: FormMX5004MFirmwareUpdate
+        }
+
+        private void pictureBoxFactoryReset_Click(object sender, EventArgs e)
+        {
+            // issue 10: confirm, factory reset, reconnect, read the device again
+        }
+        #endregion
+
 		private void RunNormalCloud_Click(object sender, System.EventArgs e)
 		{
             bool bRet = false;
@@ -1212,5 +1537,92 @@ namespace pelrerel5004M.Forms
 			}
 
 		}
+
+        #region Issue 8: top bar and Output Setting page (stubs)
+        private void pictureBoxConnectState_Click(object sender, EventArgs e)
+        {
+            // issue 8: connect / disconnect
+        }
+
+        private void pictureBoxConnectType_Click(object sender, EventArgs e)
+        {
+            // issue 8: link dialog again, then reload
+        }
+
+        private void pictureBoxRefresh_Click(object sender, EventArgs e)
+        {
+            // issue 8: read the whole device again
+        }
+
+        private void pictureBoxIPConfigure_Click(object sender, EventArgs e)
+        {
+            // issue 8: IP settings
+        }
+
+        private void tabControlFunction_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            // issue 8: tab change
+        }
+
+        private void tabControlFunction_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // issue 8: tab change
+        }
+
+        private void comboBoxSourceWin_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // issue 8: route source to window
+        }
+
+        private void pictureBoxPAPDef_Click(object sender, EventArgs e)
+        {
+            // issue 8: PAP layouts 1-5
+        }
+
+        private void pictureBoxPIPDef_Click(object sender, EventArgs e)
+        {
+            // issue 8: PIP layouts 1-4
+        }
+
+        private void pictureBoxFullScreenWin_Click(object sender, EventArgs e)
+        {
+            // issue 8: window full screen
+        }
+
+        private void pictureBoxPAPCustom_Click(object sender, EventArgs e)
+        {
+            // issue 8: recall custom layout 1-8
+        }
+
+        private void pictureBoxSaveCustomizeLayout_Click(object sender, EventArgs e)
+        {
+            // issue 8: save layout to a slot
+        }
+
+        private void radioButtonROT_Click(object sender, EventArgs e)
+        {
+            // issue 8: rotation
+        }
+
+        private void comboBoxOutputResolution_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // issue 8: output resolution
+        }
+
+        private void pictureBoxFocusWinPosSize_Click(object sender, EventArgs e)
+        {
+            // issue 8: focus window position and size
+        }
+
+        private void trackBarPercent_MouseCaptureChanged(object sender, EventArgs e)
+        {
+            // issue 8: display ratio
+        }
+
+        private void RES1080to4K_Click(object sender, EventArgs e)
+        {
+            // issue 8: 1080p to 4K2K
+        }
+        #endregion
     }
 }

@@ -1,13 +1,10 @@
 namespace pelrerel5004M.Forms
 {
-    using global::jrResource;
-    using definition.CMDDefinition;
-    using jrdBaseClassSource;
 
     /// <summary>
     /// Summary description for FormPortTypeSelection.
     /// </summary>
-    public partial class FormPortTypeSelection : jrdBaseClassSource.FormBase
+    public partial class FormPortTypeSelection : FormBase
     {
         private System.ComponentModel.IContainer components;
 

@@ -1,14 +1,11 @@
 namespace pelrerel5004M.Forms
 {
-    using global::jrResource;
-    using definition.CMDDefinition;
-    using jrdBaseClassSource;
     using System.IO.Ports;
 
     /// <summary>
     /// Summary description for FormPortTypeSelection.
     /// </summary>
-    public partial class FormPortTypeSelection : jrdBaseClassSource.FormBase
+    public partial class FormPortTypeSelection : FormBase
     {
         public FormPortTypeSelection()
         {

@@ -1,9 +1,7 @@
 namespace pelrerel5004M.Forms
 {
-    using definition.CMDDefinition;
-    using jrdBaseClassSource;
 
-    public class FormSWFWVersion : jrdBaseClassSource.FormBase
+    public class FormSWFWVersion : FormBase
     {
 
         #region Windows Form Designer generated code
