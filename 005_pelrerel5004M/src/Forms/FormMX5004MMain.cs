@@ -67,6 +67,7 @@ namespace pelrerel5004M.Forms
         private void FormMX5004MMain_Load(object sender, EventArgs e)
         {
             UpdateAppData();
+            AutoSetFrameControlSize();
         }
 
         public void UpdateAppData()
@@ -208,13 +209,14 @@ namespace pelrerel5004M.Forms
         }
 
         /// <summary>
-        /// Sizes the previews' canvas to their width, in the proportion of the output space.
+        /// Sizes the previews' canvas to the largest that fits in them, in the proportion of the output space.
         /// </summary>
         public void AutoSetFrameControlSize()
         {
             foreach (FrameControlContainer frame in new FrameControlContainer[] { frameControlContainerOutput1, frameControlContainerOutput2 })
             {
-                frame.AutoScrollMinSize = new Size(frame.Width, frame.Width * frame.SpaceHeight / frame.SpaceWidth);
+                int width = Math.Min(frame.Width, frame.Height * frame.SpaceWidth / frame.SpaceHeight) - 1;
+                frame.AutoScrollMinSize = new Size(width, width * frame.SpaceHeight / frame.SpaceWidth);
             }
         }
 
