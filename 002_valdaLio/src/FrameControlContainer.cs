@@ -6,7 +6,7 @@ namespace valdaLio
     /// <summary>
     /// Preview of an output's windows: each SubFrame (position and size in the device's SpaceWidth x SpaceHeight output
     /// space) is drawn scaled onto a canvas of AutoScrollMinSize, bottom layer first; the view scrolls when the canvas is
-    /// larger than the control.
+    /// larger than the control. A frame shows once it has a position.
     /// </summary>
     public class FrameControlContainer : Panel
     {
@@ -31,6 +31,7 @@ namespace valdaLio
                 SubFrames[i].BorderGreen = FrameColors[i].G;
                 SubFrames[i].BorderBlue = FrameColors[i].B;
                 SubFrames[i].FrameText = "Window " + (char)('A' + i);
+                SubFrames[i].Visible = false;
             }
             FrameData.SetSubFrameData(SubFrames);
         }
@@ -41,6 +42,7 @@ namespace valdaLio
             SubFrames[index].VStart = vStart;
             SubFrames[index].Width = width;
             SubFrames[index].Height = height;
+            SubFrames[index].Visible = true;
             Invalidate();
         }
 

@@ -42,6 +42,10 @@ namespace pelrerel5004M.Forms
             int endindex;
             string pString;
             foreach (string aaa in ports) {
+                if (aaa.StartsWith("/dev/")) { // a Unix port name (Mono) is listed whole; the cutting below is for "COMn"
+                    comboBoxComPort.Items.Add(aaa);
+                    continue;
+                }
                 re = false;
                 num = 0;
                 tempportfuse = aaa.ToCharArray();
