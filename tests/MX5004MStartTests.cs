@@ -34,6 +34,23 @@ namespace MXControlSuite.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
+        /// <summary>The main window linked to the stand-in and filled as Program.Main fills it (for the tests of its pages).</summary>
+        internal static FormMX5004MMain MainForm(StandIn standIn)
+        {
+            FormMX5004MMain frmMain = new FormMX5004MMain();
+            frmMain.DevCtrl = new DEV_MX5004M();
+            frmMain.DevCtrl.Connector = standIn.Connector;
+            frmMain.DevCtrl.AppData = new MX5004MAppData();
+            frmMain.UpdateGUISetting();
+            Assert.True(frmMain.DevCtrl.GetDeviceInfoAll());
+            frmMain.UpdateGUIDeviceCtrl();
+            frmMain.UpdateGUIFocusWindow(0);
+            frmMain.AutoSetFrameControlSize();
+            frmMain.LinkingError(true);
+            frmMain.UpdateConnectorTypeState();
+            return frmMain;
+        }
+
         /// <summary>Program.Main up to the link dialog: the forms, the device class and its connector.</summary>
         private static FormPortTypeSelection Start(FormMX5004MMain frmMain, string address)
         {

@@ -95,10 +95,10 @@ namespace pelrerel5004M
         public const byte CMD_SUB_FIRMWARE_VERSION = 0x20; // - -> ASCII version
         public const byte CMD_LAYOUT = 0x21;               // LAYOUT_* kind, number -> -: the device places the windows
         public const byte CMD_SAVE_LAYOUT = 0x22;          // slot 0..7 -> -: keeps the windows as custom layout slot + 1
-        public const byte CMD_EDID_WRITE = 0x23;           // input mask, block, 128 bytes -> -
-        public const byte CMD_GET_MAC = 0x24;              // - -> MAC(6)
-        public const byte CMD_ASSOCIATION_CODE = 0x25;     // - -> 6 ASCII bytes (the device enters register mode)
-        public const byte CMD_BACKGROUND_DELETE = 0x26;    // picture 0..3 -> -
+        public const byte CMD_EDID_WRITE = 0x24;           // input mask, block, 128 bytes -> -  (0x23 is '#', the console's)
+        public const byte CMD_GET_MAC = 0x25;              // - -> MAC(6)
+        public const byte CMD_ASSOCIATION_CODE = 0x26;     // - -> 6 ASCII bytes (the device enters register mode)
+        public const byte CMD_BACKGROUND_DELETE = 0x27;    // picture 0..3 -> -
         #endregion
 
         public const byte LAYOUT_PAP = 0, LAYOUT_PIP = 1, LAYOUT_FULL_SCREEN = 2, LAYOUT_CUSTOM = 3;

@@ -10,7 +10,7 @@ namespace DeviceStandIn
     {
         public string SubFirmwareVersion = "1.00";
         public string AssociationCode = "MX5A04";
-        /// <summary>EDID written to each input (command 0x23), 128-byte blocks.</summary>
+        /// <summary>EDID written to each input (command 0x24), 128-byte blocks.</summary>
         public byte[][] InputEDID = new byte[4][];
         /// <summary>Background pictures 1..4 as received (null: none).</summary>
         public byte[][] BackgroundImage = new byte[4][];
@@ -175,7 +175,7 @@ namespace DeviceStandIn
                     if (data.Length != 1 || data[0] >= 8) return null;
                     CustomLayout[data[0]] = CurrentLayout();
                     return new byte[0];
-                case 0x23:
+                case 0x24:
                     if (data.Length != 130 || data[0] == 0 || data[0] > 0x0F || data[1] > 3) return null;
                     for (int i = 0; i < 4; i++)
                     {
@@ -188,12 +188,12 @@ namespace DeviceStandIn
                         Parameters[(0x38 << 8) | i] = new byte[] { 3 };
                     }
                     return new byte[0];
-                case 0x24:
-                    return (byte[])MAC.Clone();
                 case 0x25:
+                    return (byte[])MAC.Clone();
+                case 0x26:
                     Parameters[0x3B << 8] = new byte[] { 1 };
                     return Encoding.ASCII.GetBytes(AssociationCode);
-                case 0x26:
+                case 0x27:
                     if (data.Length != 1 || data[0] > 3) return null;
                     BackgroundImage[data[0]] = null;
                     return new byte[0];
