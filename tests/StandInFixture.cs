@@ -2,6 +2,9 @@ using System;
 using DeviceStandIn;
 using jrdconnector;
 
+// The tests drive WinForms forms and dialogs: they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MXControlSuite.Tests
 {
     /// <summary>
