@@ -22,6 +22,9 @@ namespace pelrerel5004M.Forms
     /// </summary>
     public class FormMX5004MFirmwareUpdate : FormFirmwareUpdate
     {
+        /// <summary>The base's panels that this dialog names.</summary>
+        public enum Page { PageFirmwareUpdate = 1, PageSplashScreenUpdate = 3 }
+
         private System.ComponentModel.IContainer components;
         private PictureBox pictureBoxUpdateFirmwareSub;
         private Label label11;
@@ -74,6 +77,8 @@ namespace pelrerel5004M.Forms
                 this.FWUpdateCtrl.LoadFile(AppData.FirmwarePath);
 
                 this.labelUpdateVersion.Text = dev.FirmwareVersion;
+                ChipCtrl.SubFWCtrl.LoadFile(dev.FirmwarePathSub);
+                this.labelUpdateVersionSub.Text = dev.FirmwareVersionSub;
 
 
 
@@ -151,7 +156,7 @@ namespace pelrerel5004M.Forms
             	  MessageBox.Show("The file is error.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             	  DEV_MX5004M dev = (DEV_MX5004M)ChipCtrl;
                MX5004MAppData d = dev.AppData;
-               this.FWUpdateCtrl.LoadFile(d.FirmwarePathSub);
+               ChipCtrl.SubFWCtrl.LoadFile(d.FirmwarePathSub);
 
                 this.labelUpdateVersionSub.Text = d.FirmwarePathSub;
             	 	
@@ -251,6 +256,9 @@ namespace pelrerel5004M.Forms
             else
             {
                 pictureBoxUpdateFirmware.Image = (Image)BaseSource.PortOpen;
+                pictureBoxUpdateFirmwareSub.Image = (Image)BaseSource.Run.ToBitmap();
+                FormSubFirmwareUpdateCtrl.Icon = FormFirmwareUpdateCtrl.Icon;
+                pictureBoxUpdateFirmwareSub.Image = (FormSubFirmwareUpdateCtrl.ShowDialog() == DialogResult.OK) ? (Image)BaseSource.PortOpen : (Image)BaseSource.PortClose;
             }
 
 
@@ -462,7 +470,7 @@ namespace pelrerel5004M.Forms
             this.pictureBoxUpdateFirmwareSub.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBoxUpdateFirmwareSub.TabIndex = 80;
             this.pictureBoxUpdateFirmwareSub.TabStop = false;
-            this.pictureBoxUpdateFirmwareSub.Visible = false;
+            this.pictureBoxUpdateFirmwareSub.Visible = true;
             // 
             // label11
             // 
@@ -472,7 +480,7 @@ namespace pelrerel5004M.Forms
             this.label11.Size = new System.Drawing.Size(112, 12);
             this.label11.TabIndex = 81;
             this.label11.Text = "3. Update the sub chip.";
-            this.label11.Visible = false;
+            this.label11.Visible = true;
             // 
             // panel1
             // 
@@ -485,7 +493,7 @@ namespace pelrerel5004M.Forms
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(256, 42);
             this.panel1.TabIndex = 82;
-            this.panel1.Visible = false;
+            this.panel1.Visible = true;
             // 
             // labelUpdateVersionSub
             // 

@@ -1066,25 +1066,100 @@ namespace pelrerel5004M.Forms
 			DevCtrl.Connector.SetPortReadTimeout(1000);
         }
 
-        #region Issue 10: EDID, Net, HDCP and Control pages (stubs)
+        #region Issue 10: EDID, Net, HDCP and Control pages
+        /// <summary>Input mask of an "Input 1-4 / All Inputs" list (as buttonEDIDLearn2_Click builds it).</summary>
+        private static byte EDIDChannelMask(ComboBox channel)
+        {
+            return (channel.SelectedIndex < 4) ? (byte)(1 << channel.SelectedIndex) : (byte)0x0F;
+        }
+
+        private void Update_EDID_GUI()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                TextEDIDMode[i].Text = EDIDModeNames[DevCtrl.EDIDMode[i]];
+            }
+        }
+
         private void buttonEDIDLearn_Click(object sender, EventArgs e)
         {
-            // issue 10: write built-in EDID comboBoxEDIDInitSelect to comboBoxEDIDInitChannel
+            bool bRet = false;
+            if (!GUICommandStart())
+            {
+                return;
+            }
+            bRet = DevCtrl.SetInputEDIDMode(EDIDChannelMask(comboBoxEDIDInitChannel), (byte)comboBoxEDIDInitSelect.SelectedIndex);
+            Update_EDID_GUI();
+            GUICommandEnd(bRet);
+            if (!bRet)
+            {
+                MessageBox.Show("EDID writing failed!");
+            }
         }
 
         private void buttonEDIDLoad_Click(object sender, EventArgs e)
         {
-            // issue 10: write an EDID file to comboBoxEDIDWriteChannel
+            bool bRet = false;
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "EDID (*.bin)|*.bin|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() != DialogResult.OK || !GUICommandStart())
+            {
+                return;
+            }
+            bRet = DevCtrl.WriteInputEDID(EDIDChannelMask(comboBoxEDIDWriteChannel), System.IO.File.ReadAllBytes(openFileDialog.FileName));
+            Update_EDID_GUI();
+            GUICommandEnd(bRet);
+            if (!bRet)
+            {
+                MessageBox.Show("EDID writing failed!");
+            }
         }
 
         private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
         {
-            // issue 10: FormMX5004MFirmwareUpdate
+            FormMX5004MFirmwareUpdate fmm = new FormMX5004MFirmwareUpdate();
+            fmm.ChipCtrl = DevCtrl;
+            fmm.AppData = DevCtrl.AppData;
+            fmm.UpdateApplictionData();
+            fmm.ShowDialog();
         }
 
         private void pictureBoxFactoryReset_Click(object sender, EventArgs e)
         {
-            // issue 10: confirm, factory reset, reconnect, read the device again
+            DialogResult result = MessageBox.Show("Do you want to proceed factory reset ", "warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (result == DialogResult.Yes)
+            {
+                WaitForm waitForm = new WaitForm();
+                bool bRet = false;
+                byte k = 0;
+                if (!GUICommandStart())
+                {
+                    return;
+                }
+                bRet = DevCtrl.SetDeviceFactoryReset();
+                if (bRet)
+                {
+                    waitForm.SetWaitSecond(20);
+                    waitForm.SetContentString("Please wait for the device start.");
+                    waitForm.ShowDialog();
+                    if (DevCtrl.Connector.ConnectorSel == 1)
+                    {
+                        DevCtrl.Connector.ConnectorClose();
+                        do
+                        {
+                            bRet = DevCtrl.Connector.ConnectorOpen();
+                            k++;
+                        }
+                        while (!bRet && k <= 10);
+                    }
+                    bRet = DevCtrl.GetDeviceInfoAll();
+                    if (bRet)
+                    {
+                        UpdateGUIDeviceCtrl();
+                    }
+                }
+                GUICommandEnd(bRet);
+            }
         }
         #endregion
 

@@ -1,10 +1,11 @@
+using System.Threading;
 using jrMixerChipDrv;
 
 namespace jrdFirmwareUpdate.MircoChip
 {
     /// <summary>
     /// The same boot-loader write for a device's sub chip: ChipCtrl is the device, SubFWCtrl the updater of its sub chip
-    /// (the device class's SubFWCtrl, on the device's Connector).
+    /// (the device class's SubFWCtrl, on the device's Connector). It brings the sub chip into its boot loader itself.
     /// </summary>
     public class FormSubMircoChipFWUpdate : FormMircoChipFWUpdate
     {
@@ -14,6 +15,19 @@ namespace jrdFirmwareUpdate.MircoChip
         {
             get { return base.ChipCtrl; }
             set { base.ChipCtrl = value; }
+        }
+
+        protected override int BeginWriting()
+        {
+            SubFWCtrl = ChipCtrl.SubFWCtrl;
+            SubFWCtrl.pConnector = ChipCtrl.Connector;
+            if (SubFWCtrl.ImageRows.Count > 0 && SubFWCtrl.ForceBreakBootLoad())
+            {
+                Thread.Sleep(700);
+                SubFWCtrl.SetBootLoadBaudRate();
+                IsBootLoadEnable = SubFWCtrl.CheckBootLoadMode();
+            }
+            return base.BeginWriting();
         }
     }
 }
