@@ -543,7 +543,6 @@ namespace pelrerel5004M.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(436, 364);
             this.Name = "FormMX5004MFirmwareUpdate";
             this.panelTitle.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTitle)).EndInit();
