@@ -1540,90 +1540,191 @@ namespace pelrerel5004M.Forms
 
 		}
 
-        #region Issue 8: top bar and Output Setting page (stubs)
+        #region Issue 8: top bar and Output Setting page
+        /// <summary>
+        /// Reads the whole device again and shows it; the pages work only while it answers.
+        /// </summary>
+        private bool ReloadDevice()
+        {
+            bool bRet = false;
+            if (!GUICommandStart())
+            {
+                return false;
+            }
+            bRet = DevCtrl.GetDeviceInfoAll();
+            if (bRet)
+            {
+                UpdateGUIDeviceCtrl();
+            }
+            LinkingError(bRet);
+            GUICommandEnd(bRet);
+            if (!bRet)
+            {
+                MessageBox.Show("It is error on device linkage.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            return bRet;
+        }
+
+        /// <summary>
+        /// Sends one command of the Output Setting page, then shows the device's state: the new value, or the old one
+        /// when the device refused it.
+        /// </summary>
+        private bool OutputCommand(Func<bool> command)
+        {
+            bool bRet = false;
+            if (!GUICommandStart())
+            {
+                return false;
+            }
+            bRet = command();
+            UpdateGUIDeviceCtrl();
+            GUICommandEnd(bRet);
+            return bRet;
+        }
+
         private void pictureBoxConnectState_Click(object sender, EventArgs e)
         {
-            // issue 8: connect / disconnect
+            if (DevCtrl.Connector.ConnectorIsOpen())
+            {
+                DevCtrl.Connector.ConnectorClose();
+                LinkingError(false);
+            }
+            else if (DevCtrl.Connector.ConnectorOpen())
+            {
+                if (!ReloadDevice())
+                {
+                    DevCtrl.Connector.ConnectorClose();
+                }
+            }
+            else
+            {
+                MessageBox.Show("It is can't opening and linking.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void pictureBoxConnectType_Click(object sender, EventArgs e)
         {
-            // issue 8: link dialog again, then reload
+            FormPortTypeSelection frmPortSel = new FormPortTypeSelection();
+            frmPortSel.DevCtrl = DevCtrl;
+            frmPortSel.UpdateComPortList();
+            frmPortSel.UpdateConnectState();
+            if (frmPortSel.ShowDialog() == DialogResult.OK)
+            {
+                ReloadDevice();
+            }
+            else if (!DevCtrl.Connector.ConnectorIsOpen())
+            {
+                LinkingError(false);
+            }
+            UpdateConnectorTypeState();
         }
 
         private void pictureBoxRefresh_Click(object sender, EventArgs e)
         {
-            // issue 8: read the whole device again
+            ReloadDevice();
         }
 
+        /// <summary>The IP settings are on the Net page: read them from the device and show that page.</summary>
         private void pictureBoxIPConfigure_Click(object sender, EventArgs e)
         {
-            // issue 8: IP settings
+            bool bRet = false;
+            if (!GUICommandStart())
+            {
+                return;
+            }
+            bRet = DevCtrl.GetDeviceIPInformation();
+            if (bRet)
+            {
+                Update_IP_GUI();
+                tabControlFunction.SelectedTab = tabPageNet;
+            }
+            GUICommandEnd(bRet);
         }
 
         private void tabControlFunction_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // issue 8: tab change
+            e.Cancel = !DevCtrl.Connector.ConnectorIsOpen();
         }
 
+        /// <summary>The page now shown shows the device's state (what was typed and not applied is dropped).</summary>
         private void tabControlFunction_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // issue 8: tab change
+            UpdateGUIDeviceCtrl();
         }
 
         private void comboBoxSourceWin_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // issue 8: route source to window
+            ComboBox box = (ComboBox)sender;
+            OutputCommand(() => DevCtrl.SetWindowSource((byte)Array.IndexOf(SourceWin, box), (byte)box.SelectedIndex));
         }
 
         private void pictureBoxPAPDef_Click(object sender, EventArgs e)
         {
-            // issue 8: PAP layouts 1-5
+            byte bVal = (byte)(Array.IndexOf(new object[] { pictureBoxPAP1, pictureBoxPAP2, pictureBoxPAP3, pictureBoxPAP4, pictureBoxPAP5 }, sender) + 1);
+            OutputCommand(() => DevCtrl.SetPAPLayout(bVal));
         }
 
         private void pictureBoxPIPDef_Click(object sender, EventArgs e)
         {
-            // issue 8: PIP layouts 1-4
+            byte bVal = (byte)(Array.IndexOf(new object[] { pictureBoxPIP1, pictureBoxPIP2, pictureBoxPIP3, pictureBoxPIP4 }, sender) + 1);
+            OutputCommand(() => DevCtrl.SetPIPLayout(bVal));
         }
 
         private void pictureBoxFullScreenWin_Click(object sender, EventArgs e)
         {
-            // issue 8: window full screen
+            byte bVal = (byte)Array.IndexOf(new object[] { pictureBoxFullScreenWinA, pictureBoxFullScreenWinB, pictureBoxFullScreenWinC, pictureBoxFullScreenWinD }, sender);
+            OutputCommand(() => DevCtrl.SetFullScreen(bVal));
         }
 
         private void pictureBoxPAPCustom_Click(object sender, EventArgs e)
         {
-            // issue 8: recall custom layout 1-8
+            byte bVal = (byte)(Array.IndexOf(new object[] { pictureBoxPAPCustom1, pictureBoxPAPCustom2, pictureBoxPAPCustom3, pictureBoxPAPCustom4,
+                pictureBoxPAPCustom5, pictureBoxPAPCustom6, pictureBoxPAPCustom7, pictureBoxPAPCustom8 }, sender) + 1);
+            OutputCommand(() => DevCtrl.RecallCustomLayout(bVal));
         }
 
         private void pictureBoxSaveCustomizeLayout_Click(object sender, EventArgs e)
         {
-            // issue 8: save layout to a slot
+            OutputCommand(() => DevCtrl.SaveCustomLayout((byte)comboBoxSaveCustomLayout.SelectedIndex));
         }
 
         private void radioButtonROT_Click(object sender, EventArgs e)
         {
-            // issue 8: rotation
+            bool recordLastLayout = DevCtrl.RotateCtrl1 == 0;
+            byte bVal = (byte)Array.IndexOf(new object[] { radioButtonROT1, radioButtonROT2, radioButtonROT3 }, sender);
+            if (OutputCommand(() => DevCtrl.SetRotation(bVal)))
+            {
+                UpdateRotationGUI(recordLastLayout);
+            }
         }
 
         private void comboBoxOutputResolution_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // issue 8: output resolution
+            OutputCommand(() => DevCtrl.SetOutputResolution(OutputResolutionTable.ArrayIndex[comboBoxOutputResolution.SelectedIndex]));
         }
 
+        /// <summary>Moves and sizes the focus window to the start / end positions typed in the four boxes.</summary>
         private void pictureBoxFocusWinPosSize_Click(object sender, EventArgs e)
         {
-            // issue 8: focus window position and size
+            ushort hStart, hEnd, vStart, vEnd;
+            if (!ushort.TryParse(textBoxFocusWinHStart.Text, out hStart) || !ushort.TryParse(textBoxFocusWinHEnd.Text, out hEnd)
+                || !ushort.TryParse(textBoxFocusWinVStart.Text, out vStart) || !ushort.TryParse(textBoxFocusWinVEnd.Text, out vEnd)
+                || hEnd <= hStart || vEnd <= vStart || hEnd > frameControlContainerOutput1.SpaceWidth || vEnd > frameControlContainerOutput1.SpaceHeight)
+            {
+                MessageBox.Show("Error parameters");
+                return;
+            }
+            OutputCommand(() => DevCtrl.SetWindowPosSize(FocusWindow, hStart, vStart, hEnd - hStart, vEnd - vStart));
         }
 
         private void trackBarPercent_MouseCaptureChanged(object sender, EventArgs e)
         {
-            // issue 8: display ratio
+            OutputCommand(() => DevCtrl.SetDisplayRatio((byte)trackBarPercent.Value));
         }
 
         private void RES1080to4K_Click(object sender, EventArgs e)
         {
-            // issue 8: 1080p to 4K2K
+            OutputCommand(() => DevCtrl.Set1080pTo4K(RES1080to4K.Checked ? (byte)1 : (byte)0));
         }
         #endregion
     }
