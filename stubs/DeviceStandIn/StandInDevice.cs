@@ -48,6 +48,7 @@ namespace DeviceStandIn
         {
             Model = model.ToUpperInvariant();
             InitMX5004M();
+            InitUpload();
             InitVSW2200();
             InitFlash();
         }
@@ -80,6 +81,7 @@ namespace DeviceStandIn
         }
 
         partial void InitMX5004M();
+        partial void InitUpload();
         partial void InitVSW2200();
         partial void InitFlash();
 

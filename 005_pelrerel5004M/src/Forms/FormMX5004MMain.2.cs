@@ -128,75 +128,190 @@ namespace pelrerel5004M.Forms
             base.Dispose(disposing);
         }
 
-        #region Issue 9: Advance Setting and Crop pages (stubs)
+        #region Issue 9: Advance Setting and Crop pages
+        /// <summary>The label texts are ASCII: other characters are not typed.</summary>
         private void TextBoxCheck_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // issue 9: filter the label text keys
+            e.Handled = !(char.IsControl(e.KeyChar) || (e.KeyChar >= ' ' && e.KeyChar <= '~'));
         }
 
         private void pictureBoxTextSetting_Click(object sender, EventArgs e)
         {
-            // issue 9: window and source label texts
+            bool Ret = true;
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            for (byte i = 0; i < 4; i++)
+            {
+                if (Ret && DevCtrl.WindowChannel[i].LabelText != CustomTextWin[i].Text)
+                {
+                    Ret = DevCtrl.SetWindowLabel(i, CustomTextWin[i].Text);
+                }
+                if (Ret && DevCtrl.SourceLabel[i] != CustomTextSource[i].Text)
+                {
+                    Ret = DevCtrl.SetSourceLabel(i, CustomTextSource[i].Text);
+                }
+            }
+            UpdateFramePreview();
+            GUICommandEnd(Ret);
         }
 
         private void comboBoxAudioSource_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // issue 9: audio source
+            pictureBoxSoundSetting_Click(sender, e);
         }
 
         private void pictureBoxSoundSetting_Click(object sender, EventArgs e)
         {
-            // issue 9: apply the audio source
+            bool Ret = false;
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetAudioSource((byte)comboBoxAudioSource.SelectedIndex);
+            GUIFlag = true;
+            comboBoxAudioSource.SelectedIndex = DevCtrl.AudioSource;
+            GUIFlag = false;
+            GUICommandEnd(Ret);
         }
 
         private void checkBoxWindowOSD_Click(object sender, EventArgs e)
         {
-            // issue 9: window OSD flags
+            bool Ret = false;
+            byte bVal = (byte)((checkBoxWindowOSD.Checked ? DEV_MX5004M.OSD_ON : 0) | (checkBoxWindowLabel.Checked ? DEV_MX5004M.OSD_LABEL : 0)
+                | (checkBoxWindowBorder.Checked ? DEV_MX5004M.OSD_BORDER : 0) | (checkBoxWindowSource.Checked ? DEV_MX5004M.OSD_SOURCE : 0));
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetWindowOSD(FocusWindow, bVal);
+            if (Ret == false)
+            {
+                UpdateGUIFocusWindow(FocusWindow);
+            }
+            GUICommandEnd(Ret);
         }
 
+        /// <summary>The label options apply only while the window's label OSD is on.</summary>
         private void checkBoxWindowOSD_CheckStateChanged(object sender, EventArgs e)
         {
-            // issue 9: enable the OSD options
+            foreach (CheckBox box in new CheckBox[] { checkBoxWindowLabel, checkBoxWindowBorder, checkBoxWindowSource, checkBoxWindowTally })
+            {
+                box.Enabled = checkBoxWindowOSD.Checked;
+            }
         }
 
         private void checkBoxWindowTally_Click(object sender, EventArgs e)
         {
-            // issue 9: border tally
+            bool Ret = false;
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetWindowTally(FocusWindow, checkBoxWindowTally.Checked);
+            checkBoxWindowTally.Checked = DevCtrl.WindowChannel[FocusWindow].Tally;
+            GUICommandEnd(Ret);
         }
 
+        /// <summary>"Delete": deletes the stored picture chosen in comboBoxBackground (Picture 1-4).</summary>
         private void buttonBackgroundLoad_Click(object sender, EventArgs e)
         {
-            // issue 9: delete background picture
+            bool Ret = false;
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.DeleteBackgroundImage((byte)comboBoxBackground.SelectedIndex);
+            GUICommandEnd(Ret);
         }
 
         private void pictureBoxBackgroundSetting_Click(object sender, EventArgs e)
         {
-            // issue 9: background setting
+            buttonBackgroundApply_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The crop grid of the focus window: divide horizontal / vertical by 1..n, cells start..end of each; null if not valid.
+        /// </summary>
+        private byte[] CropGrid()
+        {
+            byte[] grid = new byte[6];
+            Control[] fields = new Control[] { comboBoxCropHArray, textBoxCropHStart, textBoxCropHEnd, comboBoxCropVArray, textBoxCropVStart, textBoxCropVEnd };
+            for (int i = 0; i < 6; i++)
+            {
+                if (byte.TryParse(fields[i].Text, out grid[i]) == false)
+                {
+                    return null;
+                }
+            }
+            bool valid = grid[0] > 0 && grid[1] <= grid[2] && grid[2] < grid[0] && grid[3] > 0 && grid[4] <= grid[5] && grid[5] < grid[3];
+            return valid ? grid : null;
         }
 
         private void comboBoxCropArray_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // issue 9: crop grid
+            pictureBoxCropSetting.Enabled = CropGrid() != null;
         }
 
         private void checkBoxWindowCropEnable_Click(object sender, EventArgs e)
         {
-            // issue 9: crop grid enable
+            Crop_Enable.Checked = checkBoxWindowCropEnable.Checked;
+            Crop_Enable_Click(sender, e);
+            checkBoxWindowCropEnable.Checked = Crop_Enable.Checked = DevCtrl.WindowChannel[FocusWindow].WindowCrop.CropAllFunction;
         }
 
         private void pictureBoxCropSetting_Click(object sender, EventArgs e)
         {
-            // issue 9: apply the crop grid
+            bool Ret = false;
+            byte[] grid = CropGrid();
+            if (grid == null || GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetCropGrid(FocusWindow, grid);
+            GUICommandEnd(Ret);
+        }
+
+        /// <summary>Shows the crop page's output and the windows it shows, as the device has them.</summary>
+        private void UpdateCropVisibleGUI()
+        {
+            Crop_Output1.Checked = DevCtrl.CropOutput == 0;
+            Crop_Output2.Checked = DevCtrl.CropOutput == 1;
+            for (int i = 0; i < 4; i++)
+            {
+                CropWin[i].Checked = (DevCtrl.OutputChannel[DevCtrl.CropOutput].VisibleWindows & (1 << i)) != 0;
+            }
+            UpdateFramePreview();
         }
 
         private void Crop_Output_Select_Click(object sender, EventArgs e)
         {
-            // issue 9: crop page output 1/2
+            bool Ret = false;
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetCropOutput(Crop_Output2.Checked ? (byte)1 : (byte)0);
+            UpdateCropVisibleGUI();
+            GUICommandEnd(Ret);
         }
 
         private void Crop_WinSel_Click(object sender, EventArgs e)
         {
-            // issue 9: visible windows of the output
+            bool Ret = false;
+            byte bVal = 0;
+            for (int i = 0; i < 4; i++)
+            {
+                bVal |= CropWin[i].Checked ? (byte)(1 << i) : (byte)0;
+            }
+            if (GUICommandStart() == false)
+            {
+                return;
+            }
+            Ret = DevCtrl.SetVisibleWindow(DevCtrl.CropOutput, bVal);
+            UpdateCropVisibleGUI();
+            GUICommandEnd(Ret);
         }
         #endregion
     }
