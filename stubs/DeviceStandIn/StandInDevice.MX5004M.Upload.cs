@@ -1,6 +1,7 @@
 // STAND-IN FOR THE HARDWARE (see StandInDevice.cs): the MX-5004M's OSD background picture upload, as
 // FormMX5004MMain.WritingOSDSplash sends it. Both ways keep the picture in BackgroundImage[n - 1] as received: the
-// 768-byte palette (R, G, B) then one palette index per pixel, row by row; its size in BackgroundImageSize[n - 1].
+// 768-byte palette (R, G, B) then one palette index per pixel, row by row; its size in BackgroundImageSize[n - 1]
+// (the console shows each received picture with the sum of its bytes).
 // - RS232 console line "#OSD_BG <n> <W> <H>" (n 1..4, W a multiple of 128): after the echo, 0xdd once erased; then
 //   three 256-byte palette blocks and (W * H) / 256 pixel blocks, each acked with 0xee.
 // - Ethernet, UDP 54321 of the device's address; every answer is one byte to port 54321 of the sender:
@@ -44,6 +45,12 @@ namespace DeviceStandIn
                 BackgroundImageSize[n - 1, 0] = w;
                 BackgroundImageSize[n - 1, 1] = h;
             }
+            int sum = 0;
+            foreach (byte b in image)
+            {
+                sum += b;
+            }
+            Console.WriteLine("OSD background {0} received: {1} x {2}, byte sum {3}", n, w, h, sum);
         }
 
         private void OsdBackgroundLine(Stream link, string line)
