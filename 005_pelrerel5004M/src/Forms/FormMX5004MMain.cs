@@ -193,7 +193,7 @@ namespace pelrerel5004M.Forms
 
             MX5004MWindowChannel channel = DevCtrl.WindowChannel[window];
             labelT2SelectLable.Text = "Selected Window: Window " + (char)('A' + window);
-            checkBoxWindowOSD.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_ON) != 0;
+            checkBoxWindowOSD.CheckState = ((channel.OSDCtrl & DEV_MX5004M.OSD_ON) != 0) ? CheckState.Checked : CheckState.Unchecked;
             checkBoxWindowLabel.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_LABEL) != 0;
             checkBoxWindowBorder.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_BORDER) != 0;
             checkBoxWindowSource.Checked = (channel.OSDCtrl & DEV_MX5004M.OSD_SOURCE) != 0;
