@@ -2062,11 +2062,9 @@ namespace evraVio.Forms
         }
         private void pictureBoxInformation_Click(object sender, EventArgs e)
         {
-#if ISSUE12 // left out until issue 12 brings FormInformation
             FormInformation fmm = new FormInformation();
             fmm.DevCtrl = DevCtrl;
             fmm.ShowDialog();
-#endif
 
         }
 
@@ -2076,9 +2074,7 @@ namespace evraVio.Forms
                               "warning",
                               MessageBoxButtons.YesNo,
                               MessageBoxIcon.Warning);
-#if ISSUE12 // left out until issue 12 brings Formconnect
-            Formconnect connectForm = new Formconnect();
-#endif
+            jrdconnector.FormSerialPort connectForm = new jrdconnector.FormSerialPort();
            
             if (result == DialogResult.Yes)
             {
@@ -2178,12 +2174,10 @@ namespace evraVio.Forms
 
         private void pictureconnect_Click(object sender, EventArgs e)
         {
-#if ISSUE12 // left out until issue 12 brings Formconnect
-            Formconnect connectForm = new Formconnect();
-            connectForm.ChipCtrl = DevCtrl;
-            connectForm.UpdatePortParameter();
+            jrdconnector.FormSerialPort connectForm = new jrdconnector.FormSerialPort();
+            connectForm.ConnectorCtrl = DevCtrl.Connector;
+            connectForm.RefreshFromData();
             connectForm.ShowDialog();           
-#endif
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_GetDeviceAllInfo();
             GUICommandEnd(CMDback);
@@ -2192,10 +2186,8 @@ namespace evraVio.Forms
 
         private void pictureBoxIP_setting_Click(object sender, EventArgs e)
         {
-#if ISSUE12 // left out until issue 12 brings FormIPsetting
-            FormIPsetting ip_setting = new FormIPsetting();
-            ip_setting.DevCtrl = DevCtrl;
-#endif
+            mixerchip0004adv.FormIPAddressSetting ip_setting = new mixerchip0004adv.FormIPAddressSetting();
+            ip_setting.ChipCtrl = DevCtrl;
             GUICommandStart();                       
             bool result = DevCtrl.GetDeviceIPInformation();
             if (result)
@@ -2205,10 +2197,8 @@ namespace evraVio.Forms
             GUICommandEnd(result);           
             if (result)
             {
-#if ISSUE12 // left out until issue 12 brings FormIPsetting
                 ip_setting.UpdateIPDataFromDevice();
                 ip_setting.ShowDialog();
-#endif
             }
         }
 
@@ -2224,15 +2214,13 @@ namespace evraVio.Forms
         }
         private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
         {
-#if ISSUE12 // left out until issue 12 brings FormFirmwareUpdate_connect
-            FormFirmwareUpdate_connect fmm = new FormFirmwareUpdate_connect();
-            fmm.DevCtrl = DevCtrl;
-            fmm.DevCtrl.AppData = DevCtrl.AppData;
+            FormFirmwareUpdate fmm = new FormFirmwareUpdate();
+            fmm.ChipCtrl = DevCtrl;
+            fmm.AppData = DevCtrl.AppData;
             fmm.UpdateSerialPortNumber();
             fmm.UpdateApplictionData();
             timer1.Enabled = false;
             fmm.ShowDialog();
-#endif
         }
 
         private void FormMainSetting_Shown(object sender, EventArgs e)

@@ -16,6 +16,8 @@ namespace evraVio.Forms
         public string []ArrayComPortString;//原始資料
         public string []ArrayComPortState;//若是開啟的話掃描出型號，否則就是not detected
         public UDP_Boardcasting_Data []ArrayUDPPortData;
+        /// <summary>Where the discovery request goes: the broadcast address, or (EVRAVIO_DISCOVERY_ADDRESS) e.g. 127.0.0.1.</summary>
+        public static string DiscoveryAddress = Environment.GetEnvironmentVariable("EVRAVIO_DISCOVERY_ADDRESS") ?? "255.255.255.255";
         
         public GroupBox groupBox1;
         public ListBox listBoxComPortDetect;
@@ -78,8 +80,8 @@ namespace evraVio.Forms
             byte[] recv_data = new byte[200];
             int cnt = 0, i;
             System.Net.Sockets.Socket MySocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Dgram, System.Net.Sockets.ProtocolType.Udp);
-            System.Net.IPAddress ipAddress = System.Net.IPAddress.Parse("255.255.255.255");
-            System.Net.IPEndPoint myIPEP = new System.Net.IPEndPoint(System.Net.IPAddress.Broadcast, 9760);
+            System.Net.IPAddress ipAddress = System.Net.IPAddress.Parse(DiscoveryAddress);
+            System.Net.IPEndPoint myIPEP = new System.Net.IPEndPoint(ipAddress, 9760);
             System.Net.IPEndPoint myServerEP = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 9760);
             System.Net.EndPoint recvEP = (System.Net.EndPoint)myIPEP;//沒有意義，只是為了吃ReceiveFrom(碰)指令
             MySocket.EnableBroadcast = true;

@@ -173,12 +173,10 @@ namespace evraVio.Forms
 
         private void button1_Click(object sender, EventArgs e)
         {
-#if ISSUE12 // left out until issue 12 brings Formconnect
-            Formconnect Form = new Formconnect();
-            Form.ChipCtrl = DevCtrl;
-            Form.UpdatePortParameter();
+            jrdconnector.FormSerialPort Form = new jrdconnector.FormSerialPort();
+            Form.ConnectorCtrl = DevCtrl.Connector;
+            Form.RefreshFromData();
             Form.ShowDialog();
-#endif
         }
 
         #endregion

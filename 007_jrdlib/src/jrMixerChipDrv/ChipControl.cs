@@ -58,6 +58,8 @@ namespace jrMixerChipDrv
         public string DeviceFirmwareVersion = "";
         /// <summary>The boot-loader updater of the device's sub chip (FormMX5004MFirmwareUpdate's sub firmware).</summary>
         public jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate SubFWCtrl = new jrdFirmwareUpdate.MircoChip.MircoChipFirmwareUpdate();
+        /// <summary>The boot-loader updater of the device's TI ARM M4 (the VSW-2200's scaler / converter).</summary>
+        public jrdFirmwareUpdate.ARM_TI.ARM_TI_M4FirmwareUpdate SubFWCtrl_ARMTIM4 = null;
 
         #region IP information
         public byte[] DeviceIPAddress = new byte[4];
