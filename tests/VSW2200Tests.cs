@@ -14,7 +14,7 @@ namespace MXControlSuite.Tests
     public class VSW2200Tests
     {
         /// <summary>The stand-in as a VSW-2200 and the setting form on it, as the main menu opens it.</summary>
-        private sealed class Setting : IDisposable
+        internal sealed class Setting : IDisposable
         {
             public StandIn StandIn = new StandIn("VSW2200");
             public DEV_VSW2200 Dev = new DEV_VSW2200();
@@ -52,18 +52,18 @@ namespace MXControlSuite.Tests
             }
         }
 
-        private static void Invoke(Form form, string handler, object sender = null)
+        internal static void Invoke(Form form, string handler, object sender = null)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, EventArgs.Empty });
         }
 
-        private static T Member<T>(Form form, string name)
+        internal static T Member<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Answers every dialog that opens on this thread with result (a MessageBox, a WaitForm ...); flash writing runs on.</summary>
-        private static System.Windows.Forms.Timer AnswerDialogs(DialogResult result, Action<Form> look = null)
+        internal static System.Windows.Forms.Timer AnswerDialogs(DialogResult result, Action<Form> look = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;

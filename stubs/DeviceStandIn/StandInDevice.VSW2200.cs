@@ -1,14 +1,21 @@
 // STAND-IN FOR THE HARDWARE (see StandInDevice.cs): the VSW-2200 / VMV-402-SH quad-view switcher model. Its settings
 // (ids as in evraVio.DEV_VSW2200) with their defaults and limits, and its two commands: the current TCP/IP information
 // and the IP auto-set button. The 'C''H' / 'M''U' / 'B''A' front-panel notifications come from the console ("notify CH 2").
+// Its UDP discovery service (on the TCP port's number, e.g. 9760/udp) answers FormPortScaning's 6-byte request
+// 00 06 00 '3' '6' '9' with the 53-byte reply that FormPortScaning parses.
 using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 
 namespace DeviceStandIn
 {
     public partial class StandInDevice
     {
         public string DeviceName = "VSW-2200";
+        public UdpClient Discovery;
 
         partial void InitVSW2200()
         {
@@ -60,6 +67,50 @@ namespace DeviceStandIn
                 }
                 return null;
             });
+            ModelServices.Add((address, port) =>
+            {
+                Discovery = new UdpClient(new IPEndPoint(IPAddress.Parse(address), port));
+                Thread serve = new Thread(ServeDiscovery);
+                serve.IsBackground = true;
+                serve.Start();
+            });
+        }
+
+        /// <summary>
+        /// Reply: [0-1] length 53, [2..16] model, [17..31] name (UTF-8, zero padded), [32..37] MAC, [38..41] IP,
+        /// [42..45] mask, [46..49] gateway, [50] TCP/IP linkage, [51] DHCP (1) / static, [52] 0.
+        /// </summary>
+        private void ServeDiscovery()
+        {
+            byte[] request = { 0x00, 0x06, 0x00, (byte)'3', (byte)'6', (byte)'9' };
+            try
+            {
+                while (true)
+                {
+                    IPEndPoint from = null;
+                    if (Discovery.Receive(ref from).SequenceEqual(request) == false)
+                    {
+                        continue;
+                    }
+                    byte[] reply = new byte[53];
+                    reply[1] = 53;
+                    lock (StateLock)
+                    {
+                        Encoding.UTF8.GetBytes("VSW-2200", 0, 8, reply, 2);
+                        Encoding.UTF8.GetBytes(DeviceName, 0, Math.Min(DeviceName.Length, 15), reply, 17);
+                        Array.Copy(MAC, 0, reply, 32, 6);
+                        Array.Copy(Network, 0, reply, 38, 12);
+                        reply[51] = Network[20];
+                    }
+                    Discovery.Send(reply, reply.Length, from);
+                }
+            }
+            catch (SocketException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
         }
     }
 }
