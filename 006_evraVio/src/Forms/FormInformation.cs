@@ -10,11 +10,12 @@ namespace evraVio.Forms
     public class FormInformation : FormBase
     {
         private Label labelInformation = new Label();
+        private Button buttonOK = new Button();
 
         public FormInformation()
         {
             this.Text = "Information";
-            this.ClientSize = new Size(300, 90);
+            this.ClientSize = new Size(300, 115);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -22,6 +23,11 @@ namespace evraVio.Forms
             this.labelInformation.Location = new Point(16, 16);
             this.labelInformation.Size = new Size(270, 60);
             this.Controls.Add(this.labelInformation);
+            this.buttonOK.Text = "OK";
+            this.buttonOK.DialogResult = DialogResult.OK;
+            this.buttonOK.Location = new Point(112, 82);
+            this.Controls.Add(this.buttonOK);
+            this.AcceptButton = this.buttonOK;
             this.Load += new EventHandler(this.FormInformation_Load);
         }
 
