@@ -62,9 +62,8 @@ namespace MXControlSuite.Tests
                     form.DevCtrl = new DEV_VSW2200 { Connector = standIn.Connector };
                     Invoke(form, "button_refresh_Click");
                     Assert.Single(form.listBoxComPortDetect.Items);
-                    Assert.StartsWith("Static IP: 127.0.0.1:9760 - Studio A", (string)form.listBoxComPortDetect.Items[0]);
-                    Assert.StartsWith("Model:  VSW-2200", Member<Label>(form, "label_info").Text);
-                    Assert.Contains("Mac Address:  00:1C:2A:50:04:01", Member<Label>(form, "label_info").Text);
+                    Assert.Equal("Static IP: 127.0.0.1:9760 - Studio A       ", form.listBoxComPortDetect.Items[0]);
+                    Assert.Equal("Model:  VSW-2200       \r\nMac Address:  00:1C:2A:50:04:01\r\n", Member<Label>(form, "label_info").Text);
                     Invoke(form, "button_connect_Click");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Equal("127.0.0.1", standIn.Connector.IPAddress);

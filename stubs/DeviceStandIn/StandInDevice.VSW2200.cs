@@ -77,7 +77,7 @@ namespace DeviceStandIn
         }
 
         /// <summary>
-        /// Reply: [0-1] length 53, [2..16] model, [17..31] name (UTF-8, zero padded), [32..37] MAC, [38..41] IP,
+        /// Reply: [0-1] length 53, [2..16] model, [17..31] name (UTF-8, space padded: the program shows them as they are), [32..37] MAC, [38..41] IP,
         /// [42..45] mask, [46..49] gateway, [50] TCP/IP linkage, [51] DHCP (1) / static, [52] 0.
         /// </summary>
         private void ServeDiscovery()
@@ -94,6 +94,7 @@ namespace DeviceStandIn
                     }
                     byte[] reply = new byte[53];
                     reply[1] = 53;
+                    Encoding.UTF8.GetBytes(new string(' ', 30), 0, 30, reply, 2);
                     lock (StateLock)
                     {
                         Encoding.UTF8.GetBytes("VSW-2200", 0, 8, reply, 2);
