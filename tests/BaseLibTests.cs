@@ -147,7 +147,7 @@ namespace MXControlSuite.Tests
             Assert.Equal("MX-5004M", appData.AppName);
             Assert.NotNull(appData.AppIcon);
             Assert.True(appData.SplashScreenImage.Width > 0);
-            Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MX5004M_Sub.bin"), appData.FirmwarePathSub);
+            Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MX5004M_Sub.hex"), appData.FirmwarePathSub);
         }
 
         [Fact]
