@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using BaseDeviceClass;
 using jrdconnector;
 using jrdresxLib;
@@ -55,37 +53,24 @@ namespace MXControlSuite.Tests
             Connector connector = new Connector();
             Connector peer = new Connector();
             connector.SetPortReadTimeout(300);
-            connector.SetPortName("/dev/ttyNoSuchPort");
-            Process socat = null;
-            try
+            using (PtyPair pty = new PtyPair())
             {
-                socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { UseShellExecute = false, RedirectStandardError = true });
-            }
-            catch (Exception)
-            {
-            }
-            try
-            {
-                if (socat != null)
+                try
                 {
-                    connector.SetPortName(Regex.Match(socat.StandardError.ReadLine(), "/dev/\\S+").Value);
-                    peer.SetPortName(Regex.Match(socat.StandardError.ReadLine(), "/dev/\\S+").Value);
+                    connector.SetPortName(pty.A);
+                    peer.SetPortName(pty.B);
                     Assert.True(connector.RS232Open(), "a pty opens only with LD_PRELOAD=stubs/PtyModemShim/bin/ptyshim.so (see .ci/run)");
                     Assert.True(peer.RS232Open());
                     Assert.True(peer.RS232Write(new byte[] { 0x11, 0x22 }, 2));
                     byte[] got = new byte[2];
                     Assert.True(connector.RS232Read(got, 2));
                     Assert.Equal(new byte[] { 0x11, 0x22 }, got);
+                    Assert.False(connector.RS232Read(new byte[1], 1));
                 }
-                Assert.False(connector.RS232Read(new byte[1], 1));
-            }
-            finally
-            {
-                connector.RS232Close();
-                peer.RS232Close();
-                if (socat != null)
+                finally
                 {
-                    socat.Kill();
+                    connector.RS232Close();
+                    peer.RS232Close();
                 }
             }
         }

@@ -1,19 +1,14 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using valdaLio;
 using zalreVex.Objects;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
     public class ControlTests
     {
-        static void Raise(Control c, string method, MouseEventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { c, e });
-        }
-
         static MouseEventArgs Left(int x, int y)
         {
             return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
@@ -24,9 +19,9 @@ namespace MXControlSuite.Tests
         {
             BorderControl bc = new BorderControl();
             bc.Size = new Size(200, 100);
-            Raise(bc, "BorderControl_MouseDown", Left(10, 20));
-            Raise(bc, "BorderControl_MouseMove", Left(60, 70));
-            Raise(bc, "BorderControl_MouseUp", Left(60, 70));
+            Call(bc, "BorderControl_MouseDown", bc, Left(10, 20));
+            Call(bc, "BorderControl_MouseMove", bc, Left(60, 70));
+            Call(bc, "BorderControl_MouseUp", bc, Left(60, 70));
             Assert.Equal(Rectangle.FromLTRB(10, 20, 60, 70), bc.GetBorderRectangle());
         }
 
@@ -51,10 +46,10 @@ namespace MXControlSuite.Tests
             Assert.Equal(new Rectangle(150, 0, 150, 100), leaf.GUIRect);
 
             // Grab the leaf's right edge and drag it 30 pixels to the right in two moves.
-            Raise(fc, "FrameControl_SB_MouseDown", Left(297, 50));
-            Raise(fc, "FrameControl_SB_MouseMove", Left(312, 50));
-            Raise(fc, "FrameControl_SB_MouseMove", Left(327, 50));
-            Raise(fc, "FrameControl_SB_MouseUp", Left(327, 50));
+            Call(fc, "FrameControl_SB_MouseDown", fc, Left(297, 50));
+            Call(fc, "FrameControl_SB_MouseMove", fc, Left(312, 50));
+            Call(fc, "FrameControl_SB_MouseMove", fc, Left(327, 50));
+            Call(fc, "FrameControl_SB_MouseUp", fc, Left(327, 50));
 
             Assert.Same(leaf, fc.FocusFrame);
             Assert.Equal(new Rectangle(150, 0, 180, 100), leaf.GUIRect);

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
@@ -13,6 +12,7 @@ using pelrerel5004M;
 using pelrerel5004M.Forms;
 using Xunit;
 using static MXControlSuite.Tests.MX5004MStartTests;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
@@ -21,32 +21,6 @@ namespace MXControlSuite.Tests
     /// </summary>
     public class MX5004MAdvanceTests
     {
-        private static void Call(object form, string handler, object sender = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { sender ?? form, EventArgs.Empty });
-        }
-
-        /// <summary>Raises a control's own event (OnKeyPress, OnMouseDown ...) as the user's input would.</summary>
-        private static void Raise(Control control, string on, EventArgs e)
-        {
-            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
-        }
-
-        private static byte[] Value(StandIn standIn, byte id, byte index)
-        {
-            return standIn.Device.GetParameter(id, index);
-        }
-
-        /// <summary>Closes the message boxes that the handler pops (modal under Mono) as the user would.</summary>
-        private static System.Windows.Forms.Timer CloseMessageBoxes()
-        {
-            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer();
-            close.Interval = 100;
-            close.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(form => form.Close());
-            close.Start();
-            return close;
-        }
-
         /// <summary>Runs `ip args`; its exit code (-1 if it cannot run).</summary>
         internal static int Ip(string args)
         {
@@ -95,9 +69,10 @@ namespace MXControlSuite.Tests
             Get<PictureBox>(frmMain, "PIC5").Image = picture;
             typeof(FormMX5004MMain).GetField("SplashBmpChange", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frmMain, true);
             Get<ComboBox>(frmMain, "BackGroundSel").SelectedIndex = background - 1;
-            System.Windows.Forms.Timer close = CloseMessageBoxes();
-            Call(frmMain, "SplashProcess_Click");
-            close.Stop();
+            using (Answer(DialogResult.OK))
+            {
+                Call(frmMain, "SplashProcess_Click");
+            }
             Label statusInfo = Get<Label>(frmMain, "StatusInfo");
             for (Stopwatch wait = Stopwatch.StartNew(); statusInfo.Text != status && wait.ElapsedMilliseconds < 5000; Thread.Sleep(20))
             {
@@ -122,8 +97,8 @@ namespace MXControlSuite.Tests
                 win2.Text = "Stage";
                 Get<TextBox>(frmMain, "textBoxCustomTextSource3").Text = "Camera 3";
                 Call(frmMain, "pictureBoxTextSetting_Click");
-                Assert.Equal("Stage".PadRight(21, '\0'), Encoding.ASCII.GetString(Value(standIn, DEV_MX5004M.ID_WINDOW_LABEL, 1)));
-                Assert.Equal("Camera 3".PadRight(21, '\0'), Encoding.ASCII.GetString(Value(standIn, DEV_MX5004M.ID_SOURCE_LABEL, 2)));
+                Assert.Equal("Stage".PadRight(21, '\0'), Encoding.ASCII.GetString(standIn.Device.GetParameter(DEV_MX5004M.ID_WINDOW_LABEL, 1)));
+                Assert.Equal("Camera 3".PadRight(21, '\0'), Encoding.ASCII.GetString(standIn.Device.GetParameter(DEV_MX5004M.ID_SOURCE_LABEL, 2)));
                 Assert.Equal("Window C: Camera 3", Get<valdaLio.FrameControlContainer>(frmMain, "frameControlContainerOutput1").SubFrames[2].FrameText);
             }
         }
@@ -136,18 +111,18 @@ namespace MXControlSuite.Tests
             {
                 ComboBox source = Get<ComboBox>(frmMain, "comboBoxAudioSource");
                 source.SelectedIndex = 4;
-                Assert.Equal(4, Value(standIn, DEV_MX5004M.ID_AUDIO_SOURCE, 0)[0]);
+                Assert.Equal(4, standIn.Param(DEV_MX5004M.ID_AUDIO_SOURCE, 0));
                 standIn.Device.RefuseCount = 1;
                 source.SelectedIndex = 1;
                 Assert.Equal(4, source.SelectedIndex);
                 Call(frmMain, "pictureBoxSoundSetting_Click");
-                Assert.Equal(4, Value(standIn, DEV_MX5004M.ID_AUDIO_SOURCE, 0)[0]);
+                Assert.Equal(4, standIn.Param(DEV_MX5004M.ID_AUDIO_SOURCE, 0));
 
                 Raise(Get<RadioButton>(frmMain, "AudioModeFull"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Value(standIn, DEV_MX5004M.ID_AUDIO_MODE, 0)[0]);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_AUDIO_MODE, 0));
                 Assert.True(frmMain.DevCtrl.DevAudioMode);
                 Raise(Get<RadioButton>(frmMain, "AudioModeFix"), "OnClick", EventArgs.Empty);
-                Assert.Equal(0, Value(standIn, DEV_MX5004M.ID_AUDIO_MODE, 0)[0]);
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_AUDIO_MODE, 0));
             }
         }
 
@@ -162,15 +137,15 @@ namespace MXControlSuite.Tests
                 CheckBox label = Get<CheckBox>(frmMain, "checkBoxWindowLabel");
                 Raise(Get<CheckBox>(frmMain, "checkBoxWindowBorder"), "OnClick", EventArgs.Empty);
                 Raise(Get<CheckBox>(frmMain, "checkBoxWindowSource"), "OnClick", EventArgs.Empty);
-                Assert.Equal(DEV_MX5004M.OSD_ON | DEV_MX5004M.OSD_LABEL | DEV_MX5004M.OSD_SOURCE, Value(standIn, DEV_MX5004M.ID_WINDOW_OSD, 2)[0]);
+                Assert.Equal(DEV_MX5004M.OSD_ON | DEV_MX5004M.OSD_LABEL | DEV_MX5004M.OSD_SOURCE, standIn.Param(DEV_MX5004M.ID_WINDOW_OSD, 2));
                 Raise(Get<CheckBox>(frmMain, "checkBoxWindowTally"), "OnClick", EventArgs.Empty);
-                Assert.Equal(new byte[] { 0, 0, 1, 0 }, Enumerable.Range(0, 4).Select(w => Value(standIn, DEV_MX5004M.ID_WINDOW_TALLY, (byte)w)[0]));
+                Assert.Equal(new byte[] { 0, 0, 1, 0 }, Enumerable.Range(0, 4).Select(w => standIn.Param(DEV_MX5004M.ID_WINDOW_TALLY, (byte)w)));
 
                 // refused: the options show the device's again
                 standIn.Device.RefuseCount = 1;
                 Raise(label, "OnClick", EventArgs.Empty);
                 Assert.True(label.Checked);
-                Assert.Equal(0x0B, Value(standIn, DEV_MX5004M.ID_WINDOW_OSD, 2)[0]);
+                Assert.Equal(0x0B, standIn.Param(DEV_MX5004M.ID_WINDOW_OSD, 2));
                 // the window's label OSD off: its options are off limits (Mono raises CheckStateChanged for CheckState only)
                 Get<CheckBox>(frmMain, "checkBoxWindowOSD").CheckState = CheckState.Unchecked;
                 Assert.False(label.Enabled);
@@ -189,7 +164,7 @@ namespace MXControlSuite.Tests
                 Call(frmMain, "comboBoxBackground_SelectionChangeCommitted");
                 Assert.True(delete.Enabled);
                 Call(frmMain, "buttonBackgroundApply_Click");
-                Assert.Equal(new byte[] { 2, 0 }, Value(standIn, DEV_MX5004M.ID_BACKGROUND, 0));
+                Assert.Equal(new byte[] { 2, 0 }, standIn.Device.GetParameter(DEV_MX5004M.ID_BACKGROUND, 0));
                 standIn.Device.BackgroundImage[1] = new byte[768];
                 Raise(delete, "OnClick", EventArgs.Empty);
                 Assert.Null(standIn.Device.BackgroundImage[1]);
@@ -198,7 +173,7 @@ namespace MXControlSuite.Tests
                 Call(frmMain, "comboBoxBackground_SelectionChangeCommitted");
                 Assert.False(delete.Enabled);
                 Call(frmMain, "pictureBoxBackgroundSetting_Click");
-                Assert.Equal(new byte[] { 0, 0 }, Value(standIn, DEV_MX5004M.ID_BACKGROUND, 0));
+                Assert.Equal(new byte[] { 0, 0 }, standIn.Device.GetParameter(DEV_MX5004M.ID_BACKGROUND, 0));
             }
         }
 
@@ -209,9 +184,9 @@ namespace MXControlSuite.Tests
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
                 Raise(Get<RadioButton>(frmMain, "HDR_ON"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Value(standIn, DEV_MX5004M.ID_HDR, 0)[0]);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_HDR, 0));
                 Raise(Get<RadioButton>(frmMain, "HDR_OFF"), "OnClick", EventArgs.Empty);
-                Assert.Equal(0, Value(standIn, DEV_MX5004M.ID_HDR, 0)[0]);
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_HDR, 0));
                 Assert.True(Get<RadioButton>(frmMain, "HDR_OFF").Checked);
             }
         }
@@ -219,32 +194,20 @@ namespace MXControlSuite.Tests
         [Fact]
         public void BackgroundUploadOverRS232()
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { RedirectStandardError = true, UseShellExecute = false });
-            try
+            using (PtyPair pty = new PtyPair())
+            using (StandIn standIn = new StandIn("MX5004M"))
+            using (FormMX5004MMain frmMain = MainForm(standIn))
             {
-                string[] pty = new string[2];
-                for (int i = 0; i < 2; i++)
-                {
-                    pty[i] = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-                }
-                using (StandIn standIn = new StandIn("MX5004M"))
-                using (FormMX5004MMain frmMain = MainForm(standIn))
-                {
-                    standIn.Device.StartSerial(pty[0]);
-                    Connector serial = new Connector();
-                    serial.SetPortName(pty[1]);
-                    Assert.True(serial.ConnectorOpen(), "a pty opens only with LD_PRELOAD=stubs/PtyModemShim/bin/ptyshim.so (see .ci/run)");
-                    frmMain.DevCtrl.Connector = serial;
-                    byte[] image;
-                    Upload(frmMain, Picture(256, 8, out image), 2, "Write OSD BG completed");
-                    Assert.Equal(image, standIn.Device.BackgroundImage[1]);
-                    Assert.Equal(new int[] { 256, 8 }, new int[] { standIn.Device.BackgroundImageSize[1, 0], standIn.Device.BackgroundImageSize[1, 1] });
-                    serial.ConnectorClose();
-                }
-            }
-            finally
-            {
-                socat.Kill();
+                standIn.Device.StartSerial(pty.A);
+                Connector serial = new Connector();
+                serial.SetPortName(pty.B);
+                Assert.True(serial.ConnectorOpen(), "a pty opens only with LD_PRELOAD=stubs/PtyModemShim/bin/ptyshim.so (see .ci/run)");
+                frmMain.DevCtrl.Connector = serial;
+                byte[] image;
+                Upload(frmMain, Picture(256, 8, out image), 2, "Write OSD BG completed");
+                Assert.Equal(image, standIn.Device.BackgroundImage[1]);
+                Assert.Equal(new int[] { 256, 8 }, new int[] { standIn.Device.BackgroundImageSize[1, 0], standIn.Device.BackgroundImageSize[1, 1] });
+                serial.ConnectorClose();
             }
         }
 
@@ -331,7 +294,7 @@ namespace MXControlSuite.Tests
                 // Window B shows Source 2 (3840 x 2160); the user drags the crop area's top left corner a quarter in
                 Raise(Get<PictureBox>(frmMain, "pictureBoxT3SelWin2"), "OnClick", EventArgs.Empty);
                 Raise(Get<CheckBox>(frmMain, "Crop_Enable"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Value(standIn, DEV_MX5004M.ID_CROP_MODE, 1)[0]);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_CROP_MODE, 1));
                 PictureBox preview = Get<PictureBox>(frmMain, "Crop_Preview");
                 Raise(preview, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Raise(preview, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, preview.Width / 4, preview.Height / 4, 0));
@@ -342,15 +305,16 @@ namespace MXControlSuite.Tests
                 Assert.InRange(crop[0] + crop[2], 3820, 3840);
                 Assert.InRange(crop[1] + crop[3], 2140, 2160);
                 Call(frmMain, "Crop_Apply_Click");
-                byte[] applied = Value(standIn, DEV_MX5004M.ID_CROP_POSITION, 1);
+                byte[] applied = standIn.Device.GetParameter(DEV_MX5004M.ID_CROP_POSITION, 1);
                 Assert.Equal(crop, Enumerable.Range(0, 4).Select(i => (applied[2 * i] << 8) | applied[2 * i + 1]));
 
                 // past the input's width: refused with a message
                 Get<TextBox>(frmMain, "Crop_Width").Text = (3840 - crop[0] + 1).ToString();
-                System.Windows.Forms.Timer close = CloseMessageBoxes();
-                Call(frmMain, "Crop_Apply_Click");
-                close.Stop();
-                Assert.Equal(applied, Value(standIn, DEV_MX5004M.ID_CROP_POSITION, 1));
+                using (Answer(DialogResult.OK))
+                {
+                    Call(frmMain, "Crop_Apply_Click");
+                }
+                Assert.Equal(applied, standIn.Device.GetParameter(DEV_MX5004M.ID_CROP_POSITION, 1));
             }
         }
 
@@ -369,12 +333,12 @@ namespace MXControlSuite.Tests
                 PictureBox apply = Get<PictureBox>(frmMain, "pictureBoxCropSetting");
                 Assert.True(apply.Enabled);
                 Call(frmMain, "pictureBoxCropSetting_Click");
-                Assert.Equal(new byte[] { 4, 1, 2, 2, 0, 1 }, Value(standIn, DEV_MX5004M.ID_CROP_GRID, 0));
+                Assert.Equal(new byte[] { 4, 1, 2, 2, 0, 1 }, standIn.Device.GetParameter(DEV_MX5004M.ID_CROP_GRID, 0));
                 Get<TextBox>(frmMain, "textBoxCropHEnd").Text = "4";
                 Assert.False(apply.Enabled);
 
                 Raise(Get<CheckBox>(frmMain, "checkBoxWindowCropEnable"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Value(standIn, DEV_MX5004M.ID_CROP_MODE, 0)[0]);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_CROP_MODE, 0));
                 Assert.True(Get<CheckBox>(frmMain, "Crop_Enable").Checked);
             }
         }
@@ -399,9 +363,9 @@ namespace MXControlSuite.Tests
             {
                 CheckBox winC = Get<CheckBox>(frmMain, "Crop_WinC");
                 Raise(Get<RadioButton>(frmMain, "Crop_Output2"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Value(standIn, DEV_MX5004M.ID_CROP_OUTPUT, 0)[0]);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_CROP_OUTPUT, 0));
                 Raise(winC, "OnClick", EventArgs.Empty);
-                Assert.Equal(new byte[] { 0x0F, 0x0B }, new byte[] { Value(standIn, DEV_MX5004M.ID_VISIBLE_WINDOW, 0)[0], Value(standIn, DEV_MX5004M.ID_VISIBLE_WINDOW, 1)[0] });
+                Assert.Equal(new byte[] { 0x0F, 0x0B }, new byte[] { standIn.Param(DEV_MX5004M.ID_VISIBLE_WINDOW, 0), standIn.Param(DEV_MX5004M.ID_VISIBLE_WINDOW, 1) });
                 Assert.False(Get<valdaLio.FrameControlContainer>(frmMain, "frameControlContainerOutput2").FrameData.WinSizePosData[2].Visible);
 
                 Raise(Get<RadioButton>(frmMain, "Crop_Output1"), "OnClick", EventArgs.Empty);

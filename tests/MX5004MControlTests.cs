@@ -1,9 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DeviceStandIn;
 using jrdFirmwareUpdate;
@@ -11,6 +8,7 @@ using pelrerel5004M;
 using pelrerel5004M.Forms;
 using Xunit;
 using static MXControlSuite.Tests.MX5004MStartTests;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
@@ -23,54 +21,6 @@ namespace MXControlSuite.Tests
         private const string HexFile = ":020000040001F9\n:10000000000102030405060708090A0B0C0D0E0F78\n:00000001FF\n";
         private const string SubHexFile = ":04004400DEADBEEF80\n:00000001FF\n";
 
-        /// <summary>Answers each dialog that opens (MessageBox, WaitForm, file dialog ...) with the next of answers: a DialogResult,
-        /// a file name typed into a file dialog, or a function of the dialog; past the answers, Cancel. Flash writing runs on.</summary>
-        private static Timer Answer(params object[] answers)
-        {
-            int next = 0;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += (o, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !(f is FormFlashWriting));
-                if (form == null)
-                {
-                    return;
-                }
-                object answer = (next < answers.Length) ? answers[next++] : DialogResult.Cancel;
-                if (answer is Func<Form, DialogResult>)
-                {
-                    answer = ((Func<Form, DialogResult>)answer)(form);
-                }
-                if (answer is string)
-                {
-                    All(form).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answer;
-                    form.AcceptButton.PerformClick();
-                }
-                else
-                {
-                    form.DialogResult = (DialogResult)answer;
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static void Call(object form, string handler, object sender = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { sender, EventArgs.Empty });
-        }
-
-        private static byte Param(StandIn standIn, byte id, byte index = 0)
-        {
-            return standIn.Device.GetParameter(id, index)[0];
-        }
-
         [Fact]
         public void EDIDBuiltInToOneOrAllInputsAndRefused()
         {
@@ -80,7 +30,7 @@ namespace MXControlSuite.Tests
                 Get<ComboBox>(frmMain, "comboBoxEDIDInitSelect").SelectedIndex = 1;
                 Get<ComboBox>(frmMain, "comboBoxEDIDInitChannel").SelectedIndex = 2;
                 Call(frmMain, "buttonEDIDLearn_Click");
-                Assert.Equal(new byte[] { 0, 0, 1, 0 }, Enumerable.Range(0, 4).Select(i => Param(standIn, DEV_MX5004M.ID_EDID_MODE, (byte)i)));
+                Assert.Equal(new byte[] { 0, 0, 1, 0 }, Enumerable.Range(0, 4).Select(i => standIn.Param(DEV_MX5004M.ID_EDID_MODE, (byte)i)));
                 Assert.Equal("2160p (built-in)", Get<TextBox>(frmMain, "Text_EDID_M3").Text);
 
                 Get<ComboBox>(frmMain, "comboBoxEDIDInitSelect").SelectedIndex = 0;
@@ -90,9 +40,9 @@ namespace MXControlSuite.Tests
                 {
                     Call(frmMain, "buttonEDIDLearn_Click");
                 }
-                Assert.Equal(1, Param(standIn, DEV_MX5004M.ID_EDID_MODE, 2));
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_EDID_MODE, 2));
                 Call(frmMain, "buttonEDIDLearn_Click");
-                Assert.Equal(new byte[] { 0, 0, 0, 0 }, Enumerable.Range(0, 4).Select(i => Param(standIn, DEV_MX5004M.ID_EDID_MODE, (byte)i)));
+                Assert.Equal(new byte[] { 0, 0, 0, 0 }, Enumerable.Range(0, 4).Select(i => standIn.Param(DEV_MX5004M.ID_EDID_MODE, (byte)i)));
                 Assert.Equal("1080p (built-in)", Get<TextBox>(frmMain, "Text_EDID_M3").Text);
             }
         }
@@ -141,8 +91,8 @@ namespace MXControlSuite.Tests
                 {
                     Call(frmMain, "buttonEDIDLearn2_Click");
                 }
-                Assert.Equal(DEV_MX5004M.EDID_DISPLAY, Param(standIn, DEV_MX5004M.ID_EDID_MODE, 3));
-                Assert.Equal(0, Param(standIn, DEV_MX5004M.ID_EDID_MODE, 2));
+                Assert.Equal(DEV_MX5004M.EDID_DISPLAY, standIn.Param(DEV_MX5004M.ID_EDID_MODE, 3));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_EDID_MODE, 2));
             }
         }
 
@@ -197,25 +147,25 @@ namespace MXControlSuite.Tests
             {
                 Call(frmMain, "GetASSCCode_Click");
                 Assert.Equal("MX5A04", Get<TextBox>(frmMain, "Text_CloudAssCode").Text);
-                Assert.Equal(1, Param(standIn, DEV_MX5004M.ID_CLOUD_MODE));
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_CLOUD_MODE));
                 using (Answer(DialogResult.OK))
                 {
                     Call(frmMain, "RunNormalCloud_Click");
                 }
-                Assert.Equal(0, Param(standIn, DEV_MX5004M.ID_CLOUD_MODE));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_CLOUD_MODE));
 
                 standIn.Device.AssociationCode = "QZ7K21";
                 Call(frmMain, "GetRegisterCode_Click");
                 Assert.Equal("QZ7K21", Get<TextBox>(frmMain, "Text_CloudAssCode").Text);
                 Call(frmMain, "ConnectCloud_Click");
-                Assert.Equal(0, Param(standIn, DEV_MX5004M.ID_CLOUD_MODE));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_CLOUD_MODE));
 
                 standIn.Device.RefuseCount = 1;
                 using (Answer(DialogResult.OK))
                 {
                     Call(frmMain, "GetASSCCode_Click");
                 }
-                Assert.Equal(0, Param(standIn, DEV_MX5004M.ID_CLOUD_MODE));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_CLOUD_MODE));
             }
         }
 
@@ -230,19 +180,19 @@ namespace MXControlSuite.Tests
                     ComboBox box = Get<ComboBox>(frmMain, "CB_HDCP_RX" + (i + 1));
                     box.SelectedIndex = i % 2;
                     Call(frmMain, "CB_HDCP_RX_SelectionChangeCommitted", box);
-                    Assert.Equal(i % 2, Param(standIn, DEV_MX5004M.ID_RX_HDCP, i));
+                    Assert.Equal(i % 2, standIn.Param(DEV_MX5004M.ID_RX_HDCP, i));
                 }
                 ComboBox rx3 = Get<ComboBox>(frmMain, "CB_HDCP_RX3");
                 rx3.SelectedIndex = 2;
                 standIn.Device.RefuseCount = 1;
                 Call(frmMain, "CB_HDCP_RX_SelectionChangeCommitted", rx3);
                 Assert.Equal(0, rx3.SelectedIndex);
-                Assert.Equal(0, Param(standIn, DEV_MX5004M.ID_RX_HDCP, 2));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_RX_HDCP, 2));
 
                 ComboBox tx = Get<ComboBox>(frmMain, "CB_OutputHDCP");
                 tx.SelectedIndex = 2;
                 Call(frmMain, "CB_OutputHDCP_SelectionChangeCommitted", tx);
-                Assert.Equal(2, Param(standIn, DEV_MX5004M.ID_TX_HDCP));
+                Assert.Equal(2, standIn.Param(DEV_MX5004M.ID_TX_HDCP));
                 tx.SelectedIndex = 1;
                 standIn.Device.RefuseCount = 1;
                 Call(frmMain, "CB_OutputHDCP_SelectionChangeCommitted", tx);
@@ -292,7 +242,7 @@ namespace MXControlSuite.Tests
                 frmMain.DevCtrl.AppData.FirmwareVersion = "1.10";
                 frmMain.DevCtrl.AppData.FirmwareVersionSub = "1.20";
                 FormMX5004MFirmwareUpdate shown = null;
-                using (Answer(new Func<Form, DialogResult>(f => { shown = f as FormMX5004MFirmwareUpdate; return DialogResult.Cancel; })))
+                using (Answer(f => { shown = f as FormMX5004MFirmwareUpdate; return DialogResult.Cancel; }))
                 {
                     Call(frmMain, "pictureBoxFirmwareUpdate_Click");
                 }
@@ -305,18 +255,12 @@ namespace MXControlSuite.Tests
         [Fact]
         public void FirmwareDialogOverRS232ScanChooseAndUpdateMainAndSub()
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0")
-            { RedirectStandardError = true, UseShellExecute = false });
+            PtyPair pty = new PtyPair();
             string main = Path.GetTempFileName(), sub = Path.GetTempFileName();
             StandInDevice device = new StandInDevice("MX5004M");
             try
             {
-                string[] pty = new string[2];
-                for (int i = 0; i < 2; i++)
-                {
-                    pty[i] = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-                }
-                device.StartSerial(pty[0]);
+                device.StartSerial(pty.A);
                 File.WriteAllText(main, HexFile);
                 File.WriteAllText(sub, SubHexFile);
                 using (FormMX5004MFirmwareUpdate form = new FormMX5004MFirmwareUpdate())
@@ -327,13 +271,13 @@ namespace MXControlSuite.Tests
                     form.ChipCtrl = dev;
                     form.AppData = dev.AppData;
                     form.UpdateApplictionData();
-                    form.ArrayComPortString = new string[] { pty[1] };
+                    form.ArrayComPortString = new string[] { pty.B };
                     form.ArrayComPortState = new string[1];
-                    form.listBoxComPortDetect.Items.Add(pty[1]);
+                    form.listBoxComPortDetect.Items.Add(pty.B);
                     form.listBoxComPortDetect.SelectedIndex = 0;
                     form.listBoxComPortDetect_Click(null, EventArgs.Empty);
                     Assert.Equal((byte)FormMX5004MFirmwareUpdate.Page.PageFirmwareUpdate, form.FormPanelIndex);
-                    Assert.Equal(pty[1] + " - 1.00", form.listBoxComPortDetect.Items[0]);
+                    Assert.Equal(pty.B + " - 1.00", form.listBoxComPortDetect.Items[0]);
 
                     using (Answer(main, sub))
                     {
@@ -350,7 +294,7 @@ namespace MXControlSuite.Tests
             }
             finally
             {
-                socat.Kill();
+                pty.Dispose();
                 device.Stop();
                 File.Delete(main);
                 File.Delete(sub);

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DeviceStandIn;
 using pelrerel5004M;
@@ -9,6 +8,7 @@ using pelrerel5004M.Forms;
 using valdaLio;
 using Xunit;
 using static MXControlSuite.Tests.MX5004MStartTests;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
@@ -17,26 +17,6 @@ namespace MXControlSuite.Tests
     /// </summary>
     public class MX5004MOutputTests
     {
-        private static void Click(object form, string handler, object sender)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { sender, EventArgs.Empty });
-        }
-
-        /// <summary>Runs act while a timer hands every modal window (dialog, message box) to onModal, as the user would
-        /// answer it; after 3 s it closes them all (a test does not hang).</summary>
-        private static void WhileModal(Action<Form> onModal, Action act)
-        {
-            using (Timer timer = new Timer())
-            {
-                int ticks = 0;
-                timer.Interval = 200;
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(++ticks < 15 ? onModal : form => form.Close());
-                timer.Start();
-                act();
-                timer.Stop();
-            }
-        }
-
         private static int[] DeviceWindow(StandIn standIn, byte window)
         {
             byte[] v = standIn.Device.GetParameter(DEV_MX5004M.ID_WINDOW_LAYOUT, window);
@@ -49,11 +29,6 @@ namespace MXControlSuite.Tests
             return new int[] { frame.HStart, frame.VStart, frame.Width, frame.Height };
         }
 
-        private static byte Setting(StandIn standIn, byte id, byte index = 0)
-        {
-            return standIn.Device.GetParameter(id, index)[0];
-        }
-
         [Fact]
         public void RouteASourceToEachWindow()
         {
@@ -64,7 +39,7 @@ namespace MXControlSuite.Tests
                 for (byte w = 0; w < 4; w++)
                 {
                     Get<ComboBox>(frmMain, boxes[w]).SelectedIndex = 4 - w;
-                    Assert.Equal(4 - w, Setting(standIn, DEV_MX5004M.ID_WINDOW_SOURCE, w));
+                    Assert.Equal(4 - w, standIn.Param(DEV_MX5004M.ID_WINDOW_SOURCE, w));
                 }
                 FrameControlContainer preview = Get<FrameControlContainer>(frmMain, "frameControlContainerOutput1");
                 Assert.Equal("Window A: None", preview.SubFrames[0].FrameText);
@@ -80,7 +55,7 @@ namespace MXControlSuite.Tests
             {
                 foreach (string button in new string[] { "pictureBoxPAP2", "pictureBoxPAP3", "pictureBoxPAP4", "pictureBoxPAP5", "pictureBoxPAP1" })
                 {
-                    Click(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, button));
+                    Call(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, button));
                     for (byte w = 0; w < 4; w++)
                     {
                         Assert.Equal(DeviceWindow(standIn, w), PreviewWindow(frmMain, w));
@@ -89,12 +64,12 @@ namespace MXControlSuite.Tests
                 Assert.Equal(new int[] { 960, 540, 960, 540 }, PreviewWindow(frmMain, 3));
                 foreach (string button in new string[] { "pictureBoxPIP1", "pictureBoxPIP2", "pictureBoxPIP3", "pictureBoxPIP4" })
                 {
-                    Click(frmMain, "pictureBoxPIPDef_Click", Get<PictureBox>(frmMain, button));
+                    Call(frmMain, "pictureBoxPIPDef_Click", Get<PictureBox>(frmMain, button));
                     Assert.Equal(DeviceWindow(standIn, 1), PreviewWindow(frmMain, 1));
                 }
                 Assert.Equal(new int[] { 1440, 45, 480, 270 }, PreviewWindow(frmMain, 1));
                 Assert.Equal(new int[] { 0, 0, 1920, 1080 }, PreviewWindow(frmMain, 0));
-                Assert.Equal(0, Setting(standIn, DEV_MX5004M.ID_WINDOW_LAYER, 3));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_WINDOW_LAYER, 3));
             }
         }
 
@@ -104,9 +79,9 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
-                Click(frmMain, "pictureBoxFullScreenWin_Click", Get<PictureBox>(frmMain, "pictureBoxFullScreenWinC"));
+                Call(frmMain, "pictureBoxFullScreenWin_Click", Get<PictureBox>(frmMain, "pictureBoxFullScreenWinC"));
                 Assert.Equal(new int[] { 0, 0, 1920, 1080 }, DeviceWindow(standIn, 2));
-                Assert.Equal(2, Setting(standIn, DEV_MX5004M.ID_WINDOW_LAYER, 0));
+                Assert.Equal(2, standIn.Param(DEV_MX5004M.ID_WINDOW_LAYER, 0));
                 Assert.Equal(new int[] { 0, 0, 1920, 1080 }, PreviewWindow(frmMain, 2));
                 Assert.Equal(2, frmMain.DevCtrl.WindowLayer[0]);
             }
@@ -118,14 +93,14 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
-                Click(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP3"));
+                Call(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP3"));
                 int[] saved = DeviceWindow(standIn, 0);
                 Get<ComboBox>(frmMain, "comboBoxSaveCustomLayout").SelectedIndex = 2;
-                Click(frmMain, "pictureBoxSaveCustomizeLayout_Click", null);
-                Click(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP1"));
+                Call(frmMain, "pictureBoxSaveCustomizeLayout_Click");
+                Call(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP1"));
                 Assert.NotEqual(saved, PreviewWindow(frmMain, 0));
 
-                Click(frmMain, "pictureBoxPAPCustom_Click", Get<PictureBox>(frmMain, "pictureBoxPAPCustom3"));
+                Call(frmMain, "pictureBoxPAPCustom_Click", Get<PictureBox>(frmMain, "pictureBoxPAPCustom3"));
                 Assert.Equal(saved, DeviceWindow(standIn, 0));
                 Assert.Equal(saved, PreviewWindow(frmMain, 0));
             }
@@ -139,17 +114,17 @@ namespace MXControlSuite.Tests
             {
                 RadioButton rot2 = Get<RadioButton>(frmMain, "radioButtonROT2");
                 rot2.Checked = true;
-                Click(frmMain, "radioButtonROT_Click", rot2);
-                Assert.Equal(1, Setting(standIn, DEV_MX5004M.ID_ROTATION));
+                Call(frmMain, "radioButtonROT_Click", rot2);
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_ROTATION));
                 Assert.Equal(new int[] { 1280, 0, 640, 1080 }, PreviewWindow(frmMain, 0));
 
                 RadioButton rot3 = Get<RadioButton>(frmMain, "radioButtonROT3");
                 rot3.Checked = true;
-                Click(frmMain, "radioButtonROT_Click", rot3);
+                Call(frmMain, "radioButtonROT_Click", rot3);
                 RadioButton rot1 = Get<RadioButton>(frmMain, "radioButtonROT1");
                 rot1.Checked = true;
-                Click(frmMain, "radioButtonROT_Click", rot1);
-                Assert.Equal(0, Setting(standIn, DEV_MX5004M.ID_ROTATION));
+                Call(frmMain, "radioButtonROT_Click", rot1);
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_ROTATION));
                 Assert.Equal(new int[] { 0, 0, 960, 540 }, PreviewWindow(frmMain, 0));
                 Assert.True(rot1.Checked);
             }
@@ -162,7 +137,7 @@ namespace MXControlSuite.Tests
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
                 Get<ComboBox>(frmMain, "comboBoxOutputResolution").SelectedIndex = 8;
-                Assert.Equal(new MX5004MOutputResolution().ArrayIndex[8], Setting(standIn, DEV_MX5004M.ID_OUTPUT_RES));
+                Assert.Equal(new MX5004MOutputResolution().ArrayIndex[8], standIn.Param(DEV_MX5004M.ID_OUTPUT_RES));
                 Assert.Equal(8, frmMain.DevCtrl.OutputResolution);
             }
         }
@@ -173,13 +148,13 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
-                Click(frmMain, "pictureBoxT1SelWin_Click", Get<PictureBox>(frmMain, "pictureBoxT1SelWin4"));
+                Call(frmMain, "pictureBoxT1SelWin_Click", Get<PictureBox>(frmMain, "pictureBoxT1SelWin4"));
                 Assert.Equal("1920", Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text);
                 Get<TextBox>(frmMain, "textBoxFocusWinHStart").Text = "100";
                 Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text = "1100";
                 Get<TextBox>(frmMain, "textBoxFocusWinVStart").Text = "50";
                 Get<TextBox>(frmMain, "textBoxFocusWinVEnd").Text = "650";
-                Click(frmMain, "pictureBoxFocusWinPosSize_Click", null);
+                Call(frmMain, "pictureBoxFocusWinPosSize_Click");
                 Assert.Equal(new int[] { 100, 50, 1000, 600 }, DeviceWindow(standIn, 3));
                 Assert.Equal(new int[] { 100, 50, 1000, 600 }, PreviewWindow(frmMain, 3));
             }
@@ -192,9 +167,15 @@ namespace MXControlSuite.Tests
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
                 Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text = "2000";
-                WhileModal(form => form.Close(), () => Click(frmMain, "pictureBoxFocusWinPosSize_Click", null));
+                using (Answer(DialogResult.OK))
+                {
+                    Call(frmMain, "pictureBoxFocusWinPosSize_Click");
+                }
                 Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text = "x";
-                WhileModal(form => form.Close(), () => Click(frmMain, "pictureBoxFocusWinPosSize_Click", null));
+                using (Answer(DialogResult.OK))
+                {
+                    Call(frmMain, "pictureBoxFocusWinPosSize_Click");
+                }
                 Assert.Equal(new int[] { 0, 0, 960, 540 }, DeviceWindow(standIn, 0));
             }
         }
@@ -207,9 +188,9 @@ namespace MXControlSuite.Tests
             {
                 TrackBar trackBar = Get<TrackBar>(frmMain, "trackBarPercent");
                 trackBar.Value = 55;
-                Click(frmMain, "trackBarPercent_Scroll", trackBar);
-                Click(frmMain, "trackBarPercent_MouseCaptureChanged", trackBar);
-                Assert.Equal(55, Setting(standIn, DEV_MX5004M.ID_DISPLAY_RATIO));
+                Call(frmMain, "trackBarPercent_Scroll", trackBar);
+                Call(frmMain, "trackBarPercent_MouseCaptureChanged", trackBar);
+                Assert.Equal(55, standIn.Param(DEV_MX5004M.ID_DISPLAY_RATIO));
                 Assert.Equal("55%", Get<Label>(frmMain, "labelPercent").Text);
             }
         }
@@ -224,11 +205,11 @@ namespace MXControlSuite.Tests
                 Assert.False(wipe.Enabled);
                 Get<ComboBox>(frmMain, "SwitchMode").SelectedIndex = 3;
                 Call(frmMain, "SwitchMode_SelectionChangeCommitted");
-                Assert.Equal(3, Setting(standIn, DEV_MX5004M.ID_SWITCH_MODE));
+                Assert.Equal(3, standIn.Param(DEV_MX5004M.ID_SWITCH_MODE));
                 Assert.True(wipe.Enabled);
                 wipe.SelectedIndex = 2;
                 Call(frmMain, "WipeMode_SelectionChangeCommitted");
-                Assert.Equal(2, Setting(standIn, DEV_MX5004M.ID_WIPE_MODE));
+                Assert.Equal(2, standIn.Param(DEV_MX5004M.ID_WIPE_MODE));
             }
         }
 
@@ -242,11 +223,11 @@ namespace MXControlSuite.Tests
                 Call(frmMain, "RESYUV420_Click");
                 Get<CheckBox>(frmMain, "RES1080to4K").Checked = true;
                 Call(frmMain, "RES1080to4K_Click");
-                Assert.Equal(1, Setting(standIn, DEV_MX5004M.ID_4K2K420));
-                Assert.Equal(1, Setting(standIn, DEV_MX5004M.ID_1080TO4K));
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_4K2K420));
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_1080TO4K));
                 Get<CheckBox>(frmMain, "RES1080to4K").Checked = false;
                 Call(frmMain, "RES1080to4K_Click");
-                Assert.Equal(0, Setting(standIn, DEV_MX5004M.ID_1080TO4K));
+                Assert.Equal(0, standIn.Param(DEV_MX5004M.ID_1080TO4K));
             }
         }
 
@@ -282,15 +263,10 @@ namespace MXControlSuite.Tests
                     standIn.Connector.ConnectorDataPath = Path.Combine(Path.GetTempPath(), "MX5004MOutputTests.cfg");
                     other.Store(DEV_MX5004M.ID_WINDOW_SOURCE, 0, 3);
                     // the user chooses Ethernet, types the other device's address and presses OK
-                    WhileModal(form =>
+                    using (Answer(form => LinkTo(form, "127.0.0.108")))
                     {
-                        if (form is FormPortTypeSelection)
-                        {
-                            Get<RadioButton>(form, "radioButtonEthernet").Checked = true;
-                            Get<TextBox>(form, "ipAddressControlEthernet").Text = "127.0.0.108";
-                            Call(form, "pictureBoxButtonOK_Click");
-                        }
-                    }, () => Call(frmMain, "pictureBoxConnectType_Click"));
+                        Call(frmMain, "pictureBoxConnectType_Click");
+                    }
                     Assert.Equal("127.0.0.108", standIn.Connector.IPAddress);
                     Assert.Equal(3, Get<ComboBox>(frmMain, "comboBoxSourceWinA").SelectedIndex);
                     Assert.True(Get<TabControl>(frmMain, "tabControlFunction").Enabled);
@@ -316,7 +292,10 @@ namespace MXControlSuite.Tests
                 Assert.Equal(40, Get<TrackBar>(frmMain, "trackBarPercent").Value);
 
                 standIn.Device.RefuseCount = 1;
-                WhileModal(form => form.Close(), () => Call(frmMain, "pictureBoxRefresh_Click"));
+                using (Answer(DialogResult.OK))
+                {
+                    Call(frmMain, "pictureBoxRefresh_Click");
+                }
                 Assert.False(Get<TabControl>(frmMain, "tabControlFunction").Enabled);
             }
         }
@@ -342,7 +321,7 @@ namespace MXControlSuite.Tests
             {
                 TabControl tabs = Get<TabControl>(frmMain, "tabControlFunction");
                 TabControlCancelEventArgs args = new TabControlCancelEventArgs(tabs.TabPages[1], 1, false, TabControlAction.Selecting);
-                frmMain.GetType().GetMethod("tabControlFunction_Selecting", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmMain, new object[] { tabs, args });
+                Call(frmMain, "tabControlFunction_Selecting", tabs, args);
                 Assert.False(args.Cancel);
 
                 Get<TextBox>(frmMain, "textBoxFocusWinHStart").Text = "77";
@@ -350,7 +329,7 @@ namespace MXControlSuite.Tests
                 Assert.Equal("0", Get<TextBox>(frmMain, "textBoxFocusWinHStart").Text);
 
                 standIn.Connector.ConnectorClose();
-                frmMain.GetType().GetMethod("tabControlFunction_Selecting", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmMain, new object[] { tabs, args });
+                Call(frmMain, "tabControlFunction_Selecting", tabs, args);
                 Assert.True(args.Cancel);
             }
         }
@@ -365,8 +344,8 @@ namespace MXControlSuite.Tests
                 frmMain.DevCtrl.OutputResolution = 8;
                 frmMain.UpdateGUIDeviceCtrl();
                 Assert.Equal(3, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex);
-                Assert.Equal(1, Setting(standIn, DEV_MX5004M.ID_WINDOW_SOURCE, 1));
-                Assert.Equal(4, Setting(standIn, DEV_MX5004M.ID_OUTPUT_RES));
+                Assert.Equal(1, standIn.Param(DEV_MX5004M.ID_WINDOW_SOURCE, 1));
+                Assert.Equal(4, standIn.Param(DEV_MX5004M.ID_OUTPUT_RES));
                 Assert.False(frmMain.GUIFlag);
             }
         }
@@ -390,14 +369,14 @@ namespace MXControlSuite.Tests
                 RadioButton rot2 = Get<RadioButton>(frmMain, "radioButtonROT2");
                 rot2.Checked = true;
                 standIn.Device.RefuseCount = 1;
-                Click(frmMain, "radioButtonROT_Click", rot2);
+                Call(frmMain, "radioButtonROT_Click", rot2);
                 Assert.True(Get<RadioButton>(frmMain, "radioButtonROT1").Checked);
                 Assert.Equal(new int[] { 0, 0, 960, 540 }, PreviewWindow(frmMain, 0));
 
                 TrackBar trackBar = Get<TrackBar>(frmMain, "trackBarPercent");
                 trackBar.Value = 30;
                 standIn.Device.RefuseCount = 1;
-                Click(frmMain, "trackBarPercent_MouseCaptureChanged", trackBar);
+                Call(frmMain, "trackBarPercent_MouseCaptureChanged", trackBar);
                 Assert.Equal(100, trackBar.Value);
                 Assert.Equal("100%", Get<Label>(frmMain, "labelPercent").Text);
 
@@ -408,11 +387,11 @@ namespace MXControlSuite.Tests
                 Assert.False(res1080.Checked);
 
                 standIn.Device.RefuseCount = 1;
-                Click(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP2"));
+                Call(frmMain, "pictureBoxPAPDef_Click", Get<PictureBox>(frmMain, "pictureBoxPAP2"));
                 Assert.Equal(new int[] { 0, 0, 960, 540 }, PreviewWindow(frmMain, 0));
 
-                Assert.Equal(new byte[] { 0, 4, 0, 100, 0 }, new byte[] { Setting(standIn, DEV_MX5004M.ID_WINDOW_SOURCE), Setting(standIn, DEV_MX5004M.ID_OUTPUT_RES),
-                    Setting(standIn, DEV_MX5004M.ID_ROTATION), Setting(standIn, DEV_MX5004M.ID_DISPLAY_RATIO), Setting(standIn, DEV_MX5004M.ID_1080TO4K) });
+                Assert.Equal(new byte[] { 0, 4, 0, 100, 0 }, new byte[] { standIn.Param(DEV_MX5004M.ID_WINDOW_SOURCE), standIn.Param(DEV_MX5004M.ID_OUTPUT_RES),
+                    standIn.Param(DEV_MX5004M.ID_ROTATION), standIn.Param(DEV_MX5004M.ID_DISPLAY_RATIO), standIn.Param(DEV_MX5004M.ID_1080TO4K) });
             }
         }
     }

@@ -8,32 +8,15 @@ using jrdconnector;
 using pelrerel5004M;
 using pelrerel5004M.Forms;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
     /// <summary>
-    /// The MX-5004M program's start (Program.Main's order, without its modal dialog and message loop) against the stand-in.
+    /// The MX-5004M program's start: MX_5004M.Program.Main itself, its link dialog and main window answered by a timer, against the stand-in.
     /// </summary>
     public class MX5004MStartTests
     {
-        internal static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null)
-                {
-                    return (T)field.GetValue(form);
-                }
-            }
-            throw new MissingFieldException(name);
-        }
-
-        internal static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         /// <summary>The main window linked to the stand-in and filled as Program.Main fills it (for the tests of its pages).</summary>
         internal static FormMX5004MMain MainForm(StandIn standIn)
         {
@@ -51,86 +34,121 @@ namespace MXControlSuite.Tests
             return frmMain;
         }
 
-        /// <summary>Program.Main up to the link dialog: the forms, the device class and its connector.</summary>
-        private static FormPortTypeSelection Start(FormMX5004MMain frmMain, string address)
+        /// <summary>In the link dialog (FormPortTypeSelection) the user chooses Ethernet, types the address and presses OK.</summary>
+        internal static DialogResult LinkTo(Form frmPortSel, string address)
         {
-            MX5004MAppData appData = new MX5004MAppData();
-            FormPortTypeSelection frmPortSel = new FormPortTypeSelection();
-            DEV_MX5004M devMX = new DEV_MX5004M();
-            Connector objConnector = new Connector();
-            objConnector.ConnectorDataPath = Path.Combine(Path.GetTempPath(), "MX5004MStartTests.cfg");
-            devMX.Connector = objConnector;
-            devMX.AppData = appData;
-            frmPortSel.DevCtrl = devMX;
-            frmPortSel.UpdateComPortList();
-            frmPortSel.UpdateConnectState();
-            frmMain.DevCtrl = devMX;
-            frmMain.UpdateGUISetting();
-            // the user chooses Ethernet, types the address and presses OK
             Get<RadioButton>(frmPortSel, "radioButtonEthernet").Checked = true;
             Get<TextBox>(frmPortSel, "ipAddressControlEthernet").Text = address;
             Call(frmPortSel, "pictureBoxButtonOK_Click");
-            return frmPortSel;
+            return DialogResult.None;
+        }
+
+        /// <summary>
+        /// Runs MX_5004M.Program.Main on this thread: its dialogs get answers; once the main window shows, look reads it and
+        /// it is closed, so Application.Run returns. Main reads the MX-5004M's data file and Connector.cfg beside the tests
+        /// (both programs ship an ApplicationData.txt there: the MX-5004M's stands in meanwhile); Connector.cfg is deleted after.
+        /// </summary>
+        private static void RunMain(Action<FormMX5004MMain> look, params object[] answers)
+        {
+            string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ApplicationData.txt");
+            byte[] shipped = File.ReadAllBytes(dataFile);
+            Exception failed = null;
+            int ticks = 0;
+            Timer main = new Timer();
+            main.Interval = 100;
+            main.Tick += (s, e) =>
+            {
+                FormMX5004MMain frmMain = Application.OpenForms.OfType<FormMX5004MMain>().FirstOrDefault(form => form.Visible);
+                if (frmMain != null)
+                {
+                    main.Stop();
+                    try
+                    {
+                        look(frmMain);
+                    }
+                    catch (Exception ex)
+                    {
+                        failed = ex;
+                    }
+                    frmMain.Close();
+                }
+                else if (++ticks == 100)
+                {
+                    // no main window in 10 s: the program is closed, the test fails below
+                    Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
+                }
+            };
+            try
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "001_MX5004M", "ApplicationData.txt"), dataFile, true);
+                main.Start();
+                using (Answer(answers))
+                {
+                    Assembly.Load("MX5004M").GetType("MX_5004M.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                }
+            }
+            finally
+            {
+                main.Dispose();
+                File.WriteAllBytes(dataFile, shipped);
+            }
+            Assert.True(ticks < 100, "the main window did not show");
+            if (failed != null)
+            {
+                throw failed;
+            }
         }
 
         [Fact]
         public void StartShowsTheDeviceStateInTheMainWindow()
         {
+            string cfg = new Connector().ConnectorDataPath;
             StandInDevice device = new StandInDevice("MX5004M");
             device.StartTcp("127.0.0.71", 9760);
-            using (FormMX5004MMain frmMain = new FormMX5004MMain())
+            Connector link = null;
+            object[] shown = null;
+            try
             {
-                try
+                device.Store(DEV_MX5004M.ID_WINDOW_SOURCE, 1, 3);
+                device.Store(DEV_MX5004M.ID_RX_HDCP, 2, 1);
+                device.Store(DEV_MX5004M.ID_HDR, 0, 1);
+                RunMain(frmMain =>
                 {
-                    device.Store(DEV_MX5004M.ID_WINDOW_SOURCE, 1, 3);
-                    device.Store(DEV_MX5004M.ID_RX_HDCP, 2, 1);
-                    device.Store(DEV_MX5004M.ID_HDR, 0, 1);
-                    FormPortTypeSelection frmPortSel = Start(frmMain, "127.0.0.71");
-                    Assert.Equal(DialogResult.OK, frmPortSel.DialogResult);
-                    Assert.True(frmMain.DevCtrl.GetDeviceInfoAll());
-                    frmMain.UpdateGUIDeviceCtrl();
-                    frmMain.UpdateGUIFocusWindow(0);
-                    frmMain.AutoSetFrameControlSize();
-                    frmMain.UpdateAppData();
-                    frmMain.LinkingError(true);
-                    frmMain.UpdateConnectorTypeState();
-
-                    Assert.True(Get<TabControl>(frmMain, "tabControlFunction").Enabled);
-                    Assert.Equal(3, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex);
-                    Assert.Equal("Source 3", Get<TextBox>(frmMain, "textBoxCustomTextSource3").Text);
-                    Assert.Equal(1, Get<ComboBox>(frmMain, "CB_HDCP_RX3").SelectedIndex);
-                    Assert.True(Get<RadioButton>(frmMain, "HDR_ON").Checked);
-                    Assert.Equal("960", Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text);
-                    Assert.Equal("127.0.0.1", Get<TextBox>(frmMain, "ipAddress").Text);
-                    Assert.Equal("00-1C-2A-50-04-01", Get<TextBox>(frmMain, "_Text_MAC").Text);
-                    Assert.Equal("1920 x 1080 @ 60Hz", Get<ComboBox>(frmMain, "comboBoxOutputResolution").Text);
-                    Assert.False(frmMain.GUIFlag);
-                }
-                finally
+                    link = frmMain.DevCtrl.Connector;
+                    shown = new object[] { frmMain.Text, Get<TabControl>(frmMain, "tabControlFunction").Enabled, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex,
+                        Get<ComboBox>(frmMain, "CB_HDCP_RX3").SelectedIndex, Get<RadioButton>(frmMain, "HDR_ON").Checked, Get<TextBox>(frmMain, "_Text_MAC").Text,
+                        Get<ComboBox>(frmMain, "comboBoxOutputResolution").Text, frmMain.GUIFlag };
+                }, new Func<Form, DialogResult>(form => LinkTo(form, "127.0.0.71")));
+                Assert.Equal(new object[] { "MX-5004M", true, 3, 1, true, "00-1C-2A-50-04-01", "1920 x 1080 @ 60Hz", false }, shown);
+                Assert.Contains("IPAddress=127.0.0.71", File.ReadAllText(cfg));
+            }
+            finally
+            {
+                if (link != null)
                 {
-                    frmMain.DevCtrl.Connector.ConnectorClose();
-                    device.Stop();
+                    link.ConnectorClose();
                 }
+                device.Stop();
+                File.Delete(cfg);
             }
         }
 
         [Fact]
-        public void WrongAddressLeavesTheMainWindowUnlinked()
+        public void WrongAddressOpensTheMainWindowUnlinked()
         {
-            using (FormMX5004MMain frmMain = new FormMX5004MMain())
+            string cfg = new Connector().ConnectorDataPath;
+            bool linked = true;
+            try
             {
-                // the linkage warning is closed as the user would
-                Timer close = new Timer();
-                close.Interval = 200;
-                close.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(form => form.Close());
-                close.Start();
-                FormPortTypeSelection frmPortSel = Start(frmMain, "127.0.0.72");
-                close.Stop();
-                Assert.NotEqual(DialogResult.OK, frmPortSel.DialogResult);
-                Assert.False(frmMain.DevCtrl.GetDeviceInfoAll());
-                frmMain.LinkingError(false);
-                frmMain.UpdateConnectorTypeState();
-                Assert.False(Get<TabControl>(frmMain, "tabControlFunction").Enabled);
+                // the link fails: the warning is answered, the dialog cancelled
+                RunMain(frmMain => linked = Get<TabControl>(frmMain, "tabControlFunction").Enabled,
+                    new Func<Form, DialogResult>(form => LinkTo(form, "127.0.0.72")), DialogResult.OK, DialogResult.Cancel);
+                Assert.False(linked);
+                Assert.False(File.Exists(cfg));
+            }
+            finally
+            {
+                File.Delete(cfg);
             }
         }
 

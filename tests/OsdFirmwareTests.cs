@@ -1,31 +1,18 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using jrdFirmwareUpdate.MircoChip;
 using jrMixerChipDrv;
 using mixerchip0004adv;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
     public class OsdFirmwareTests
     {
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-        }
-
         /// <summary>A picture of the given size whose pixel i has colour i % colours.</summary>
         private static Bitmap Picture(int width, int height, int colours)
         {
@@ -69,16 +56,16 @@ namespace MXControlSuite.Tests
             {
                 form.ChipCtrl = Chip(standIn);
                 Assert.True(form.ArrayOSDData[1].LoadImage(Picture(32, 8, 5)));
-                Field<RadioButton>(form, "radioButtonBKGImage2").Checked = true;
-                Assert.Equal("32 x 8", Field<Label>(form, "labelPictureResolution").Text);
+                Get<RadioButton>(form, "radioButtonBKGImage2").Checked = true;
+                Assert.Equal("32 x 8", Get<Label>(form, "labelPictureResolution").Text);
 
-                Click(form, "buttonUpdate_Click");
+                Call(form, "buttonUpdate_Click");
                 Assert.Equal(32u, standIn.Device.BackgroundSize[1, 0]);
                 Assert.Equal(8u, standIn.Device.BackgroundSize[1, 1]);
                 Assert.Equal(new byte[] { 0, 1, 2, 3, 4, 0 }, ReadFlash(standIn, 0x2A0000 + 896, 6));
 
                 Assert.True(form.ArrayOSDData[3].LoadImage(Picture(16, 4, 3)));
-                Click(form, "buttonUpdateAll_Click");
+                Call(form, "buttonUpdateAll_Click");
                 Assert.Equal(16u, standIn.Device.BackgroundSize[3, 0]);
                 Assert.Equal(new byte[] { 0, 1, 2, 0 }, ReadFlash(standIn, 0x720000 + 896, 4));
                 Assert.Equal(0u, standIn.Device.BackgroundSize[0, 0]);
@@ -197,14 +184,14 @@ namespace MXControlSuite.Tests
             using (FormFirmwareUpdate form = new FormFirmwareUpdate())
             {
                 form.ChipCtrl = Chip(standIn);
-                Click(form, "buttonFontUpdate_Click");
+                Call(form, "buttonFontUpdate_Click");
                 // the placeholder font is one colour: index 239, after the base palette's red
                 Assert.Equal(239, standIn.Device.Flash[0x50000]);
                 Assert.Equal(16 * 16, standIn.Device.Flash.Count);
                 Assert.Equal(2, form.FormPanelIndex);
 
                 Assert.True(form.OSDFileSplashScreen.LoadImage(Picture(640, 480, 3)));
-                Click(form, "buttonUpdateSplashScreen_Click");
+                Call(form, "buttonUpdateSplashScreen_Click");
                 Assert.Equal(new byte[] { 0, 255, 0, 0, 1, 254, 0, 0 }, ReadFlash(standIn, 0, 8));
                 Assert.Equal(new byte[] { 0, 1, 2 }, ReadFlash(standIn, 896, 3));
                 Assert.Equal(2, standIn.Device.Flash[896 + 640 * 480 - 1]);
@@ -214,23 +201,16 @@ namespace MXControlSuite.Tests
         [Fact]
         public void FirmwareUpdateFormPicksSerialPort()
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0")
-            { RedirectStandardError = true, UseShellExecute = false });
-            try
+            using (PtyPair pty = new PtyPair())
             {
-                string[] pty = new string[2];
-                for (int i = 0; i < 2; i++)
-                {
-                    pty[i] = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-                }
                 DeviceStandIn.StandInDevice device = new DeviceStandIn.StandInDevice("MX5004M");
-                device.StartSerial(pty[0]);
+                device.StartSerial(pty.A);
 
                 using (FormFirmwareUpdate form = new FormFirmwareUpdate())
                 {
                     form.ChipCtrl = new ChipControl();
                     form.ChipCtrl.Connector = new jrdconnector.Connector();
-                    form.ArrayComPortString = new string[] { "/dev/none", pty[1] };
+                    form.ArrayComPortString = new string[] { "/dev/none", pty.B };
                     form.ArrayComPortState = new string[2];
                     form.listBoxComPortDetect.Items.AddRange(form.ArrayComPortString);
 
@@ -247,10 +227,6 @@ namespace MXControlSuite.Tests
                     form.ChipCtrl.Connector.RS232Close();
                 }
             }
-            finally
-            {
-                socat.Kill();
-            }
         }
 
         [Fact]
@@ -262,19 +238,19 @@ namespace MXControlSuite.Tests
                 form.ChipCtrl = Chip(standIn);
                 Assert.True(form.ChipCtrl.GetDeviceIPInformation());
                 form.UpdateIPDataFromDevice();
-                TextBox ip = Field<TextBox>(form, "textBoxIPAddress");
+                TextBox ip = Get<TextBox>(form, "textBoxIPAddress");
                 Assert.Equal("127.0.0.1", ip.Text);
-                Assert.Equal("255.255.255.0", Field<TextBox>(form, "textBoxMask").Text);
+                Assert.Equal("255.255.255.0", Get<TextBox>(form, "textBoxMask").Text);
 
                 ip.Text = "192.168.1.20";
-                Field<CheckBox>(form, "checkBoxDHCP").Checked = true;
-                Click(form, "buttonSet_Click");
+                Get<CheckBox>(form, "checkBoxDHCP").Checked = true;
+                Call(form, "buttonSet_Click");
                 Assert.Equal(new byte[] { 192, 168, 1, 20, 255, 255, 255, 0 }, new ArraySegment<byte>(standIn.Device.Network, 0, 8));
                 Assert.Equal(1, standIn.Device.Network[20]);
 
                 ip.Text = "192.168.1";
-                Click(form, "buttonSet_Click");
-                Assert.Equal("The address is not correct.", Field<Label>(form, "labelState").Text);
+                Call(form, "buttonSet_Click");
+                Assert.Equal("The address is not correct.", Get<Label>(form, "labelState").Text);
                 Assert.Equal(20, standIn.Device.Network[3]);
             }
         }

@@ -1,12 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using jrdconnector;
 using jrMixerChipDrv;
 using mixerchip0004adv.RegisterData;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
@@ -16,28 +16,18 @@ namespace MXControlSuite.Tests
     /// </summary>
     public class RegisterToolTests
     {
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string handler, object args = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, args ?? EventArgs.Empty });
-        }
-
         private static FormChipRegisterControl NewTool(StandIn standIn, int chip)
         {
             FormChipRegisterControl form = new FormChipRegisterControl();
             form.ChipCtrl = new ChipControl();
             form.ChipCtrl.Connector = standIn.Connector;
-            ((ComboBox)Field(form, "comboBoxChipSelect")).SelectedIndex = chip;
+            Get<ComboBox>(form, "comboBoxChipSelect").SelectedIndex = chip;
             return form;
         }
 
         private static DataGridViewRow[] Rows(object form, string grid)
         {
-            return ((DataGridView)Field(form, grid)).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToArray();
+            return Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToArray();
         }
 
         private static string TempFile(params string[] lines)
@@ -63,14 +53,14 @@ namespace MXControlSuite.Tests
                     }
                 }
                 Assert.Equal(71, Rows(form, "dataGrid_RegisterData").Length);
-                ((ComboBox)Field(form, "comboBoxChipBank")).SelectedIndex = 10;
+                Get<ComboBox>(form, "comboBoxChipBank").SelectedIndex = 10;
                 Assert.Equal("OSYCTCH4", Rows(form, "dataGrid_RegisterData")[0].Cells[0].Value);
                 Assert.Equal(80, Rows(form, "dataGrid_RegisterData").Length);
 
-                ((ComboBox)Field(form, "comboBoxChipSelect")).SelectedIndex = 1;
+                Get<ComboBox>(form, "comboBoxChipSelect").SelectedIndex = 1;
                 Assert.IsType<C733RegisterData>(form.ChipData);
-                ((CheckBox)Field(form, "checkBoxAllBank")).Checked = true;
-                ((ComboBox)Field(form, "comboBoxChipBank")).SelectedIndex = 3;
+                Get<CheckBox>(form, "checkBoxAllBank").Checked = true;
+                Get<ComboBox>(form, "comboBoxChipBank").SelectedIndex = 3;
                 Assert.Equal(form.ChipData.banks.Sum(b => b.registers.Length), Rows(form, "dataGrid_RegisterData").Length);
             }
         }
@@ -101,7 +91,7 @@ namespace MXControlSuite.Tests
                 standIn.Device.Registers[1] = 0x66;
                 foreach (int row in new int[] { 1, 8 })
                 {
-                    Call(form, "dataGrid_RegisterData_RowHeaderMouseClick",
+                    Call(form, "dataGrid_RegisterData_RowHeaderMouseClick", null,
                         new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 }
                 Assert.Equal("0x66", rows[1].Cells[4].Value);
@@ -109,8 +99,8 @@ namespace MXControlSuite.Tests
 
                 rows[1].Cells[4].Value = "0x5A";
                 rows[8].Cells[4].Value = "0xCAFEBABE";
-                Call(form, "dataGrid_RegisterData_CellEndEdit", new DataGridViewCellEventArgs(4, 1));
-                Call(form, "dataGrid_RegisterData_CellEndEdit", new DataGridViewCellEventArgs(4, 8));
+                Call(form, "dataGrid_RegisterData_CellEndEdit", null, new DataGridViewCellEventArgs(4, 1));
+                Call(form, "dataGrid_RegisterData_CellEndEdit", null, new DataGridViewCellEventArgs(4, 8));
                 Assert.Equal(0x5A, standIn.Device.Registers[1]);
                 Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, standIn.Device.Registers.Skip(8).Take(4).ToArray());
             }
@@ -198,7 +188,7 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormChipRegisterControl form = NewTool(standIn, 1))
             {
-                TextBox dev = (TextBox)Field(form, "textBoxI2CDev"), reg = (TextBox)Field(form, "textBoxI2CReg"), data = (TextBox)Field(form, "textBoxI2CData");
+                TextBox dev = Get<TextBox>(form, "textBoxI2CDev"), reg = Get<TextBox>(form, "textBoxI2CReg"), data = Get<TextBox>(form, "textBoxI2CData");
                 dev.Text = "40";
                 reg.Text = "10";
                 data.Text = "77";
@@ -223,7 +213,7 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormChipRegisterControl form = NewTool(standIn, 1))
             {
-                CheckBox header = (CheckBox)Field(form, "checkBoxCommandHeader");
+                CheckBox header = Get<CheckBox>(form, "checkBoxCommandHeader");
                 header.Checked = true;
                 Assert.True(form.ChipCtrl.HeaderCommand);
                 Call(form, "buttonDebugOn_Click");
@@ -251,10 +241,10 @@ namespace MXControlSuite.Tests
                 connector.IPPortNumber = 1;
                 frm.ConnectorCtrl = connector;
                 frm.RefreshFromData();
-                Assert.Equal("127.0.0.1", ((TextBox)Field(frm, "textBoxIP")).Text);
-                Assert.Equal("Ethernet", ((ComboBox)Field(frm, "comboBoxLink")).Text);
+                Assert.Equal("127.0.0.1", Get<TextBox>(frm, "textBoxIP").Text);
+                Assert.Equal("Ethernet", Get<ComboBox>(frm, "comboBoxLink").Text);
 
-                ((TextBox)Field(frm, "textBoxIPPort")).Text = port.ToString();
+                Get<TextBox>(frm, "textBoxIPPort").Text = port.ToString();
                 Call(frm, "buttonConnect_Click");
                 Assert.True(connector.ConnectorIsOpen());
                 Assert.Contains("IPPortNumber=" + port, File.ReadAllText(connector.ConnectorDataPath));

@@ -24,6 +24,12 @@ namespace MXControlSuite.Tests
             Connector.ConnectorOpen();
         }
 
+        /// <summary>The first byte of the device's setting id at index.</summary>
+        public byte Param(byte id, byte index = 0)
+        {
+            return Device.GetParameter(id, index)[0];
+        }
+
         public void Dispose()
         {
             Connector.ConnectorClose();

@@ -1,14 +1,13 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using evraVio;
 using evraVio.Forms;
 using jrdFirmwareUpdate.ARM_TI;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 using static MXControlSuite.Tests.VSW2200Tests;
 
 namespace MXControlSuite.Tests
@@ -29,25 +28,13 @@ namespace MXControlSuite.Tests
             return dev;
         }
 
-        /// <summary>A socat pty pair: the stand-in serves the first end, the program opens the second.</summary>
-        private static string[] PtyPair(out Process socat)
-        {
-            socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { RedirectStandardError = true, UseShellExecute = false });
-            string[] pty = new string[2];
-            for (int i = 0; i < 2; i++)
-            {
-                pty[i] = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-            }
-            return pty;
-        }
-
         /// <summary>The link dialog (FormSerialPort, Formconnect as the forms call it) switched to the stand-in's Ethernet port.</summary>
         private static void ChooseEthernet(Form form, int port)
         {
-            Member<ComboBox>(form, "comboBoxLink").SelectedIndex = 1;
-            Member<TextBox>(form, "textBoxIP").Text = "127.0.0.1";
-            Member<TextBox>(form, "textBoxIPPort").Text = port.ToString();
-            Invoke(form, "buttonConnect_Click");
+            Get<ComboBox>(form, "comboBoxLink").SelectedIndex = 1;
+            Get<TextBox>(form, "textBoxIP").Text = "127.0.0.1";
+            Get<TextBox>(form, "textBoxIPPort").Text = port.ToString();
+            Call(form, "buttonConnect_Click");
         }
 
         [Fact]
@@ -62,11 +49,11 @@ namespace MXControlSuite.Tests
                 try
                 {
                     form.DevCtrl = new DEV_VSW2200 { Connector = standIn.Connector };
-                    Invoke(form, "button_refresh_Click");
+                    Call(form, "button_refresh_Click");
                     Assert.Single(form.listBoxComPortDetect.Items);
                     Assert.Equal("Static IP: 127.0.0.1:9760 - Studio A       ", form.listBoxComPortDetect.Items[0]);
-                    Assert.Equal("Model:  VSW-2200       \r\nMac Address:  00:1C:2A:50:04:01\r\n", Member<Label>(form, "label_info").Text);
-                    Invoke(form, "button_connect_Click");
+                    Assert.Equal("Model:  VSW-2200       \r\nMac Address:  00:1C:2A:50:04:01\r\n", Get<Label>(form, "label_info").Text);
+                    Call(form, "button_connect_Click");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Equal("127.0.0.1", standIn.Connector.IPAddress);
                     Assert.True(standIn.Connector.ConnectorIsOpen());
@@ -76,9 +63,9 @@ namespace MXControlSuite.Tests
                     standIn.Device.Discovery.Close();
                 }
                 form.DialogResult = DialogResult.None;
-                Invoke(form, "button_refresh_Click");
+                Call(form, "button_refresh_Click");
                 Assert.Empty(form.listBoxComPortDetect.Items);
-                Invoke(form, "button_connect_Click");
+                Call(form, "button_connect_Click");
                 Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
@@ -86,16 +73,14 @@ namespace MXControlSuite.Tests
         [Fact]
         public void RS232ScanFindsTheDeviceOrCannotOpenAndConnects()
         {
-            Process socat;
-            string[] pty = PtyPair(out socat);
-            try
+            using (PtyPair pty = new PtyPair())
             {
                 DeviceStandIn.StandInDevice device = new DeviceStandIn.StandInDevice("VSW2200");
-                device.StartSerial(pty[0]);
+                device.StartSerial(pty.A);
                 using (FormPortScaning form = new FormPortScaning())
                 {
                     form.DevCtrl = new DEV_VSW2200 { Connector = new jrdconnector.Connector() };
-                    form.ArrayComPortString = new string[] { "/dev/none", pty[1] };
+                    form.ArrayComPortString = new string[] { "/dev/none", pty.B };
                     form.ArrayComPortState = new string[2];
                     Assert.False(form.CheckComPortState(form.ArrayComPortString[0], ref form.ArrayComPortState[0]));
                     Assert.Equal("Can't open!", form.ArrayComPortState[0]);
@@ -105,15 +90,11 @@ namespace MXControlSuite.Tests
                     form.listBoxComPortDetect.Items.AddRange(form.ArrayComPortState);
                     form.listBoxComPortDetect.SelectedIndex = 1;
                     form.list_index_selected = 1;
-                    Invoke(form, "button_connect_Click");
+                    Call(form, "button_connect_Click");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
-                    Assert.Equal(pty[1], form.DevCtrl.Connector.PortName);
+                    Assert.Equal(pty.B, form.DevCtrl.Connector.PortName);
                     form.DevCtrl.Connector.RS232Close();
                 }
-            }
-            finally
-            {
-                socat.Kill();
             }
         }
 
@@ -130,9 +111,9 @@ namespace MXControlSuite.Tests
                 standIn.Connector.IPPortNumber = 9;
                 standIn.Connector.ConnectorDataPath = Path.GetTempFileName();
                 standIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_BRIGHTNESS, 0, 77 });
-                using (AnswerDialogs(DialogResult.OK, dialog => ChooseEthernet(dialog, port)))
+                using (Answer(dialog => { ChooseEthernet(dialog, port); return DialogResult.OK; }))
                 {
-                    Invoke(form, "pictureconnect_Click");
+                    Call(form, "pictureconnect_Click");
                 }
                 Assert.Equal(1, standIn.Connector.ConnectorSel);
                 Assert.Equal(port, standIn.Connector.IPPortNumber);
@@ -151,14 +132,15 @@ namespace MXControlSuite.Tests
                 StandIn standIn = s.StandIn;
                 FormMainSetting form = s.Form;
                 string shown = null;
-                using (AnswerDialogs(DialogResult.OK, dialog =>
+                using (Answer(dialog =>
                 {
-                    shown = Member<TextBox>(dialog, "textBoxIPAddress").Text;
-                    Member<TextBox>(dialog, "textBoxIPAddress").Text = "10.0.0.7";
-                    Invoke(dialog, "buttonSet_Click");
+                    shown = Get<TextBox>(dialog, "textBoxIPAddress").Text;
+                    Get<TextBox>(dialog, "textBoxIPAddress").Text = "10.0.0.7";
+                    Call(dialog, "buttonSet_Click");
+                    return DialogResult.OK;
                 }))
                 {
-                    Invoke(form, "pictureBoxIP_setting_Click");
+                    Call(form, "pictureBoxIP_setting_Click");
                 }
                 Assert.Equal("127.0.0.1", shown);
                 Assert.Equal(new byte[] { 10, 0, 0, 7 }, new ArraySegment<byte>(standIn.Device.Network, 0, 4));
@@ -175,15 +157,15 @@ namespace MXControlSuite.Tests
                 standIn.Device.FirmwareVersion = "2.05";
                 form.DevCtrl = Device(standIn);
                 string shown = null;
-                using (AnswerDialogs(DialogResult.OK, dialog => shown = dialog.Controls[0].Text))
+                using (Answer(dialog => { shown = dialog.Controls[0].Text; return DialogResult.OK; }))
                 {
-                    Invoke(form, "pictureBoxInformation_Click");
+                    Call(form, "pictureBoxInformation_Click");
                 }
                 Assert.Equal("Software Version: 1.0.0\r\nFirmware Correct Version: 1.00\r\nFirmware Device Version: 2.05", shown);
                 standIn.Connector.ConnectorClose();
-                using (AnswerDialogs(DialogResult.OK, dialog => shown = dialog.Controls[0].Text))
+                using (Answer(dialog => { shown = dialog.Controls[0].Text; return DialogResult.OK; }))
                 {
-                    Invoke(form, "pictureBoxInformation_Click");
+                    Call(form, "pictureBoxInformation_Click");
                 }
                 Assert.EndsWith("Firmware Device Version: Not detected", shown);
             }
@@ -206,9 +188,9 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("VSW2200"))
             using (evraVio.Forms.FormFirmwareUpdate form = FirmwareForm(standIn))
             {
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(form, "VSW2200buttonFirmwareUpdate_Click");
+                    Call(form, "VSW2200buttonFirmwareUpdate_Click");
                 }
                 Assert.Equal(form.FWUpdateCtrl.ImageRows, standIn.Device.FirmwareImage);
                 Assert.Equal(2, standIn.Device.FirmwareImage.Count);
@@ -217,9 +199,9 @@ namespace MXControlSuite.Tests
                 Assert.Same(jrdBaseClassSource.Source.BaseSource.PortOpen, form.pictureBoxFactoryReset.Image);
 
                 standIn.Device.RefuseCount = 1; // the software reset: the boot loader is never reached
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(form, "VSW2200buttonFirmwareUpdate_Click");
+                    Call(form, "VSW2200buttonFirmwareUpdate_Click");
                 }
                 Assert.Same(jrdBaseClassSource.Source.BaseSource.PortClose, form.pictureBoxUpdateFirmware.Image);
                 Assert.Equal(1, standIn.Device.FirmwareRunCount);
@@ -233,9 +215,9 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("VSW2200"))
             using (evraVio.Forms.FormFirmwareUpdate form = FirmwareForm(standIn))
             {
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(form, "button3_Click");
+                    Call(form, "button3_Click");
                 }
                 byte[] image = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scaler_Converter_M4.bin"));
                 Assert.Equal(image, standIn.Device.M4Image.ToArray());
@@ -244,9 +226,9 @@ namespace MXControlSuite.Tests
                 Assert.Equal(2, form.FormPanelIndex);
 
                 standIn.Device.RefuseCount = 1; // the enter command: the boot loader never answers
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(form, "m4_dip_Click");
+                    Call(form, "m4_dip_Click");
                 }
                 Assert.Equal(1, standIn.Device.M4RunCount);
                 Assert.False(standIn.Device.M4InBootLoader);
@@ -259,30 +241,30 @@ namespace MXControlSuite.Tests
             using (StandIn standIn = new StandIn("VSW2200"))
             using (evraVio.Forms.FormFirmwareUpdate form = FirmwareForm(standIn))
             {
-                Invoke(form, "VSW2200buttonFontUpdate_Click");
+                Call(form, "VSW2200buttonFontUpdate_Click");
                 Assert.True(standIn.Device.Flash.ContainsKey(0x50000));
                 Assert.Equal(3, form.FormPanelIndex);
                 Assert.True(form.OSDFileSplashScreen.LoadImage(new System.Drawing.Bitmap(64, 48)));
-                Invoke(form, "VSW2200buttonUpdateSplashScreen_Click");
+                Call(form, "VSW2200buttonUpdateSplashScreen_Click");
                 Assert.True(standIn.Device.Flash.ContainsKey(896 + 64 * 48 - 1));
                 Assert.Equal(4, form.FormPanelIndex);
                 Assert.Equal(0, standIn.Device.DebugMode);
-                Invoke(form, "button4_Click");
+                Call(form, "button4_Click");
                 Assert.True(standIn.Device.Flash.ContainsKey(0x60000));
-                Assert.Equal((uint)Member<PictureBox>(form, "pictureBox1").Image.Width, standIn.Device.BackgroundSize[0, 0]);
+                Assert.Equal((uint)Get<PictureBox>(form, "pictureBox1").Image.Width, standIn.Device.BackgroundSize[0, 0]);
 
                 int written = standIn.Device.Flash.Count;
                 standIn.Connector.ConnectorClose();
                 standIn.Connector.IPPortNumber = 9; // nothing listens: the port cannot open
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(form, "VSW2200buttonFontUpdate_Click");
+                    Call(form, "VSW2200buttonFontUpdate_Click");
                 }
                 Assert.Equal(written, standIn.Device.Flash.Count);
 
-                Invoke(form, "button_error_Click");
+                Call(form, "button_error_Click");
                 Assert.False(form.OK_Error());
-                Invoke(form, "button_OK_Click");
+                Call(form, "button_OK_Click");
                 Assert.True(form.OK_Error());
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
@@ -296,9 +278,9 @@ namespace MXControlSuite.Tests
             {
                 form.DevCtrl = new DEV_VSW2200 { Connector = standIn.Connector };
                 string shown = null;
-                using (AnswerDialogs(DialogResult.OK, dialog => shown = Member<TextBox>(dialog, "textBoxIPAddress").Text))
+                using (Answer(dialog => { shown = Get<TextBox>(dialog, "textBoxIPAddress").Text; return DialogResult.OK; }))
                 {
-                    Invoke(form, "button_IPSetting_Click");
+                    Call(form, "button_IPSetting_Click");
                 }
                 Assert.Equal("127.0.0.1", shown);
 
@@ -306,21 +288,21 @@ namespace MXControlSuite.Tests
                 standIn.Connector.ConnectorClose();
                 standIn.Connector.ConnectorSel = 0;
                 standIn.Connector.ConnectorDataPath = Path.GetTempFileName();
-                using (AnswerDialogs(DialogResult.OK, dialog => ChooseEthernet(dialog, port)))
+                using (Answer(dialog => { ChooseEthernet(dialog, port); return DialogResult.OK; }))
                 {
-                    Invoke(form, "button1_Click");
+                    Call(form, "button1_Click");
                 }
                 File.Delete(standIn.Connector.ConnectorDataPath);
                 Assert.True(standIn.Connector.ConnectorIsOpen());
 
-                Invoke(form, "button_iptest_Click");
+                Call(form, "button_iptest_Click");
                 Assert.True(form.CMDback);
                 Assert.Equal(1, standIn.Device.Network[20]);
                 Assert.Equal(0, standIn.Device.GetParameter(DEV_VSW2200.PARAM_LAYOUT, 0)[0]);
 
-                Invoke(form, "button_error_Click");
+                Call(form, "button_error_Click");
                 Assert.False(form.OK_Error());
-                Invoke(form, "button_OK_Click");
+                Call(form, "button_OK_Click");
                 Assert.True(form.OK_Error());
             }
         }

@@ -1,10 +1,10 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using evraVio;
 using evraVio.Forms;
 using Xunit;
+using static MXControlSuite.Tests.TestHelpers;
 
 namespace MXControlSuite.Tests
 {
@@ -30,57 +30,11 @@ namespace MXControlSuite.Tests
                 Form.UpdateAllGUIState();
             }
 
-            public void Click(string handler, object sender = null)
-            {
-                Invoke(Form, handler, sender);
-            }
-
-            public T Control<T>(string name)
-            {
-                return Member<T>(Form, name);
-            }
-
-            public byte Param(byte id, byte index = 0)
-            {
-                return StandIn.Device.GetParameter(id, index)[0];
-            }
-
             public void Dispose()
             {
                 Form.Dispose();
                 StandIn.Dispose();
             }
-        }
-
-        internal static void Invoke(Form form, string handler, object sender = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, EventArgs.Empty });
-        }
-
-        internal static T Member<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        /// <summary>Answers every dialog that opens on this thread with result (a MessageBox, a WaitForm ...); flash writing runs on.</summary>
-        internal static System.Windows.Forms.Timer AnswerDialogs(DialogResult result, Action<Form> look = null)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 50;
-            timer.Tick += (o, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.Visible && form.Modal && !(form is jrdFirmwareUpdate.FormFlashWriting))
-                    {
-                        look?.Invoke(form);
-                        form.DialogResult = result;
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         [Fact]
@@ -94,10 +48,14 @@ namespace MXControlSuite.Tests
                 Assert.True(menu.DevCtrl.VSW_GetDeviceAllInfo());
                 bool programOutShown = false;
                 Button programOut = (Button)menu.Controls[1];
-                using (AnswerDialogs(DialogResult.OK, form => programOutShown = form.Controls.Find("panelProgramOut", true)[0].Visible
-                    && !form.Controls.Find("panelQuadView", true)[0].Visible && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59Hz"))
+                using (Answer(new Func<Form, DialogResult>(form =>
                 {
-                    Invoke(menu, "buttonPage_Click", programOut);
+                    programOutShown = form.Controls.Find("panelProgramOut", true)[0].Visible && !form.Controls.Find("panelQuadView", true)[0].Visible
+                        && ((ComboBox)form.Controls.Find("comboBoxOutputResolution", true)[0]).Text == "HD 720p 59Hz";
+                    return DialogResult.OK;
+                })))
+                {
+                    Call(menu, "buttonPage_Click", programOut);
                 }
                 Assert.True(programOutShown);
                 Assert.Equal("Connected, firmware 1.00", menu.Controls[5].Text);
@@ -116,8 +74,8 @@ namespace MXControlSuite.Tests
                 for (byte mode = 0; mode < buttons.Length; mode++)
                 {
                     s.Dev.VSW_Screen_Mode = 1;
-                    s.Click("pictureBoxLayout_Click", s.Control<PictureBox>(buttons[mode]));
-                    Assert.Equal(mode, s.Param(DEV_VSW2200.PARAM_LAYOUT));
+                    Call(s.Form, "pictureBoxLayout_Click", Get<PictureBox>(s.Form, buttons[mode]));
+                    Assert.Equal(mode, s.StandIn.Param(DEV_VSW2200.PARAM_LAYOUT));
                     Assert.Equal(0, s.Dev.VSW_Screen_Mode);
                 }
             }
@@ -134,15 +92,15 @@ namespace MXControlSuite.Tests
                 label[2] = 1;
                 label[3] = (byte)'X';
                 Assert.NotNull(s.StandIn.Device.Execute(0x11, label));
-                s.Control<TextBox>("textBoxInput2").Text = "Camera B";
-                s.Click("pictureBoxTextApply_Click");
+                Get<TextBox>(s.Form, "textBoxInput2").Text = "Camera B";
+                Call(s.Form, "pictureBoxTextApply_Click");
                 Assert.Equal("Camera B", s.Dev.VSW_QVArrayChannel[1].LabelText);
                 byte[] text = s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_LABEL_TEXT, 1);
                 Assert.Equal("Camera B", System.Text.Encoding.ASCII.GetString(text, 1, text[0]));
                 Assert.Equal((byte)'X', s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_LABEL_TEXT, 0)[1]);
 
-                s.Control<ComboBox>("comboBoxLabelPosInput3").SelectedIndex = 5;
-                Assert.Equal(5, s.Param(DEV_VSW2200.PARAM_LABEL_POSITION, 2));
+                Get<ComboBox>(s.Form, "comboBoxLabelPosInput3").SelectedIndex = 5;
+                Assert.Equal(5, s.StandIn.Param(DEV_VSW2200.PARAM_LABEL_POSITION, 2));
                 Assert.Equal(5, s.Dev.VSW_QVArrayChannel[2].LabelPosition);
             }
         }
@@ -152,14 +110,14 @@ namespace MXControlSuite.Tests
         {
             using (Setting s = new Setting())
             {
-                s.Click("pictureBoxBorderOff_Click");
-                s.Click("pictureBoxLabelOff_Click");
-                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_BORDER));
-                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
-                s.Click("pictureBoxBorderOn_Click");
-                s.Click("pictureBoxLabelOn_Click");
-                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_BORDER));
-                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
+                Call(s.Form, "pictureBoxBorderOff_Click");
+                Call(s.Form, "pictureBoxLabelOff_Click");
+                Assert.Equal(0, s.StandIn.Param(DEV_VSW2200.PARAM_BORDER));
+                Assert.Equal(0, s.StandIn.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
+                Call(s.Form, "pictureBoxBorderOn_Click");
+                Call(s.Form, "pictureBoxLabelOn_Click");
+                Assert.Equal(1, s.StandIn.Param(DEV_VSW2200.PARAM_BORDER));
+                Assert.Equal(1, s.StandIn.Param(DEV_VSW2200.PARAM_LABEL_ENABLE));
             }
         }
 
@@ -172,16 +130,16 @@ namespace MXControlSuite.Tests
                 byte[] ids = { DEV_VSW2200.PARAM_BRIGHTNESS, DEV_VSW2200.PARAM_CONTRAST, DEV_VSW2200.PARAM_SATURATION };
                 for (int i = 0; i < bars.Length; i++)
                 {
-                    s.Control<TrackBar>("trackBar" + bars[i]).Value = 200 + i;
-                    s.Click("trackBar" + bars[i] + "_MouseCaptureChanged");
-                    Assert.Equal(200 + i, s.Param(ids[i]));
+                    Get<TrackBar>(s.Form, "trackBar" + bars[i]).Value = 200 + i;
+                    Call(s.Form, "trackBar" + bars[i] + "_MouseCaptureChanged");
+                    Assert.Equal(200 + i, s.StandIn.Param(ids[i]));
                 }
-                s.Click("pictureBoxColorDefault_Click");
+                Call(s.Form, "pictureBoxColorDefault_Click");
                 for (byte id = DEV_VSW2200.PARAM_BRIGHTNESS; id <= DEV_VSW2200.PARAM_SATURATION; id++)
                 {
-                    Assert.Equal(128, s.Param(id));
+                    Assert.Equal(128, s.StandIn.Param(id));
                 }
-                Assert.Equal(128, s.Control<TrackBar>("trackBarBrightness").Value);
+                Assert.Equal(128, Get<TrackBar>(s.Form, "trackBarBrightness").Value);
             }
         }
 
@@ -191,23 +149,23 @@ namespace MXControlSuite.Tests
             using (Setting s = new Setting())
             {
                 Assert.True(s.Dev.VSW_PO_SetHorizontalShift(120));
-                s.Click("pictureBoxVFlipOn_Click");
-                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_VFLIP));
-                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_HSHIFT));
-                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
-                s.Click("pictureBoxShiftUp_Click");
-                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
-                s.Click("pictureBoxVFlipOff_Click");
-                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_VFLIP));
+                Call(s.Form, "pictureBoxVFlipOn_Click");
+                Assert.Equal(1, s.StandIn.Param(DEV_VSW2200.PARAM_VFLIP));
+                Assert.Equal(100, s.StandIn.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(50, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxShiftUp_Click");
+                Assert.Equal(50, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxVFlipOff_Click");
+                Assert.Equal(0, s.StandIn.Param(DEV_VSW2200.PARAM_VFLIP));
 
-                s.Click("pictureBoxHFlipOn_Click");
-                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_HFLIP));
-                s.Click("pictureBoxShiftDown_Click");
-                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
-                s.Click("pictureBoxHFlipOff_Click");
-                s.Click("pictureBoxShiftDown_Click");
-                Assert.Equal(49, s.Param(DEV_VSW2200.PARAM_VSHIFT));
-                Assert.Equal("49", s.Control<TextBox>("textBoxVShift").Text);
+                Call(s.Form, "pictureBoxHFlipOn_Click");
+                Assert.Equal(1, s.StandIn.Param(DEV_VSW2200.PARAM_HFLIP));
+                Call(s.Form, "pictureBoxShiftDown_Click");
+                Assert.Equal(50, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxHFlipOff_Click");
+                Call(s.Form, "pictureBoxShiftDown_Click");
+                Assert.Equal(49, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Assert.Equal("49", Get<TextBox>(s.Form, "textBoxVShift").Text);
             }
         }
 
@@ -216,21 +174,21 @@ namespace MXControlSuite.Tests
         {
             using (Setting s = new Setting())
             {
-                s.Click("pictureBoxShiftRight_Click");
-                Assert.Equal(101, s.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Call(s.Form, "pictureBoxShiftRight_Click");
+                Assert.Equal(101, s.StandIn.Param(DEV_VSW2200.PARAM_HSHIFT));
                 Assert.True(s.Dev.VSW_PO_SetHorizontalShift(150) && s.Dev.VSW_PO_SetVerticalShift(100));
-                s.Click("pictureBoxShiftRight_Click");
-                s.Click("pictureBoxShiftUp_Click");
-                Assert.Equal(150, s.Param(DEV_VSW2200.PARAM_HSHIFT));
-                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxShiftRight_Click");
+                Call(s.Form, "pictureBoxShiftUp_Click");
+                Assert.Equal(150, s.StandIn.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(100, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
                 Assert.True(s.Dev.VSW_PO_SetHorizontalShift(50) && s.Dev.VSW_PO_SetVerticalShift(0));
-                s.Click("pictureBoxShiftLeft_Click");
-                s.Click("pictureBoxShiftDown_Click");
-                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_HSHIFT));
-                Assert.Equal(0, s.Param(DEV_VSW2200.PARAM_VSHIFT));
-                s.Click("pictureBoxShiftDefault_Click");
-                Assert.Equal(100, s.Param(DEV_VSW2200.PARAM_HSHIFT));
-                Assert.Equal(50, s.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxShiftLeft_Click");
+                Call(s.Form, "pictureBoxShiftDown_Click");
+                Assert.Equal(50, s.StandIn.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(0, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
+                Call(s.Form, "pictureBoxShiftDefault_Click");
+                Assert.Equal(100, s.StandIn.Param(DEV_VSW2200.PARAM_HSHIFT));
+                Assert.Equal(50, s.StandIn.Param(DEV_VSW2200.PARAM_VSHIFT));
             }
         }
 
@@ -239,8 +197,8 @@ namespace MXControlSuite.Tests
         {
             using (Setting s = new Setting())
             {
-                s.Control<ComboBox>("comboBoxOutputResolution").SelectedIndex = 8;
-                Assert.Equal(s.Dev.ResTable.ArrayIndex[8], s.Param(DEV_VSW2200.PARAM_OUTPUT_RESOLUTION));
+                Get<ComboBox>(s.Form, "comboBoxOutputResolution").SelectedIndex = 8;
+                Assert.Equal(s.Dev.ResTable.ArrayIndex[8], s.StandIn.Param(DEV_VSW2200.PARAM_OUTPUT_RESOLUTION));
                 Assert.True(s.StandIn.Connector.ConnectorIsOpen());
                 Assert.True(s.Dev.VSW_GetDeviceAllInfo());
                 Assert.Equal(s.Dev.ResTable.ArrayIndex[8], s.Dev.VSW_OutputResolution);
@@ -252,16 +210,16 @@ namespace MXControlSuite.Tests
         {
             using (Setting s = new Setting())
             {
-                s.Click("pictureBoxInput_Click", s.Form.ArrayInputPictures[2]);
-                Assert.Equal(2, s.Param(DEV_VSW2200.PARAM_TAKE_CHANNEL));
+                Call(s.Form, "pictureBoxInput_Click", s.Form.ArrayInputPictures[2]);
+                Assert.Equal(2, s.StandIn.Param(DEV_VSW2200.PARAM_TAKE_CHANNEL));
                 Assert.Same(s.Form.ArrayInputSelectedImage[2], s.Form.ArrayInputPictures[2].Image);
                 Assert.Same(s.Form.ArrayUnInputSelectedImage[0], s.Form.ArrayInputPictures[0].Image);
-                s.Click("pictureBoxTake_Click");
-                Assert.Equal(1, s.Param(DEV_VSW2200.PARAM_SCREEN_MODE));
-                s.Click("pictureBoxStillStore_Click");
-                Assert.Equal(0x80, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
-                s.Click("pictureBoxStillStore_Click");
-                Assert.Equal(0x00, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
+                Call(s.Form, "pictureBoxTake_Click");
+                Assert.Equal(1, s.StandIn.Param(DEV_VSW2200.PARAM_SCREEN_MODE));
+                Call(s.Form, "pictureBoxStillStore_Click");
+                Assert.Equal(0x80, s.StandIn.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
+                Call(s.Form, "pictureBoxStillStore_Click");
+                Assert.Equal(0x00, s.StandIn.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL));
             }
         }
 
@@ -271,15 +229,15 @@ namespace MXControlSuite.Tests
             using (Setting s = new Setting())
             {
                 s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_BRIGHTNESS, 0, 40 });
-                s.Click("pictureBoxRefresh_Click");
-                Assert.Equal(40, s.Control<TrackBar>("trackBarBrightness").Value);
-                s.Click("pictureBox1ConnectedState_Click");
+                Call(s.Form, "pictureBoxRefresh_Click");
+                Assert.Equal(40, Get<TrackBar>(s.Form, "trackBarBrightness").Value);
+                Call(s.Form, "pictureBox1ConnectedState_Click");
                 Assert.False(s.StandIn.Connector.ConnectorIsOpen());
                 s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_CONTRAST, 0, 30 });
-                s.Click("pictureBox1ConnectedState_Click");
+                Call(s.Form, "pictureBox1ConnectedState_Click");
                 Assert.True(s.StandIn.Connector.ConnectorIsOpen());
                 Assert.Equal(30, s.Dev.VSW_POContrast);
-                Assert.Equal(30, s.Control<TrackBar>("trackBarContrast").Value);
+                Assert.Equal(30, Get<TrackBar>(s.Form, "trackBarContrast").Value);
             }
         }
 
@@ -288,10 +246,10 @@ namespace MXControlSuite.Tests
         {
             using (Setting s = new Setting())
             {
-                s.Click("pictureBoxLayout_Click", s.Control<PictureBox>("pictureBoxLayoutFocusR"));
-                using (AnswerDialogs(DialogResult.Yes))
+                Call(s.Form, "pictureBoxLayout_Click", Get<PictureBox>(s.Form, "pictureBoxLayoutFocusR"));
+                using (Answer(DialogResult.Yes))
                 {
-                    s.Click("pictureBoxFactoryReset_Click");
+                    Call(s.Form, "pictureBoxFactoryReset_Click");
                 }
                 Assert.Equal(1, s.StandIn.Device.FactoryResetCount);
                 Assert.Equal(0, s.Dev.VSW_QVLayoutMode);
@@ -307,16 +265,16 @@ namespace MXControlSuite.Tests
             {
                 s.StandIn.Device.Notify('C', 'H', 2);
                 Thread.Sleep(100);
-                s.Click("timer1_Tick");
+                Call(s.Form, "timer1_Tick");
                 Assert.Equal(1, s.Dev.VSW_Screen_Mode);
                 Assert.Equal(2, s.Dev.VSW_TakeChannel);
                 s.StandIn.Device.Notify('M', 'U', 0);
                 Thread.Sleep(100);
-                s.Click("timer1_Tick");
+                Call(s.Form, "timer1_Tick");
                 Assert.Equal(0x04, s.Dev.VSW_SystemControl);
                 s.StandIn.Device.Notify('B', 'A', 1);
                 Thread.Sleep(100);
-                s.Click("timer1_Tick");
+                Call(s.Form, "timer1_Tick");
                 Assert.Equal(1, s.Dev.VSW_Audio_Bar_ON_OFF);
             }
         }
@@ -327,14 +285,14 @@ namespace MXControlSuite.Tests
             using (Setting s = new Setting())
             {
                 s.StandIn.Device.RefuseCount = 1;
-                s.Control<TrackBar>("trackBarBrightness").Value = 10;
-                s.Click("trackBarBrightness_MouseCaptureChanged");
+                Get<TrackBar>(s.Form, "trackBarBrightness").Value = 10;
+                Call(s.Form, "trackBarBrightness_MouseCaptureChanged");
                 Assert.False(s.Form.CMDback);
                 Assert.Equal(128, s.Dev.VSW_POBrightness);
-                Assert.Equal(128, s.Control<TrackBar>("trackBarBrightness").Value);
+                Assert.Equal(128, Get<TrackBar>(s.Form, "trackBarBrightness").Value);
 
                 s.StandIn.Device.RefuseCount = 1;
-                s.Click("pictureBoxInput_Click", s.Form.ArrayInputPictures[3]);
+                Call(s.Form, "pictureBoxInput_Click", s.Form.ArrayInputPictures[3]);
                 Assert.Equal(0, s.Dev.VSW_TakeChannel);
                 Assert.NotSame(s.Form.ArrayInputSelectedImage[3], s.Form.ArrayInputPictures[3].Image);
 
@@ -352,23 +310,23 @@ namespace MXControlSuite.Tests
             {
                 still.DevCtrl = s.Dev;
                 still.UpdateAllGUIState();
-                Member<CheckBox>(still, "checkBoxOutputCtrl_BKGPictureEnable").Checked = true;
-                Member<ComboBox>(still, "comboBoxOutputCtrl_PictureSel").SelectedIndex = 2;
-                Invoke(still, "buttonOutputCtrl_BKGPictureApply_Click");
-                Assert.Equal(0x80 | 0x40 | 0x14 | 0x02, s.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL)); // enable, fill, middle-middle, picture 3
+                Get<CheckBox>(still, "checkBoxOutputCtrl_BKGPictureEnable").Checked = true;
+                Get<ComboBox>(still, "comboBoxOutputCtrl_PictureSel").SelectedIndex = 2;
+                Call(still, "buttonOutputCtrl_BKGPictureApply_Click");
+                Assert.Equal(0x80 | 0x40 | 0x14 | 0x02, s.StandIn.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL)); // enable, fill, middle-middle, picture 3
 
                 s.StandIn.Device.Execute(0x11, new byte[] { DEV_VSW2200.PARAM_PICTURE_COLOR, 1, 1, 2, 3 });
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(still, "pictureBoxFillColorImage_Click", still.ArrayPBImage[1]);
+                    Call(still, "pictureBoxFillColorImage_Click", still.ArrayPBImage[1]);
                 }
                 Assert.Equal(new byte[] { 0, 0, 0 }, s.StandIn.Device.GetParameter(DEV_VSW2200.PARAM_PICTURE_COLOR, 1));
 
-                Member<RadioButton>(still, "radioButtonBKGImage2").Checked = true;
+                Get<RadioButton>(still, "radioButtonBKGImage2").Checked = true;
                 Assert.True(still.ArrayOSDData[1].LoadImage(new System.Drawing.Bitmap(32, 24)));
-                using (AnswerDialogs(DialogResult.OK))
+                using (Answer(DialogResult.OK))
                 {
-                    Invoke(still, "pictureBox_Update_Click");
+                    Call(still, "pictureBox_Update_Click");
                 }
                 Assert.Equal(32u, s.StandIn.Device.BackgroundSize[1, 0]);
                 Assert.Equal(24u, s.StandIn.Device.BackgroundSize[1, 1]);

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace MXControlSuite.Tests
+{
+    /// <summary>
+    /// Test helpers: reach a form's private controls and handlers as the user's input does, and answer its modal dialogs.
+    /// </summary>
+    internal static class TestHelpers
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>A field (control, flag ...) of owner or of its base classes.</summary>
+        internal static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, Members);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Invokes owner's event handler (its own or a base class's) as the control sender raises it.</summary>
+        internal static void Call(object owner, string handler, object sender = null, EventArgs args = null)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo method = t.GetMethod(handler, Members | BindingFlags.DeclaredOnly);
+                if (method != null)
+                {
+                    method.Invoke(owner, new object[] { sender, args ?? EventArgs.Empty });
+                    return;
+                }
+            }
+            throw new MissingMethodException(handler);
+        }
+
+        /// <summary>Raises a control's own event (OnClick, OnKeyPress, OnMouseDown ...) as the user's input would.</summary>
+        internal static void Raise(Control control, string on, EventArgs e)
+        {
+            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        internal static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>
+        /// Answers each modal dialog that opens on this thread (MessageBox, WaitForm, file dialog ...) as the user would, with the
+        /// next of answers: a DialogResult, a file name typed into a file dialog, or a function of the dialog (DialogResult.None:
+        /// the function has answered it); the last answer serves every further dialog. Flash writing runs on. Dispose stops it.
+        /// The answer runs from the dialog's message loop, not in the tick: a dialog that it pops is answered too.
+        /// </summary>
+        internal static Timer Answer(params object[] answers)
+        {
+            int next = 0;
+            HashSet<Form> answering = new HashSet<Form>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (o, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && f.DialogResult == DialogResult.None
+                    && !(f is jrdFirmwareUpdate.FormFlashWriting) && !answering.Contains(f));
+                if (form == null)
+                {
+                    return;
+                }
+                // a dialog still open after 100 answers (5 s) is cancelled: a test does not hang
+                object answer = (next < 100) ? answers[Math.Min(next, answers.Length - 1)] : DialogResult.Cancel;
+                next++;
+                answering.Add(form);
+                form.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        if (answer is Func<Form, DialogResult>)
+                        {
+                            answer = ((Func<Form, DialogResult>)answer)(form);
+                        }
+                        if (answer is string)
+                        {
+                            All(form).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answer;
+                            form.AcceptButton.PerformClick();
+                        }
+                        else if ((DialogResult)answer != DialogResult.None)
+                        {
+                            form.DialogResult = (DialogResult)answer;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // not the dialog the answer was for: the test's own checks find out
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                    answering.Remove(form);
+                }));
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Answers every modal dialog with answer(dialog).</summary>
+        internal static Timer Answer(Func<Form, DialogResult> answer)
+        {
+            return Answer((object)answer);
+        }
+    }
+
+    /// <summary>A socat pty pair: the stand-in serves A, the program opens B. Dispose ends socat.</summary>
+    internal sealed class PtyPair : IDisposable
+    {
+        private readonly Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0")
+        { RedirectStandardError = true, UseShellExecute = false });
+        public readonly string A, B;
+
+        public PtyPair()
+        {
+            A = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
+            B = Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
+        }
+
+        public void Dispose()
+        {
+            socat.Kill();
+            socat.Dispose();
+        }
+    }
+}
