@@ -24,9 +24,16 @@ namespace MXControlSuite.Tests
         private const string SubHexFile = ":04004400DEADBEEF80\n:00000001FF\n";
 
         /// <summary>Answers each dialog that opens (MessageBox, WaitForm, file dialog ...) with the next of answers: a DialogResult,
-        /// a file name typed into a file dialog, or a function of the dialog; past the answers, Cancel. Flash writing runs on.</summary>
+        /// a file name typed into a file dialog, or a function of the dialog; past the answers, Cancel. Flash writing runs on.
+        /// Mono's file dialog opens in the folder of the first file name: its thumbnail thread, busy with any picture there,
+        /// deadlocks with a quick answer (Mono 6.8), so each test's files lie in a folder of their own (NewFolder).</summary>
         private static Timer Answer(params object[] answers)
         {
+            foreach (string file in answers.OfType<string>().Take(1))
+            {
+                typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                    .Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
+            }
             int next = 0;
             Timer timer = new Timer();
             timer.Interval = 50;
@@ -54,6 +61,11 @@ namespace MXControlSuite.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        private static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         }
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
@@ -100,7 +112,7 @@ namespace MXControlSuite.Tests
         [Fact]
         public void EDIDFromFileAndBadFileRefused()
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(NewFolder(), "edid.bin");
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
@@ -125,7 +137,7 @@ namespace MXControlSuite.Tests
                 Assert.True(warned);
                 Assert.Null(standIn.Device.InputEDID[0]);
                 Assert.Equal(edid, standIn.Device.InputEDID[1]);
-                File.Delete(path);
+                Directory.Delete(Path.GetDirectoryName(path), true);
             }
         }
 
@@ -302,12 +314,12 @@ namespace MXControlSuite.Tests
             }
         }
 
-        [Fact(Skip = "Hangs on a machine with no ~/.mono/mwf_config (Mono's file dialog): to be fixed, see the closing note")]
+        [Fact]
         public void FirmwareDialogOverRS232ScanChooseAndUpdateMainAndSub()
         {
             Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0")
             { RedirectStandardError = true, UseShellExecute = false });
-            string main = Path.GetTempFileName(), sub = Path.GetTempFileName();
+            string folder = NewFolder(), main = Path.Combine(folder, "main.hex"), sub = Path.Combine(folder, "sub.hex");
             StandInDevice device = new StandInDevice("MX5004M");
             try
             {
@@ -352,8 +364,7 @@ namespace MXControlSuite.Tests
             {
                 socat.Kill();
                 device.Stop();
-                File.Delete(main);
-                File.Delete(sub);
+                Directory.Delete(folder, true);
             }
         }
 
