@@ -50,7 +50,7 @@ namespace MXControlSuite.Tests
         [Fact]
         public void EDIDFromFileAndBadFileRefused()
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(NewFolder(), "edid.bin");
             using (StandIn standIn = new StandIn("MX5004M"))
             using (FormMX5004MMain frmMain = MainForm(standIn))
             {
@@ -75,7 +75,7 @@ namespace MXControlSuite.Tests
                 Assert.True(warned);
                 Assert.Null(standIn.Device.InputEDID[0]);
                 Assert.Equal(edid, standIn.Device.InputEDID[1]);
-                File.Delete(path);
+                Directory.Delete(Path.GetDirectoryName(path), true);
             }
         }
 
@@ -256,7 +256,7 @@ namespace MXControlSuite.Tests
         public void FirmwareDialogOverRS232ScanChooseAndUpdateMainAndSub()
         {
             PtyPair pty = new PtyPair();
-            string main = Path.GetTempFileName(), sub = Path.GetTempFileName();
+            string folder = NewFolder(), main = Path.Combine(folder, "main.hex"), sub = Path.Combine(folder, "sub.hex");
             StandInDevice device = new StandInDevice("MX5004M");
             try
             {
@@ -296,8 +296,7 @@ namespace MXControlSuite.Tests
             {
                 pty.Dispose();
                 device.Stop();
-                File.Delete(main);
-                File.Delete(sub);
+                Directory.Delete(folder, true);
             }
         }
 

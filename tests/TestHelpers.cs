@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -60,25 +61,40 @@ namespace MXControlSuite.Tests
         /// next of answers: a DialogResult, a file name typed into a file dialog, or a function of the dialog (DialogResult.None:
         /// the function has answered it); the last answer serves every further dialog. Flash writing runs on. Dispose stops it.
         /// The answer runs from the dialog's message loop, not in the tick: a dialog that it pops is answered too.
+        /// Mono's file dialog opens in the folder of the first file name: its thumbnail thread, busy with any picture there,
+        /// deadlocks with a quick answer (Mono 6.8), so each test's files lie in a folder of their own (NewFolder).
         /// </summary>
         internal static Timer Answer(params object[] answers)
         {
+            foreach (string file in answers.OfType<string>().Take(1))
+            {
+                typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                    .Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
+            }
             int next = 0;
-            HashSet<Form> answering = new HashSet<Form>();
+            Dictionary<Form, int> answered = new Dictionary<Form, int>(); // and the ticks since
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += (o, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && f.DialogResult == DialogResult.None
-                    && !(f is jrdFirmwareUpdate.FormFlashWriting) && !answering.Contains(f));
+                foreach (Form shown in answered.Keys.ToList())
+                {
+                    // closed, or still open 1 s after its answer (Mono keeps the last DialogResult of a dialog shown again)
+                    if (!shown.Visible || ++answered[shown] == 20)
+                    {
+                        answered.Remove(shown);
+                    }
+                }
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal
+                    && !(f is jrdFirmwareUpdate.FormFlashWriting) && !answered.ContainsKey(f));
                 if (form == null)
                 {
                     return;
                 }
-                // a dialog still open after 100 answers (5 s) is cancelled: a test does not hang
+                // past 100 answers every dialog is cancelled: a test does not hang
                 object answer = (next < 100) ? answers[Math.Min(next, answers.Length - 1)] : DialogResult.Cancel;
                 next++;
-                answering.Add(form);
+                answered[form] = 0;
                 form.BeginInvoke(new Action(() =>
                 {
                     try
@@ -102,11 +118,15 @@ namespace MXControlSuite.Tests
                         // not the dialog the answer was for: the test's own checks find out
                         form.DialogResult = DialogResult.Cancel;
                     }
-                    answering.Remove(form);
                 }));
             };
             timer.Start();
             return timer;
+        }
+
+        internal static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         }
 
         /// <summary>Answers every modal dialog with answer(dialog).</summary>
