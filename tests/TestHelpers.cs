@@ -61,8 +61,9 @@ namespace MXControlSuite.Tests
         /// next of answers: a DialogResult, a file name typed into a file dialog, or a function of the dialog (DialogResult.None:
         /// the function has answered it); the last answer serves every further dialog. Flash writing runs on. Dispose stops it.
         /// The answer runs from the dialog's message loop, not in the tick: a dialog that it pops is answered too.
-        /// Mono's file dialog opens in the folder of the first file name: its thumbnail thread, busy with any picture there,
-        /// deadlocks with a quick answer (Mono 6.8), so each test's files lie in a folder of their own (NewFolder).
+        /// Mono's file dialog is made to open in the folder of the first file name: in a last folder that is gone
+        /// it shows its Desktop, which refuses a typed path, and with any picture there its thumbnail thread deadlocks with a quick
+        /// answer (Mono 6.8); so each test's files lie in a folder of their own (NewFolder).
         /// </summary>
         internal static Timer Answer(params object[] answers)
         {
