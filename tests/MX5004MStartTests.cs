@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DeviceStandIn;
 using jrdconnector;
@@ -43,62 +41,6 @@ namespace MXControlSuite.Tests
             return DialogResult.None;
         }
 
-        /// <summary>
-        /// Runs MX_5004M.Program.Main on this thread: its dialogs get answers; once the main window shows, look reads it and
-        /// it is closed, so Application.Run returns. Main reads the MX-5004M's data file and Connector.cfg beside the tests
-        /// (both programs ship an ApplicationData.txt there: the MX-5004M's stands in meanwhile); Connector.cfg is deleted after.
-        /// </summary>
-        private static void RunMain(Action<FormMX5004MMain> look, params object[] answers)
-        {
-            string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ApplicationData.txt");
-            byte[] shipped = File.ReadAllBytes(dataFile);
-            Exception failed = null;
-            int ticks = 0;
-            Timer main = new Timer();
-            main.Interval = 100;
-            main.Tick += (s, e) =>
-            {
-                FormMX5004MMain frmMain = Application.OpenForms.OfType<FormMX5004MMain>().FirstOrDefault(form => form.Visible);
-                if (frmMain != null)
-                {
-                    main.Stop();
-                    try
-                    {
-                        look(frmMain);
-                    }
-                    catch (Exception ex)
-                    {
-                        failed = ex;
-                    }
-                    frmMain.Close();
-                }
-                else if (++ticks == 100)
-                {
-                    // no main window in 10 s: the program is closed, the test fails below
-                    Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
-                }
-            };
-            try
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "001_MX5004M", "ApplicationData.txt"), dataFile, true);
-                main.Start();
-                using (Answer(answers))
-                {
-                    Assembly.Load("MX5004M").GetType("MX_5004M.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-                }
-            }
-            finally
-            {
-                main.Dispose();
-                File.WriteAllBytes(dataFile, shipped);
-            }
-            Assert.True(ticks < 100, "the main window did not show");
-            if (failed != null)
-            {
-                throw failed;
-            }
-        }
-
         [Fact]
         public void StartShowsTheDeviceStateInTheMainWindow()
         {
@@ -112,7 +54,7 @@ namespace MXControlSuite.Tests
                 device.Store(DEV_MX5004M.ID_WINDOW_SOURCE, 1, 3);
                 device.Store(DEV_MX5004M.ID_RX_HDCP, 2, 1);
                 device.Store(DEV_MX5004M.ID_HDR, 0, 1);
-                RunMain(frmMain =>
+                RunMain<FormMX5004MMain>("001_MX5004M", "MX_5004M.Program, MX5004M", frmMain =>
                 {
                     link = frmMain.DevCtrl.Connector;
                     shown = new object[] { frmMain.Text, Get<TabControl>(frmMain, "tabControlFunction").Enabled, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex,
@@ -141,7 +83,7 @@ namespace MXControlSuite.Tests
             try
             {
                 // the link fails: the warning is answered, the dialog cancelled
-                RunMain(frmMain => linked = Get<TabControl>(frmMain, "tabControlFunction").Enabled,
+                RunMain<FormMX5004MMain>("001_MX5004M", "MX_5004M.Program, MX5004M", frmMain => linked = Get<TabControl>(frmMain, "tabControlFunction").Enabled,
                     new Func<Form, DialogResult>(form => LinkTo(form, "127.0.0.72")), DialogResult.OK, DialogResult.Cancel);
                 Assert.False(linked);
                 Assert.False(File.Exists(cfg));

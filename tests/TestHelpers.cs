@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Xunit;
 
 namespace MXControlSuite.Tests
 {
@@ -134,6 +135,62 @@ namespace MXControlSuite.Tests
         internal static Timer Answer(Func<Form, DialogResult> answer)
         {
             return Answer((object)answer);
+        }
+
+        /// <summary>
+        /// Runs a program's Main (program: its class, folder: its project's folder) on this thread: its dialogs get answers; once
+        /// its main window shows, look reads it and it is closed, so Application.Run returns. Main reads its data file and
+        /// Connector.cfg beside the tests (both programs ship an ApplicationData.txt there: the program's own stands in meanwhile).
+        /// </summary>
+        internal static void RunMain<TMain>(string folder, string program, Action<TMain> look, params object[] answers) where TMain : Form
+        {
+            string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ApplicationData.txt");
+            byte[] shipped = File.ReadAllBytes(dataFile);
+            Exception failed = null;
+            int ticks = 0;
+            Timer main = new Timer();
+            main.Interval = 100;
+            main.Tick += (s, e) =>
+            {
+                TMain frmMain = Application.OpenForms.OfType<TMain>().FirstOrDefault(form => form.Visible);
+                if (frmMain != null)
+                {
+                    main.Stop();
+                    try
+                    {
+                        look(frmMain);
+                    }
+                    catch (Exception ex)
+                    {
+                        failed = ex;
+                    }
+                    frmMain.Close();
+                }
+                else if (++ticks == 100)
+                {
+                    // no main window in 10 s: the program is closed, the test fails below
+                    Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
+                }
+            };
+            try
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", folder, "ApplicationData.txt"), dataFile, true);
+                main.Start();
+                using (Answer(answers))
+                {
+                    Type.GetType(program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                }
+            }
+            finally
+            {
+                main.Dispose();
+                File.WriteAllBytes(dataFile, shipped);
+            }
+            Assert.True(ticks < 100, "the main window did not show");
+            if (failed != null)
+            {
+                throw failed;
+            }
         }
     }
 

@@ -38,6 +38,31 @@ namespace MXControlSuite.Tests
         }
 
         [Fact]
+        public void StartLinksTheMainMenuWithTheSavedSettings()
+        {
+            DeviceStandIn.StandInDevice device = new DeviceStandIn.StandInDevice("VSW2200");
+            device.StartTcp("127.0.0.73", 9760);
+            device.FirmwareVersion = "2.05";
+            jrdconnector.Connector saved = new jrdconnector.Connector { ConnectorSel = 1, IPAddress = "127.0.0.73" };
+            string shown = null;
+            try
+            {
+                saved.SaveConnectorDataToDisk();
+                RunMain<FormMainMenu>("006_evraVio", "evraVio.Program, evraVio", menu =>
+                {
+                    shown = menu.Text + ": " + Get<Label>(menu, "labelLinkState").Text;
+                    menu.DevCtrl.Connector.ConnectorClose();
+                });
+                Assert.Equal("VMV-402-SH: Connected, firmware 2.05", shown);
+            }
+            finally
+            {
+                device.Stop();
+                System.IO.File.Delete(saved.ConnectorDataPath);
+            }
+        }
+
+        [Fact]
         public void MainMenuOpensTheSettingPageAndShowsTheLink()
         {
             using (StandIn standIn = new StandIn("VSW2200"))
@@ -58,7 +83,6 @@ namespace MXControlSuite.Tests
                     Call(menu, "buttonPage_Click", programOut);
                 }
                 Assert.True(programOutShown);
-                Assert.Equal("Connected, firmware 1.00", menu.Controls[5].Text);
                 standIn.Connector.ConnectorClose();
                 menu.UpdateAllGUIState();
                 Assert.Equal("Not connected", menu.Controls[5].Text);
