@@ -58,10 +58,11 @@ namespace MXControlSuite.Tests
                 {
                     link = frmMain.DevCtrl.Connector;
                     shown = new object[] { frmMain.Text, Get<TabControl>(frmMain, "tabControlFunction").Enabled, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex,
-                        Get<ComboBox>(frmMain, "CB_HDCP_RX3").SelectedIndex, Get<RadioButton>(frmMain, "HDR_ON").Checked, Get<TextBox>(frmMain, "_Text_MAC").Text,
-                        Get<ComboBox>(frmMain, "comboBoxOutputResolution").Text, frmMain.GUIFlag };
+                        Get<TextBox>(frmMain, "textBoxCustomTextSource3").Text, Get<ComboBox>(frmMain, "CB_HDCP_RX3").SelectedIndex,
+                        Get<RadioButton>(frmMain, "HDR_ON").Checked, Get<TextBox>(frmMain, "textBoxFocusWinHEnd").Text, Get<TextBox>(frmMain, "ipAddress").Text,
+                        Get<TextBox>(frmMain, "_Text_MAC").Text, Get<ComboBox>(frmMain, "comboBoxOutputResolution").Text, frmMain.GUIFlag };
                 }, new Func<Form, DialogResult>(form => LinkTo(form, "127.0.0.71")));
-                Assert.Equal(new object[] { "MX-5004M", true, 3, 1, true, "00-1C-2A-50-04-01", "1920 x 1080 @ 60Hz", false }, shown);
+                Assert.Equal(new object[] { "MX-5004M", true, 3, "Source 3", 1, true, "960", "127.0.0.1", "00-1C-2A-50-04-01", "1920 x 1080 @ 60Hz", false }, shown);
                 Assert.Contains("IPAddress=127.0.0.71", File.ReadAllText(cfg));
             }
             finally
