@@ -54,6 +54,15 @@ namespace MXControlSuite.Tests
             Assert.Same(leaf, fc.FocusFrame);
             Assert.Equal(new Rectangle(150, 0, 180, 100), leaf.GUIRect);
             Assert.Equal(new Rectangle(0, 0, 330, 200), parent.GUIRect);
+
+            // Boundary focus: a click in a leaf focuses its parent, whose edge then drags.
+            fc = new FrameControl_SB();
+            fc.FocusType = 1;
+            parent = fc.FrameData.ArrayChilds[0];
+            Call(fc, "FrameControl_SB_MouseDown", fc, Left(297, 50));
+            Call(fc, "FrameControl_SB_MouseMove", fc, Left(327, 50));
+            Assert.Same(parent, fc.FocusFrame);
+            Assert.Equal(new Rectangle(0, 0, 330, 200), parent.GUIRect);
         }
 
         [Fact]

@@ -20,6 +20,8 @@ namespace valdaLio
 			//
 			container.Add(this);
 			InitializeComponent();
+
+			this.DoubleBuffered = true;
 		}
 
 		public DoubleBufferedPanel()

@@ -82,6 +82,7 @@ namespace valdaLio
             Visible = data.Visible;
 
             BkgImage = data.BkgImage;
+            BkgColorKey = data.BkgColorKey;
 
             FrameText = data.FrameText;
 
@@ -89,6 +90,11 @@ namespace valdaLio
             MappingVStart = data.MappingVStart;
             MappingWidth = data.MappingWidth;
             MappingHeight = data.MappingHeight;
+
+            SizeFixed = data.SizeFixed;
+            TopMost = data.TopMost;
+            IsBkgColorKey = data.IsBkgColorKey;
+            ForceUpdate = data.ForceUpdate;
         }
 
     }

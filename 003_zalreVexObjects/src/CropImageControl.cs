@@ -10,6 +10,7 @@ namespace zalreVex.Objects
         public CropImageControl()
         {
             this.DoubleBuffered = true;
+            this.BackgroundImageLayout = ImageLayout.Stretch;
         }
     }
 }

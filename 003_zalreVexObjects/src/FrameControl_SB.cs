@@ -105,6 +105,10 @@ namespace zalreVex.Objects
             g.FillRectangle(brush2, new Rectangle(rectangle.X + num, rectangle.Y + num, rectangle.Width - (num * 2), rectangle.Height - (num * 2)));
             g.DrawRectangle(pen, new Rectangle(rectangle.X + num, rectangle.Y + num, (rectangle.Width - (num * 2)) - 1, (rectangle.Height - (num * 2)) - 1));
             g.DrawRectangle(pen2, new Rectangle(rectangle.X + (num / 2), rectangle.Y + (num / 2), (rectangle.Width - num) - 1, (rectangle.Height - num) - 1));
+            pen.Dispose();
+            brush.Dispose();
+            pen2.Dispose();
+            brush2.Dispose();
         }
 
         public void DrawFrameFocus(Graphics g, SB_Frame frame)
@@ -130,6 +134,7 @@ namespace zalreVex.Objects
             g.DrawRectangle(pen, new Rectangle(((gUIRect.Width - num) / 2) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num - 1, num - 1));
             g.FillRectangle(Brushes.White, new Rectangle((gUIRect.Width - num) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num, num));
             g.DrawRectangle(pen, new Rectangle((gUIRect.Width - num) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num - 1, num - 1));
+            pen.Dispose();
         }
 
         public void DrawFrameRectangle(Graphics g, SB_Frame frame)
@@ -140,6 +145,8 @@ namespace zalreVex.Objects
             pen.DashPattern = new float[] { 4f, 2f, 4f, 2f };
             g.FillRectangle(Brushes.Black, frame.GUIRect);
             g.DrawRectangle(pen, frame.GUIRect.X, frame.GUIRect.Y, frame.GUIRect.Width - 1, frame.GUIRect.Height - 1);
+            pen.Dispose();
+            brush.Dispose();
         }
 
         public bool FrameFocusCheck(Point pos, SB_Frame frame)
@@ -305,6 +312,7 @@ namespace zalreVex.Objects
                     }
                     if (flag)
                     {
+                        this.FocusFrame = frame;
                         return true;
                     }
                 }
@@ -391,7 +399,10 @@ namespace zalreVex.Objects
                 if (this.FocusFrame != null)
                 {
                     this.DrawFrameFocus(e.Graphics, this.FocusFrame);
-                    e.Graphics.DrawString(string.Format("{0}, {1}, {2}, {3}, {4}", new object[] { this.FocusModifyType, this.FocusFrame.GUIRect.X, this.FocusFrame.GUIRect.Y, this.FocusFrame.GUIRect.Width, this.FocusFrame.GUIRect.Height }), new Font("Tahoma", 14f), Brushes.White, new Point(0, base.Width - 200));
+                    using (Font font = new Font("Tahoma", 14f))
+                    {
+                        e.Graphics.DrawString(string.Format("{0}, {1}, {2}, {3}, {4}", new object[] { this.FocusModifyType, this.FocusFrame.GUIRect.X, this.FocusFrame.GUIRect.Y, this.FocusFrame.GUIRect.Width, this.FocusFrame.GUIRect.Height }), font, Brushes.White, new Point(0, base.Width - 200));
+                    }
                 }
             }
         }
