@@ -261,6 +261,7 @@ namespace MXControlSuite.Tests
             try
             {
                 device.StartSerial(pty.A);
+                device.BootStartMs = 1000; // each boot loader still starting at the first mode query: asked again
                 File.WriteAllText(main, HexFile);
                 File.WriteAllText(sub, SubHexFile);
                 using (FormMX5004MFirmwareUpdate form = new FormMX5004MFirmwareUpdate())

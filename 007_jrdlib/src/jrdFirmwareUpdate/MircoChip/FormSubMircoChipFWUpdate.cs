@@ -25,7 +25,13 @@ namespace jrdFirmwareUpdate.MircoChip
             {
                 Thread.Sleep(700);
                 SubFWCtrl.SetBootLoadBaudRate();
-                IsBootLoadEnable = SubFWCtrl.CheckBootLoadMode();
+                BootLoadMode mode = SubFWCtrl.CheckBootLoadMode();
+                if (mode == 2)
+                {
+                    Thread.Sleep(1000);
+                    mode = SubFWCtrl.CheckBootLoadMode();
+                }
+                IsBootLoadEnable = mode;
             }
             return base.BeginWriting();
         }
