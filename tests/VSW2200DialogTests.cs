@@ -225,7 +225,14 @@ namespace MXControlSuite.Tests
                 Assert.Equal(1, standIn.Device.FactoryResetCount);
                 Assert.Equal(2, form.FormPanelIndex);
 
-                standIn.Device.RefuseCount = 1; // the enter command: the boot loader never answers
+                standIn.Device.RefuseCount = 1; // the enter command: the boot loader never answers, so no factory reset follows
+                using (Answer(DialogResult.OK))
+                {
+                    Call(form, "button3_Click");
+                }
+                Assert.Equal(1, standIn.Device.FactoryResetCount);
+
+                standIn.Device.RefuseCount = 1;
                 using (Answer(DialogResult.OK))
                 {
                     Call(form, "m4_dip_Click");

@@ -185,6 +185,8 @@ namespace evraVio.Forms
                     waitForm.ShowDialog();
                 }
             }
+            formMircoChipFWUpdate.Dispose();
+            waitForm.Dispose();
         }
 
         private void VSW2200buttonFontUpdate_Click(object sender, EventArgs e)
@@ -313,7 +315,10 @@ namespace evraVio.Forms
 
             aRM_TI_M4FirmwareUpdate.LoadFile(fileToolConverter.ProcessAppPath("$App\\Scaler_Converter_M4.bin"));
 
-            formSubARMTIM4FWUpdate.ShowDialog();
+            if (formSubARMTIM4FWUpdate.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             waitForm.SetWaitSecond(15u);
             waitForm.SetContentString("Please wait for the device start.");
@@ -327,6 +332,11 @@ namespace evraVio.Forms
                 }
                 Thread.Sleep(1000);
             }
+            if (b >= 40)
+            {
+                pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
+                return;
+            }
             waitForm.SetWaitSecond(25u);
             waitForm.SetContentString("Please wait for the \"Factory Reset\".");
             waitForm.ShowDialog();
@@ -334,11 +344,6 @@ namespace evraVio.Forms
             waitForm.SetContentString("Please wait for the \"Factory Reset\".");
             waitForm.ShowDialog();
             pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
-            if (b >= 40)
-            {
-                pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
-                return;
-            }
             waitForm.SetWaitSecond(35u);
             waitForm.SetContentString("Please wait for the device start.");
             waitForm.ShowDialog();
