@@ -335,7 +335,9 @@ namespace MXControlSuite.Tests
                 still.DevCtrl = s.Dev;
                 still.UpdateAllGUIState();
                 Get<CheckBox>(still, "checkBoxOutputCtrl_BKGPictureEnable").Checked = true;
+                Get<CheckBox>(still, "checkBoxOutputCtrl_FillColorEnable").Checked = true;
                 Get<ComboBox>(still, "comboBoxOutputCtrl_PictureSel").SelectedIndex = 2;
+                Get<ComboBox>(still, "comboBoxOutputCtrl_PicturePos").SelectedIndex = 4;
                 Call(still, "buttonOutputCtrl_BKGPictureApply_Click");
                 Assert.Equal(0x80 | 0x40 | 0x14 | 0x02, s.StandIn.Param(DEV_VSW2200.PARAM_PICTURE_CONTROL)); // enable, fill, middle-middle, picture 3
 

@@ -33,8 +33,8 @@ namespace evraVio
  
 				this.FirmwareVersion = reader.ProtectAnalyseStringDataStr(this.FirmwareVersion); 
 				this.FirmwarePath = reader.ProtectAnalyseStringDataStr(this.FirmwarePath);
-				this.FirmwareVersion_TI_MCU = reader.ProtectAnalyseStringDataStr(this.FirmwareVersion);
-				this.FirmwarePath_TI_MCU = reader.ProtectAnalyseStringDataStr(this.FirmwarePath);
+				this.FirmwareVersion_TI_MCU = reader.ProtectAnalyseStringDataStr(this.FirmwareVersion_TI_MCU);
+				this.FirmwarePath_TI_MCU = reader.ProtectAnalyseStringDataStr(this.FirmwarePath_TI_MCU);
 
 				product_icon = null;
                 product_icon = reader.ProtectAnalyseStringDataStr(product_icon);

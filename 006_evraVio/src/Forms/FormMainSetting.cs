@@ -1838,6 +1838,7 @@ namespace evraVio.Forms
             pictureAdvanceSetting.DevCtrl = DevCtrl;
             pictureAdvanceSetting.UpdateAllGUIState();
             pictureAdvanceSetting.ShowDialog();
+            pictureAdvanceSetting.Dispose();
 
         }
         #endregion
@@ -1848,12 +1849,12 @@ namespace evraVio.Forms
         private void pictureBoxTextApply_Click(object sender, EventArgs e)
         {
             if (!GUICommandStart()) return;
-
+            CMDback = true;
             for (byte count = 0; count < ArrayLabelText.Length; count++)
             {
                 if (DevCtrl.VSW_QVArrayChannel[count].LabelText != ArrayLabelText[count].Text)
                 {
-                    CMDback=DevCtrl.VSW_QV_SetLabelText(count, (byte)ArrayLabelText[count].Text.Length, ArrayLabelText[count].Text);
+                    CMDback&=DevCtrl.VSW_QV_SetLabelText(count, (byte)ArrayLabelText[count].Text.Length, ArrayLabelText[count].Text);
                     Thread.Sleep(500);
                 }
 
@@ -2065,6 +2066,7 @@ namespace evraVio.Forms
             FormInformation fmm = new FormInformation();
             fmm.DevCtrl = DevCtrl;
             fmm.ShowDialog();
+            fmm.Dispose();
 
         }
 
@@ -2107,6 +2109,7 @@ namespace evraVio.Forms
                         k++;
                         if (k > 3) break;
                     }
+                    CMDback = (k <= 3);
                     DevCtrl2.VSW_OutputResolution2 = DevCtrl.VSW_OutputResolution2;
                 }
                
@@ -2128,6 +2131,8 @@ namespace evraVio.Forms
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
+            pen.Dispose();
+            graphics.Dispose();
         }
 
         private void panelQuadView_Resize(object sender, EventArgs e)
@@ -2146,6 +2151,8 @@ namespace evraVio.Forms
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
+            pen.Dispose();
+            graphics.Dispose();
         }
 
         private void panelProgramOut_Resize(object sender, EventArgs e)
@@ -2164,6 +2171,8 @@ namespace evraVio.Forms
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
+            pen.Dispose();
+            graphics.Dispose();
 
         }
 
@@ -2178,6 +2187,7 @@ namespace evraVio.Forms
             connectForm.ConnectorCtrl = DevCtrl.Connector;
             connectForm.RefreshFromData();
             connectForm.ShowDialog();           
+            connectForm.Dispose();
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_GetDeviceAllInfo();
             GUICommandEnd(CMDback);
@@ -2200,6 +2210,7 @@ namespace evraVio.Forms
                 ip_setting.UpdateIPDataFromDevice();
                 ip_setting.ShowDialog();
             }
+            ip_setting.Dispose();
         }
 
         private void pictureBoxShiftDefault_Click(object sender, EventArgs e)
@@ -2221,6 +2232,8 @@ namespace evraVio.Forms
             fmm.UpdateApplictionData();
             timer1.Enabled = false;
             fmm.ShowDialog();
+            fmm.Dispose();
+            timer1.Enabled = true;
         }
 
         private void FormMainSetting_Shown(object sender, EventArgs e)

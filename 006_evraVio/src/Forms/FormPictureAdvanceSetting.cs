@@ -68,10 +68,10 @@ namespace evraVio.Forms
             pictureBoxFillColorImage3.BackColor = Color.Black;
             pictureBoxFillColorImage4.BackColor = Color.Black;
             this.checkBoxOutputCtrl_BKGPictureEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)128) != (byte)0;
-            this.checkBoxOutputCtrl_FillColorEnable.Checked = true;
+            this.checkBoxOutputCtrl_FillColorEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)64) != (byte)0;
 
             byte posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)60);
-            posControl = (byte)4;
+            posControl = (byte)(posControl % 4 * 3 + posControl / 4);
             this.comboBoxOutputCtrl_PicturePos.SelectedIndex = (int)posControl;
             posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)3);
             this.comboBoxOutputCtrl_PictureSel.SelectedIndex = (int)posControl;
@@ -155,6 +155,7 @@ namespace evraVio.Forms
                 }
                 this.UpdateBackgroundImage(index);
             }
+            dlg.Dispose();
         }
         private void UpdateBackgroundImage(byte index)
         {
@@ -203,6 +204,7 @@ namespace evraVio.Forms
                     base.GUICommandEnd(this.CMDback);
                 }
             }
+            dialog.Dispose();
         }
         private void radioButtonBKGImage_Click(object sender, EventArgs e)
         {
@@ -230,6 +232,7 @@ namespace evraVio.Forms
                 }
                 this.UpdateBackgroundImage(index);
             }
+            dlg.Dispose();
         }
 
         private void pictureBox_Update_Click(object sender, EventArgs e)
@@ -238,8 +241,8 @@ namespace evraVio.Forms
             formw.SetWaitSecond(5U);
             formw.SetContentString("It will take long time for high resolution.");
             formw.ShowDialog();
+            formw.Dispose();
 
-            FormOSDWriting write = new FormOSDWriting();
             byte index = this.GetFocusBackgroundImage();
             bool buf = false;
           
@@ -260,11 +263,13 @@ namespace evraVio.Forms
             }
             if (!DevCtrl.VSW_SwitchContorlChip(0))
             {
+                DevCtrl.SetDeviceDebugMode(0);
                 MessageBox.Show("Device is not detected. Please check serial port connection", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             this.ArrayOSDData[index].PaletteMode = 3U;
+            FormOSDWriting write = new FormOSDWriting();
             write.ChipCtrl = DevCtrl;
             write.OSDFile = this.ArrayOSDData[index];
             write.OSDFile.PaletteMode = 3U;
@@ -274,12 +279,15 @@ namespace evraVio.Forms
                 {
                     if (!base.GUICommandStart())
                     {
+                        write.Dispose();
+                        DevCtrl.SetDeviceDebugMode(0);
                         return;
                     }
                     buf = DevCtrl.SetBackgroundImageSize(index, this.ArrayOSDData[index].picture_Width, this.ArrayOSDData[index].picture_Height);
                     base.GUICommandEnd(buf);
                 }
             }
+            write.Dispose();
            
             if (!DevCtrl.SetDeviceDebugMode(0))
             {

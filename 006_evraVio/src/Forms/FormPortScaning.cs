@@ -157,6 +157,7 @@ namespace evraVio.Forms
             }
             if (list_index_selected >= 0)
                 listBoxComPortDetect.SelectedIndex = list_index_selected;
+            MySocket.Close();
         }//public void Port_Refresh()
 
         private void button_refresh_Click(object sender, EventArgs e)

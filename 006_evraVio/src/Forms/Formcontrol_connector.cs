@@ -160,6 +160,7 @@ namespace evraVio.Forms
                 Form.UpdateIPDataFromDevice();
                 Form.ShowDialog();
             }
+            Form.Dispose();
 
         }
 
@@ -167,7 +168,7 @@ namespace evraVio.Forms
         {
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_QV_SetLayoutMode(0x02);
-            CMDback = DevCtrl.VSW_PO_button_IP_auto_set();
+            CMDback = CMDback && DevCtrl.VSW_PO_button_IP_auto_set();
             GUICommandEnd(CMDback);
         }
 
@@ -177,6 +178,7 @@ namespace evraVio.Forms
             Form.ConnectorCtrl = DevCtrl.Connector;
             Form.RefreshFromData();
             Form.ShowDialog();
+            Form.Dispose();
         }
 
         #endregion

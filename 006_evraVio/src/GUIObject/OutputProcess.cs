@@ -70,12 +70,18 @@ namespace evraVio.GUIObject
             int CenterX = this.Width / 2;
             int CenterY = this.Height / 2;
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
+            if (img_V != null)
+                img_V.Dispose();
+            if (img_N != null)
+                img_N.Dispose();
             img_V = new Bitmap(this.Width, this.Height);
             img_N = new Bitmap(this.Width, this.Height);
             g = Graphics.FromImage(img_N);
             g.DrawImage(Resources.Loading_transparent, rect);
+            g.Dispose();
             g = Graphics.FromImage(img_V);
             g.DrawImage(Resources.Loading, rect);
+            g.Dispose();
             point1 = new Point(CenterX, CenterY);
             point2 = new Point(CenterX, 0);
             point3 = new Point(CenterX * 2, 0);
@@ -122,20 +128,24 @@ namespace evraVio.GUIObject
             GraphicsPath path = new GraphicsPath();
             path.AddPolygon(polyPoints);
             Region region = new Region(path);
+            path.Dispose();
             if (cur_num == 0)
             {
                 g.DrawImage(img_N, rect);
+                region.Dispose();
                 return;
             }
             else if (cur_num == part * 8)
             {
                 g.DrawImage(img_V, rect);
+                region.Dispose();
                 return;
             }
             g.DrawImage(img_N, rect);
        
             g.SetClip(region, CombineMode.Replace);
             g.DrawImage(img_V, rect);
+            region.Dispose();
         }
     }
 }
