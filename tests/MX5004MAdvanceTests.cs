@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DeviceStandIn;
 using jrdconnector;
@@ -36,6 +38,10 @@ namespace MXControlSuite.Tests
             }
         }
 
+        [DllImport("libc")]
+        private static extern int kill(int pid, int sig);
+        private const int SIGCONT = 18, SIGSTOP = 19;
+
         private static readonly Color[] Colours = new Color[] { Color.Navy, Color.Yellow, Color.Red };
 
         /// <summary>A picture whose column x has Colours[x / 100], and the image the device must keep from it (palette, then indices).</summary>
@@ -62,7 +68,8 @@ namespace MXControlSuite.Tests
 
         /// <summary>
         /// The user has picked the picture (what FileIn_Click's file dialog leaves), chooses the background and presses Start;
-        /// the message boxes are closed; waits up to 5 s for the upload thread's last status.
+        /// the message boxes are closed; while the upload thread runs, Start and the pages are off limits (a refused picture
+        /// starts none); waits up to 5 s for the thread's end and its last status.
         /// </summary>
         private static void Upload(FormMX5004MMain frmMain, Image picture, int background, string status)
         {
@@ -74,11 +81,14 @@ namespace MXControlSuite.Tests
                 Call(frmMain, "SplashProcess_Click");
             }
             Label statusInfo = Get<Label>(frmMain, "StatusInfo");
-            for (Stopwatch wait = Stopwatch.StartNew(); statusInfo.Text != status && wait.ElapsedMilliseconds < 5000; Thread.Sleep(20))
+            Button start = Get<Button>(frmMain, "SplashProcess");
+            Assert.Equal(status == "", start.Enabled);
+            for (Stopwatch wait = Stopwatch.StartNew(); (statusInfo.Text != status || !start.Enabled) && wait.ElapsedMilliseconds < 5000; Thread.Sleep(20))
             {
                 Application.DoEvents();
             }
             Assert.Equal(status, statusInfo.Text);
+            Assert.True(start.Enabled);
         }
 
         [Fact]
@@ -240,6 +250,27 @@ namespace MXControlSuite.Tests
                         byte[] image;
                         Upload(frmMain, Picture(256, 8, out image), 3, "Finish");
                         Assert.Equal("OSD background 3 received: 256 x 8, byte sum " + image.Sum(b => (int)b), device.StandardOutput.ReadLine());
+
+                        // the device pauses (busy) as the status shows pauseAt, and answers again after resume ms
+                        Label statusInfo = Get<Label>(frmMain, "StatusInfo");
+                        string pauseAt = "Erase the flash...";
+                        int resume = 300;
+                        statusInfo.TextChanged += (sender, e) =>
+                        {
+                            if (statusInfo.Text == pauseAt)
+                            {
+                                pauseAt = null;
+                                kill(device.Id, SIGSTOP);
+                                Task.Delay(resume).ContinueWith(t => kill(device.Id, SIGCONT));
+                            }
+                        };
+                        // it answers the erase later than the 50 ms receive timeout: the upload waits for it
+                        Upload(frmMain, Picture(256, 8, out image), 2, "Finish");
+                        Assert.Equal("OSD background 2 received: 256 x 8, byte sum " + image.Sum(b => (int)b), device.StandardOutput.ReadLine());
+                        // it acknowledges the palette but not the next block in time: the upload ends there, not with "Finish"
+                        pauseAt = "Writing....";
+                        resume = 1000;
+                        Upload(frmMain, Picture(256, 8, out image), 1, "Timeout");
                     }
                 }
             }

@@ -239,7 +239,7 @@ namespace pelrerel5004M
                     OutputChannel[i].BackgroundCtrl2 = value[1];
                 }
             }
-            byte audioMode = 0;
+            byte audioMode = (byte)(DevAudioMode ? 1 : 0);
             ok = ok && Read(ID_SWITCH_MODE, 0, ref SystemCtrl1) && Read(ID_WIPE_MODE, 0, ref WipeModeCtrl) && Read(ID_4K2K420, 0, ref YUV420Ctrl)
                 && Read(ID_1080TO4K, 0, ref Res1080to4KCtrl) && Read(ID_ROTATION, 0, ref RotateCtrl1) && Read(ID_OUTPUT_RES, 0, ref OutputResolution)
                 && Read(ID_DISPLAY_RATIO, 0, ref DisplayRatio) && Read(ID_AUDIO_SOURCE, 0, ref AudioSource) && Read(ID_AUDIO_MODE, 0, ref audioMode)

@@ -158,7 +158,7 @@ namespace pelrerel5004M.Forms
                MX5004MAppData d = dev.AppData;
                ChipCtrl.SubFWCtrl.LoadFile(d.FirmwarePathSub);
 
-                this.labelUpdateVersionSub.Text = d.FirmwarePathSub;
+                this.labelUpdateVersionSub.Text = d.FirmwareVersionSub;
             	 	
             	 	
             	 	
@@ -169,6 +169,7 @@ namespace pelrerel5004M.Forms
                 }
 
             }
+            openFileDialog.Dispose();
 
         }
 
@@ -263,6 +264,10 @@ namespace pelrerel5004M.Forms
 
 
             SwitchPanel((byte)Page.PageFirmwareUpdate, true);
+            FormFirmwareUpdateCtrl.Dispose();
+            FormSubFirmwareUpdateCtrl.Dispose();
+            FormIPAddressSettingCtrl.Dispose();
+            WaitSendPacketCtrl.Dispose();
         }
 
         
@@ -323,6 +328,7 @@ namespace pelrerel5004M.Forms
                         string temp = new string(char1);
 
                         this.listBoxComPortDetect.Items.Add(temp);
+                        break;
                     }
 
 

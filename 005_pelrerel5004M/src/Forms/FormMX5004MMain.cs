@@ -294,6 +294,16 @@ namespace pelrerel5004M.Forms
             FW_ProgressBar.Value = value;
         }
 
+        public void SetPagesEnabled(bool enabled)
+        {
+            if (tabControlFunction.InvokeRequired)
+            {
+                Invoke(new Action<bool>(SetPagesEnabled), enabled);
+                return;
+            }
+            tabControlFunction.Enabled = enabled;
+        }
+
         private void pictureBoxInfo_Click(object sender, EventArgs e)
         {
             FormSWFWVersion info = new FormSWFWVersion();
@@ -511,6 +521,11 @@ namespace pelrerel5004M.Forms
                 MessageBox.Show("Color" + ColorPaletteNum_Splash.ToString());
                 SplashBmpChange = false;
             }
+            if (OSDSplashData1D == null)
+            {
+                MessageBox.Show("Please load a picture first.");
+                return;
+            }
             uint W = uint.Parse(ImageWidth.Text);
             if (W % 128 != 0)
             {
@@ -518,7 +533,9 @@ namespace pelrerel5004M.Forms
                 return;
             }
             BG_Index = BackGroundSel.SelectedIndex + 1;
-            Thread OSD_Thread_Splash = new Thread(new ThreadStart(WritingOSDSplash));
+            // the pages (and this button) are off limits until the upload ends: it holds the link and the picture buffers
+            SetPagesEnabled(false);
+            Thread OSD_Thread_Splash = new Thread(() => { try { WritingOSDSplash(); } finally { SetPagesEnabled(true); } });
             OSD_Thread_Splash.Start();
 
         }
@@ -550,6 +567,7 @@ namespace pelrerel5004M.Forms
                     {
                         if (ColorPaletteNum_Splash > 255)
                         {
+                            pic.Dispose();
                             return false;
                         }
                         MyColorMap_Splash[uR, uG, uB] = (int)ColorPaletteNum_Splash;
@@ -620,7 +638,7 @@ namespace pelrerel5004M.Forms
             bool AppExists = false;
             foreach (INetFwAuthorizedApplication oAuthApp in fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications)
             {
-                if (myFire == oAuthApp)
+                if (string.Compare(myFire.ProcessImageFileName, oAuthApp.ProcessImageFileName, true) == 0)
                 {
                     AppExists = true;
                     break;
@@ -640,8 +658,8 @@ namespace pelrerel5004M.Forms
         {
 
             Cursor.Current = Cursors.WaitCursor;
-            uint W = uint.Parse(ImageWidth.Text);
-            uint H = uint.Parse(ImageHeight.Text);
+            uint W = IMG_Width;
+            uint H = IMG_Height;
             uint i;
 
             if (DevCtrl.Connector.ConnectorSel == 0)
@@ -706,6 +724,7 @@ namespace pelrerel5004M.Forms
                 IPEndPoint tempRemoteEP = new IPEndPoint(IPAddress.Any, 0);
                 EndPoint RemoteEP = (EndPoint)tempRemoteEP;
                 int ErrorCount = 0;
+                int EraseCount = 0;
                 int recvByteCount = 0;
 
                 Socket m_WriteSocket =
@@ -725,9 +744,16 @@ namespace pelrerel5004M.Forms
                 do
                 {
                     ErrorCount++;
-                    recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                    try
+                    {
+                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                    }
+                    catch (SocketException)
+                    {
+                        recvByteCount = 0;
+                    }
                     Thread.Sleep(1);
-                } while (recvByteCount <= 0);
+                } while (recvByteCount <= 0 && ErrorCount < 100);
                 if (recvByteBuff[0] != 0xAA)
                 {
                     SetStatusInfo("Error ACK");
@@ -747,7 +773,14 @@ namespace pelrerel5004M.Forms
 
                     for (ErrorCount = 0; ErrorCount < 100; ErrorCount++)
                     {
-                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        try
+                        {
+                            recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        }
+                        catch (SocketException)
+                        {
+                            recvByteCount = 0;
+                        }
                         Thread.Sleep(1);
                         if (recvByteCount > 0)
                         {
@@ -763,7 +796,7 @@ namespace pelrerel5004M.Forms
                         }
                     }
                     Thread.Sleep(1000);
-                } while (!ACK_Sta);
+                } while (!ACK_Sta && ++EraseCount < 3);
 
                 if (recvByteBuff[0] == 0xDD)
                 {
@@ -809,11 +842,15 @@ namespace pelrerel5004M.Forms
                         SetStatusInfo("Write Fail");
                         m_WriteSocket.Close();
                         m_SendingSocket.Close();
+                        return;
                     }
                 }
                 catch
                 {
                     SetStatusInfo("Timeout");
+                    m_WriteSocket.Close();
+                    m_SendingSocket.Close();
+                    return;
                 }
 
                 
@@ -856,6 +893,9 @@ namespace pelrerel5004M.Forms
                     catch
                     {
                         SetStatusInfo("Timeout");
+                        m_WriteSocket.Close();
+                        m_SendingSocket.Close();
+                        return;
                     }
 
                     
@@ -966,6 +1006,7 @@ namespace pelrerel5004M.Forms
             {
 
                 DevCtrl.Connector.ConnectorWrite(MyColorPalette, (uint)(i * 256), 256);
+                revbyte[0] = 0;
                 for (int j = 0; j < 100; j++)
                 {
                     if (DevCtrl.Connector.RS232Read(revbyte, 1) == true)
@@ -999,6 +1040,7 @@ namespace pelrerel5004M.Forms
             {
                 SetBarValue(i + 1);
                 DevCtrl.Connector.ConnectorWrite(OSDSplashData1D, (uint)(i * 256), 256);
+                revbyte[0] = 0;
 
                 if (i == OSDWritingNum - 1)
                 {
@@ -1206,8 +1248,8 @@ namespace pelrerel5004M.Forms
 			int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
 			int Width = DevCtrl.InputWidth[inputSel];
 			int Height = DevCtrl.InputHeight[inputSel];
-			double dHRatio = Width * 2*12/Crop_Preview.Width;
-			double dVRatio = Height * 2*12/Crop_Preview.Height;
+			double dHRatio = Math.Max(Width, 1) * 2*12.0/Crop_Preview.Width;
+			double dVRatio = Math.Max(Height, 1) * 2*12.0/Crop_Preview.Height;
 			int tx1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop;
 			int ty1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom;
 			int tx2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft;
@@ -1277,8 +1319,8 @@ namespace pelrerel5004M.Forms
                 int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
                 int Width = DevCtrl.InputWidth[inputSel];
                 int Height = DevCtrl.InputHeight[inputSel];
-                double dHRatio = Width * 2 * 12 / Crop_Preview.Width;
-                double dVRatio = Height * 2 * 12 / Crop_Preview.Height;
+                double dHRatio = Width * 2 * 12.0 / Crop_Preview.Width;
+                double dVRatio = Height * 2 * 12.0 / Crop_Preview.Height;
                 Crop_HStart.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Left * dHRatio / 24)).ToString();
                 Crop_VStart.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Top * dVRatio / 24)).ToString();
                 Crop_Width.Text = ((int)(((DrawItemBase)dm.FeedbackItem(1)).Width * dHRatio) / 24).ToString();

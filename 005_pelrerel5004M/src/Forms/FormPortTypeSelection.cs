@@ -76,6 +76,7 @@ namespace pelrerel5004M.Forms
                         }
                         pString = new string(portnumChar);
                         comboBoxComPort.Items.Add(pString);
+                        break;
                     }
 
                 }

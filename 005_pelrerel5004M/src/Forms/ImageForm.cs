@@ -16,6 +16,9 @@ namespace pelrerel5004M.Forms
         /// </summary>
         /// <param name="Filename"></param>
         public void LoadImage(string Filename) {
+            if (image != null) {
+                image.Dispose();
+            }
             image = Image.FromFile(Filename);
             Text = Filename;
             Height = image.Height;
@@ -23,7 +26,7 @@ namespace pelrerel5004M.Forms
         }
 
         protected override void OnPaint(PaintEventArgs e) {
-            e.Graphics.DrawImage(image, 0, 0, Width, Height);
+            e.Graphics.DrawImage(image, 0, 0, ClientSize.Width, ClientSize.Height);
         }
 
     }
