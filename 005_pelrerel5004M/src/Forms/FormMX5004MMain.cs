@@ -638,7 +638,7 @@ namespace pelrerel5004M.Forms
             bool AppExists = false;
             foreach (INetFwAuthorizedApplication oAuthApp in fwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications)
             {
-                if (string.Compare(myFire.ProcessImageFileName, oAuthApp.ProcessImageFileName, true) == 0)
+                if (myFire == oAuthApp)
                 {
                     AppExists = true;
                     break;
