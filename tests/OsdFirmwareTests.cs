@@ -84,6 +84,9 @@ namespace MXControlSuite.Tests
             Assert.Equal(896 + 200, flash.Length);
             Assert.Equal(new byte[] { 5, 250, 2, 0 }, new byte[] { flash[20], flash[21], flash[22], flash[23] });
             Assert.Equal(199, flash[896 + 199]);
+            // a refused picture leaves no picture, not the old pixels with the refused one's colours
+            Assert.False(file.LoadImage(Picture(201, 1, 201)));
+            Assert.Null(file.GetFlashData());
 
             // The font: its colours go on from the base palette (238 = red); no palette in flash.
             OSDColorPalette basePalette = new OSDColorPalette();

@@ -103,6 +103,17 @@ namespace MXControlSuite.Tests
                 Call(form, "dataGrid_RegisterData_CellEndEdit", null, new DataGridViewCellEventArgs(4, 8));
                 Assert.Equal(0x5A, standIn.Device.Registers[1]);
                 Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, standIn.Device.Registers.Skip(8).Take(4).ToArray());
+
+                // not hex, or wider than the register: a warning, nothing written
+                using (Answer(DialogResult.OK))
+                {
+                    foreach (string bad in new string[] { "0xZZ", "0x123" })
+                    {
+                        rows[1].Cells[4].Value = bad;
+                        Call(form, "dataGrid_RegisterData_CellEndEdit", null, new DataGridViewCellEventArgs(4, 1));
+                    }
+                }
+                Assert.Equal(0x5A, standIn.Device.Registers[1]);
             }
         }
 
@@ -197,6 +208,17 @@ namespace MXControlSuite.Tests
                 data.Text = "";
                 Call(form, "buttonI2CRead_Click");
                 Assert.Equal("77", data.Text);
+
+                // not hex, or more than a byte: a warning, no crash, nothing written
+                using (Answer(DialogResult.OK))
+                {
+                    reg.Text = "1G";
+                    Call(form, "buttonI2CRead_Click");
+                    reg.Text = "10";
+                    data.Text = "1FF";
+                    Call(form, "buttonI2CWrite_Click");
+                }
+                Assert.Equal(0x77, standIn.Device.I2C[0x4010]);
 
                 reg.Text = "";
                 data.Text = "55";

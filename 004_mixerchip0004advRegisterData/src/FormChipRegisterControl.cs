@@ -136,7 +136,7 @@ namespace mixerchip0004adv.RegisterData
 
             string strRegAddr = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[3].Value;
             string strRegAddr2 = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[2].Value;
-            string strRegData = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[4].Value;
+            string strRegData = dataGrid_RegisterData.Rows[e.RowIndex].Cells[4].Value as string;
             string strRegBank = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[1].Value;
 
             ChipRegSize = Convert.ToByte(strRegAddr, 16);
@@ -144,7 +144,19 @@ namespace mixerchip0004adv.RegisterData
                 ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(2, 2), 16) & 0xff));
             else
                 ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(9, 2), 16) & 0xff));
-            ChipRegData = Convert.ToUInt64(strRegData, 16);
+            try
+            {
+                ChipRegData = Convert.ToUInt64(strRegData, 16);
+            }
+            catch (Exception)
+            {
+                strRegData = null;
+            }
+            if (strRegData == null || (ChipRegSize < 8 && (ChipRegData >> (8 * ChipRegSize)) != 0))
+            {
+                MessageBox.Show("The data is not correct.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             bool result = true;
 
             if (false == GUICommandStart()) return;
@@ -163,6 +175,7 @@ namespace mixerchip0004adv.RegisterData
             frm.ConnectorCtrl = this.ChipCtrl.Connector;
             frm.RefreshFromData();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void checkBoxCommandHeader_CheckedChanged(object sender, EventArgs e)
@@ -220,6 +233,8 @@ namespace mixerchip0004adv.RegisterData
                     MessageBox.Show("Open File Failed");
                 }
             }
+            frmLoading.Dispose();
+            openFileDialog.Dispose();
             return;
         }
 
@@ -229,10 +244,18 @@ namespace mixerchip0004adv.RegisterData
             byte dev, reg;
             byte data = 0;
 
-            if (textBoxI2CDev.Text.Length < 1) return;
-            dev = Convert.ToByte(textBoxI2CDev.Text, 16);
-            if (textBoxI2CReg.Text.Length < 1) return;
-            reg = Convert.ToByte(textBoxI2CReg.Text, 16);
+            try
+            {
+                if (textBoxI2CDev.Text.Length < 1) return;
+                dev = Convert.ToByte(textBoxI2CDev.Text, 16);
+                if (textBoxI2CReg.Text.Length < 1) return;
+                reg = Convert.ToByte(textBoxI2CReg.Text, 16);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("The value is not correct.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             if (false == GUICommandStart()) return;
             result = ChipCtrl.ReadI2CRegister(dev, reg, ref data);
@@ -254,12 +277,20 @@ namespace mixerchip0004adv.RegisterData
             byte dev, reg;
             byte data = 0;
 
-            if (textBoxI2CDev.Text.Length < 1) return;
-            dev = Convert.ToByte(textBoxI2CDev.Text, 16);
-            if (textBoxI2CReg.Text.Length < 1) return;
-            reg = Convert.ToByte(textBoxI2CReg.Text, 16);
-            if (textBoxI2CData.Text.Length < 1) return;
-            data = Convert.ToByte(textBoxI2CData.Text, 16);
+            try
+            {
+                if (textBoxI2CDev.Text.Length < 1) return;
+                dev = Convert.ToByte(textBoxI2CDev.Text, 16);
+                if (textBoxI2CReg.Text.Length < 1) return;
+                reg = Convert.ToByte(textBoxI2CReg.Text, 16);
+                if (textBoxI2CData.Text.Length < 1) return;
+                data = Convert.ToByte(textBoxI2CData.Text, 16);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("The value is not correct.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             if (false == GUICommandStart()) return;
             result = ChipCtrl.WriteI2CRegister(dev, reg, data);

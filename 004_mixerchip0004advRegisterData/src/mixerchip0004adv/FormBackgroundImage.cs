@@ -86,6 +86,7 @@ namespace mixerchip0004adv
                 }
                 UpdateBackgroundImage(focus);
             }
+            openFileDialog.Dispose();
         }
 
         private void buttonUpdate_Click(object sender, EventArgs e)
@@ -98,33 +99,36 @@ namespace mixerchip0004adv
             osdWritingForm.ChipCtrl = this.ChipCtrl;
             osdWritingForm.OSDFile = ArrayOSDData[focus];
 
-            if (ArrayOSDData[focus].picture_Width != 0 && osdWritingForm.ShowDialog() == DialogResult.OK)
+            using (osdWritingForm)
             {
-                Thread.Sleep(500);
-                //For I2C bus waiting
-                if (!GUICommandStart()) return;
-
-                flag = ChipCtrl.SetBackgroundImageSize(
-                    focus,
-                    ArrayOSDData[focus].picture_Width,
-                    ArrayOSDData[focus].picture_Height);
-
-                if (!flag)
+                if (ArrayOSDData[focus].picture_Width != 0 && osdWritingForm.ShowDialog() == DialogResult.OK)
                 {
+                    Thread.Sleep(500);
+                    //For I2C bus waiting
+                    if (!GUICommandStart()) return;
+
                     flag = ChipCtrl.SetBackgroundImageSize(
                         focus,
                         ArrayOSDData[focus].picture_Width,
                         ArrayOSDData[focus].picture_Height);
-                }
 
-                GUICommandEnd(flag);
+                    if (!flag)
+                    {
+                        flag = ChipCtrl.SetBackgroundImageSize(
+                            focus,
+                            ArrayOSDData[focus].picture_Width,
+                            ArrayOSDData[focus].picture_Height);
+                    }
+
+                    GUICommandEnd(flag);
+                }
             }
         }
 
         private void buttonUpdateAll_Click(object sender, EventArgs e)
         {
             byte i;
-            bool flag = false;
+            bool flag = true;
             mixerchip0004adv.OSD.FormOSDWriting osdWritingForm = new OSD.FormOSDWriting();
 
             if (!GUICommandStart()) return;
@@ -142,8 +146,13 @@ namespace mixerchip0004adv
                         flag = ChipCtrl.SetBackgroundImageSize(
                             i,
                             ArrayOSDData[i].picture_Width,
-                            ArrayOSDData[i].picture_Height);
+                            ArrayOSDData[i].picture_Height) && flag;
                     }
+                    else
+                    {
+                        flag = false;
+                    }
+                    osdWritingForm.Dispose();
                 }
             }
 

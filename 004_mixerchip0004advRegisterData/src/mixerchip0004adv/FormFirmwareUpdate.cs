@@ -333,6 +333,7 @@ namespace mixerchip0004adv
                 // Run the ethernet setting.
                 pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
             }
+            FWForm.Dispose();
 
             // Wait for the device
             if (IsUpdateEthernetIP)
@@ -374,6 +375,7 @@ namespace mixerchip0004adv
                 WForm.SetWaitSecond(10);
                 WForm.SetContentString("Please wait for the device start.");
                 WForm.ShowDialog();
+                WForm.Dispose();
             }
             // Please set the ethernet setting.
             pictureBoxEthernetSetting.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
@@ -408,6 +410,7 @@ namespace mixerchip0004adv
 
                 IPForm.UpdateIPDataFromDevice();
                 IPForm.ShowDialog();
+                IPForm.Dispose();
             }
 
             pictureBoxEthernetSetting.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
@@ -432,7 +435,7 @@ namespace mixerchip0004adv
 
 
                     FWUpdateCtrl.LoadFile(AppData.FirmwarePath);
-                    labelUpdateVersion.Text = AppData.FirmwarePath;
+                    labelUpdateVersion.Text = AppData.FirmwareVersion;
 
                     return;
 
@@ -621,6 +624,7 @@ namespace mixerchip0004adv
 
                     System.Drawing.Bitmap BitmapTemp = new System.Drawing.Bitmap(AppData.SplashScreenImage);
                     OSDFileSplashScreen.LoadImage(BitmapTemp);
+                    pictureBoxSplashScreen.Image = OSDFileSplashScreen.SourceImage;
 
                 }
 

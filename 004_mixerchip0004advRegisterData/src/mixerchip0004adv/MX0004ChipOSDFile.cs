@@ -14,7 +14,7 @@ namespace mixerchip0004adv
     ///   pixels  : picture_Width x picture_Height bytes right after it, one palette index per pixel, row by row.
     /// The colours of BasePalette keep their indices; the picture's other colours go to SourcePalette, numbered on from
     /// BasePalette.NextPaletteIndex (without a base palette, from Palette_FlashStartIndex); more than Palette_MaxSize of
-    /// them and the picture is refused.
+    /// them and the picture is refused: its palette is emptied by then, so the file holds no picture (GetFlashData gives null).
     /// </summary>
     public class MX0004ChipOSDFile
     {
@@ -82,6 +82,8 @@ namespace mixerchip0004adv
                 {
                     if (SourcePalette.Count >= Palette_MaxSize || (index = SourcePalette.AddColorInPalette(color)) < 0)
                     {
+                        PixelData = null;
+                        picture_Width = 0;
                         return false;
                     }
                 }
