@@ -99,30 +99,28 @@ namespace mixerchip0004adv
             osdWritingForm.ChipCtrl = this.ChipCtrl;
             osdWritingForm.OSDFile = ArrayOSDData[focus];
 
-            using (osdWritingForm)
+            if (ArrayOSDData[focus].picture_Width != 0 && osdWritingForm.ShowDialog() == DialogResult.OK)
             {
-                if (ArrayOSDData[focus].picture_Width != 0 && osdWritingForm.ShowDialog() == DialogResult.OK)
-                {
-                    Thread.Sleep(500);
-                    //For I2C bus waiting
-                    if (!GUICommandStart()) return;
+                Thread.Sleep(500);
+                //For I2C bus waiting
+                if (!GUICommandStart()) return;
 
+                flag = ChipCtrl.SetBackgroundImageSize(
+                    focus,
+                    ArrayOSDData[focus].picture_Width,
+                    ArrayOSDData[focus].picture_Height);
+
+                if (!flag)
+                {
                     flag = ChipCtrl.SetBackgroundImageSize(
                         focus,
                         ArrayOSDData[focus].picture_Width,
                         ArrayOSDData[focus].picture_Height);
-
-                    if (!flag)
-                    {
-                        flag = ChipCtrl.SetBackgroundImageSize(
-                            focus,
-                            ArrayOSDData[focus].picture_Width,
-                            ArrayOSDData[focus].picture_Height);
-                    }
-
-                    GUICommandEnd(flag);
                 }
+
+                GUICommandEnd(flag);
             }
+            osdWritingForm.Dispose();
         }
 
         private void buttonUpdateAll_Click(object sender, EventArgs e)
