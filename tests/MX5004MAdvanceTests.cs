@@ -339,10 +339,12 @@ namespace MXControlSuite.Tests
                 byte[] applied = standIn.Device.GetParameter(DEV_MX5004M.ID_CROP_POSITION, 1);
                 Assert.Equal(crop, Enumerable.Range(0, 4).Select(i => (applied[2 * i] << 8) | applied[2 * i + 1]));
 
-                // past the input's width: refused with a message
+                // past the input's width, or an empty box: refused with a message
                 Get<TextBox>(frmMain, "Crop_Width").Text = (3840 - crop[0] + 1).ToString();
                 using (Answer(DialogResult.OK))
                 {
+                    Call(frmMain, "Crop_Apply_Click");
+                    Get<TextBox>(frmMain, "Crop_Width").Text = "";
                     Call(frmMain, "Crop_Apply_Click");
                 }
                 Assert.Equal(applied, standIn.Device.GetParameter(DEV_MX5004M.ID_CROP_POSITION, 1));

@@ -1278,14 +1278,12 @@ namespace pelrerel5004M.Forms
 				return;
 			}
 	
-			UInt32 tx1 = Convert.ToUInt16(Crop_HStart.Text);
-			UInt32 ty1 = Convert.ToUInt16(Crop_VStart.Text);
-			UInt32 tx2 = Convert.ToUInt16(Crop_Width.Text);
-			UInt32 ty2 = Convert.ToUInt16(Crop_Height.Text);
+			UInt16 tx1, ty1, tx2, ty2;
 
 			int inputSel = DevCtrl.WindowChannel[FocusWindow].InputSel;
 
-			if((tx1+tx2>DevCtrl.InputWidth[inputSel])||(ty1+ty2>DevCtrl.InputHeight[inputSel]))
+			if(!UInt16.TryParse(Crop_HStart.Text, out tx1) || !UInt16.TryParse(Crop_VStart.Text, out ty1) || !UInt16.TryParse(Crop_Width.Text, out tx2)
+				|| !UInt16.TryParse(Crop_Height.Text, out ty2) || (tx1+tx2>DevCtrl.InputWidth[inputSel])||(ty1+ty2>DevCtrl.InputHeight[inputSel]))
 			{
 				this.Cursor = Cursors.Default;
 				MessageBox.Show("Error parameters");
