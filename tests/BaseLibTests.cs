@@ -127,7 +127,7 @@ namespace MXControlSuite.Tests
         public void MX5004MAppDataReadsTheShippedFile()
         {
             MX5004MAppData appData = new MX5004MAppData();
-            appData.DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "001_MX5004M", "ApplicationData.txt");
+            appData.DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "MX5004M", "ApplicationData.txt");
             Assert.True(appData.ReadApplictionDataFromDataPath());
             Assert.Equal("MX-5004M", appData.AppName);
             Assert.NotNull(appData.AppIcon);

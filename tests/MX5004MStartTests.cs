@@ -54,7 +54,7 @@ namespace MXControlSuite.Tests
                 device.Store(DEV_MX5004M.ID_WINDOW_SOURCE, 1, 3);
                 device.Store(DEV_MX5004M.ID_RX_HDCP, 2, 1);
                 device.Store(DEV_MX5004M.ID_HDR, 0, 1);
-                RunMain<FormMX5004MMain>("001_MX5004M", "MX_5004M.Program, MX5004M", frmMain =>
+                RunMain<FormMX5004MMain>("MX5004M", "MX_5004M.Program, MX5004M", frmMain =>
                 {
                     link = frmMain.DevCtrl.Connector;
                     shown = new object[] { frmMain.Text, Get<TabControl>(frmMain, "tabControlFunction").Enabled, Get<ComboBox>(frmMain, "comboBoxSourceWinB").SelectedIndex,
@@ -84,7 +84,7 @@ namespace MXControlSuite.Tests
             try
             {
                 // the link fails: the warning is answered, the dialog cancelled
-                RunMain<FormMX5004MMain>("001_MX5004M", "MX_5004M.Program, MX5004M", frmMain => linked = Get<TabControl>(frmMain, "tabControlFunction").Enabled,
+                RunMain<FormMX5004MMain>("MX5004M", "MX_5004M.Program, MX5004M", frmMain => linked = Get<TabControl>(frmMain, "tabControlFunction").Enabled,
                     new Func<Form, DialogResult>(form => LinkTo(form, "127.0.0.72")), DialogResult.OK, DialogResult.Cancel);
                 Assert.False(linked);
                 Assert.False(File.Exists(cfg));

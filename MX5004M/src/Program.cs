@@ -40,7 +40,7 @@ namespace MX_5004M
             frmMain.DevCtrl = devMX;
             frmSplashForm.TopMost = true;
             frmSplashForm.TransColor = System.Drawing.Color.Red;
-            frmSplashForm.ShowInTaskbar = false; ;
+            frmSplashForm.ShowInTaskbar = false;
             frmSplashForm.Width = appData.SplashScreenImage.Width;
             frmSplashForm.Height = appData.SplashScreenImage.Height;
             frmMain.UpdateGUISetting();
