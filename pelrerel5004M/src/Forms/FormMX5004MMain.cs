@@ -165,8 +165,8 @@ namespace pelrerel5004M.Forms
 
         private static Image WindowImage(int window)
         {
-            return new Image[] { miserdev5004M.Properties.Resources.WindowA, miserdev5004M.Properties.Resources.WindowB,
-                miserdev5004M.Properties.Resources.WindowC, miserdev5004M.Properties.Resources.WindowD }[window];
+            return new Image[] { pelrerel5004M.Properties.Resources.WindowA, pelrerel5004M.Properties.Resources.WindowB,
+                pelrerel5004M.Properties.Resources.WindowC, pelrerel5004M.Properties.Resources.WindowD }[window];
         }
 
         /// <summary>
@@ -225,13 +225,13 @@ namespace pelrerel5004M.Forms
         /// </summary>
         public void LinkingError(bool linked)
         {
-            pictureBoxConnectState.Image = linked ? miserdev5004M.Properties.Resources.ConnectEnable : miserdev5004M.Properties.Resources.ConnectDisable;
+            pictureBoxConnectState.Image = linked ? pelrerel5004M.Properties.Resources.ConnectEnable : pelrerel5004M.Properties.Resources.ConnectDisable;
             tabControlFunction.Enabled = linked;
         }
 
         public void UpdateConnectorTypeState()
         {
-            pictureBoxConnectType.Image = (DevCtrl.Connector.ConnectorSel == 0) ? miserdev5004M.Properties.Resources.ConnectRS232 : miserdev5004M.Properties.Resources.ConnectEthernet;
+            pictureBoxConnectType.Image = (DevCtrl.Connector.ConnectorSel == 0) ? pelrerel5004M.Properties.Resources.ConnectRS232 : pelrerel5004M.Properties.Resources.ConnectEthernet;
         }
 
         /// <summary>The wipe direction applies to the Wipe switch mode only.</summary>

@@ -1,4 +1,4 @@
-namespace miserdev5004M.Properties {
+namespace pelrerel5004M.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -16,7 +16,7 @@ namespace miserdev5004M.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((object.ReferenceEquals(resourceMan, null))) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("miserdev5004M.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("pelrerel5004M.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -789,7 +789,7 @@ namespace pelrerel5004M.Forms
             // 
             this.Layer1.BackColor = System.Drawing.Color.Transparent;
             this.Layer1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Layer1.Image = miserdev5004M.Properties.Resources.WindowA;
+            this.Layer1.Image = pelrerel5004M.Properties.Resources.WindowA;
             this.Layer1.Location = new System.Drawing.Point(65, 25);
             this.Layer1.Name = "Layer1";
             this.Layer1.Size = new System.Drawing.Size(33, 33);
@@ -800,7 +800,7 @@ namespace pelrerel5004M.Forms
             // Layer4
             // 
             this.Layer4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Layer4.Image = miserdev5004M.Properties.Resources.WindowD;
+            this.Layer4.Image = pelrerel5004M.Properties.Resources.WindowD;
             this.Layer4.Location = new System.Drawing.Point(65, 130);
             this.Layer4.Name = "Layer4";
             this.Layer4.Size = new System.Drawing.Size(33, 33);
@@ -811,7 +811,7 @@ namespace pelrerel5004M.Forms
             // Layer2
             // 
             this.Layer2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Layer2.Image = miserdev5004M.Properties.Resources.WindowB;
+            this.Layer2.Image = pelrerel5004M.Properties.Resources.WindowB;
             this.Layer2.Location = new System.Drawing.Point(65, 60);
             this.Layer2.Name = "Layer2";
             this.Layer2.Size = new System.Drawing.Size(33, 33);
@@ -822,7 +822,7 @@ namespace pelrerel5004M.Forms
             // Layer3
             // 
             this.Layer3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Layer3.Image = miserdev5004M.Properties.Resources.WindowC;
+            this.Layer3.Image = pelrerel5004M.Properties.Resources.WindowC;
             this.Layer3.Location = new System.Drawing.Point(65, 95);
             this.Layer3.Name = "Layer3";
             this.Layer3.Size = new System.Drawing.Size(33, 33);
@@ -872,7 +872,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxPIP4
             // 
             this.pictureBoxPIP4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxPIP4.Image = miserdev5004M.Properties.Resources.PIP_Right;
+            this.pictureBoxPIP4.Image = pelrerel5004M.Properties.Resources.PIP_Right;
             this.pictureBoxPIP4.Location = new System.Drawing.Point(199, 73);
             this.pictureBoxPIP4.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.pictureBoxPIP4.Name = "pictureBoxPIP4";
@@ -885,7 +885,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxPIP3
             // 
             this.pictureBoxPIP3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxPIP3.Image = miserdev5004M.Properties.Resources.PIP_Left;
+            this.pictureBoxPIP3.Image = pelrerel5004M.Properties.Resources.PIP_Left;
             this.pictureBoxPIP3.Location = new System.Drawing.Point(137, 73);
             this.pictureBoxPIP3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.pictureBoxPIP3.Name = "pictureBoxPIP3";
@@ -898,7 +898,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxPIP2
             // 
             this.pictureBoxPIP2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxPIP2.Image = miserdev5004M.Properties.Resources.PIP_Bottom;
+            this.pictureBoxPIP2.Image = pelrerel5004M.Properties.Resources.PIP_Bottom;
             this.pictureBoxPIP2.Location = new System.Drawing.Point(75, 73);
             this.pictureBoxPIP2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.pictureBoxPIP2.Name = "pictureBoxPIP2";
@@ -911,7 +911,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxPIP1
             // 
             this.pictureBoxPIP1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxPIP1.Image = miserdev5004M.Properties.Resources.PIP_TOP;
+            this.pictureBoxPIP1.Image = pelrerel5004M.Properties.Resources.PIP_TOP;
             this.pictureBoxPIP1.Location = new System.Drawing.Point(13, 73);
             this.pictureBoxPIP1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.pictureBoxPIP1.Name = "pictureBoxPIP1";
@@ -1066,7 +1066,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxFocusWinPosSize
             // 
             this.pictureBoxFocusWinPosSize.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxFocusWinPosSize.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxFocusWinPosSize.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxFocusWinPosSize.Location = new System.Drawing.Point(264, 498);
             this.pictureBoxFocusWinPosSize.Name = "pictureBoxFocusWinPosSize";
             this.pictureBoxFocusWinPosSize.Size = new System.Drawing.Size(30, 38);
@@ -1191,7 +1191,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxSaveCustomizeLayout
             // 
             this.pictureBoxSaveCustomizeLayout.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxSaveCustomizeLayout.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxSaveCustomizeLayout.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxSaveCustomizeLayout.Location = new System.Drawing.Point(779, 635);
             this.pictureBoxSaveCustomizeLayout.Name = "pictureBoxSaveCustomizeLayout";
             this.pictureBoxSaveCustomizeLayout.Size = new System.Drawing.Size(30, 30);
@@ -1289,7 +1289,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT1SelWin4
             // 
             this.pictureBoxT1SelWin4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT1SelWin4.Image = miserdev5004M.Properties.Resources.WindowD;
+            this.pictureBoxT1SelWin4.Image = pelrerel5004M.Properties.Resources.WindowD;
             this.pictureBoxT1SelWin4.Location = new System.Drawing.Point(155, 400);
             this.pictureBoxT1SelWin4.Name = "pictureBoxT1SelWin4";
             this.pictureBoxT1SelWin4.Size = new System.Drawing.Size(33, 33);
@@ -1301,7 +1301,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT1SelWin3
             // 
             this.pictureBoxT1SelWin3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT1SelWin3.Image = miserdev5004M.Properties.Resources.WindowC;
+            this.pictureBoxT1SelWin3.Image = pelrerel5004M.Properties.Resources.WindowC;
             this.pictureBoxT1SelWin3.Location = new System.Drawing.Point(115, 400);
             this.pictureBoxT1SelWin3.Name = "pictureBoxT1SelWin3";
             this.pictureBoxT1SelWin3.Size = new System.Drawing.Size(33, 33);
@@ -1313,7 +1313,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT1SelWin2
             // 
             this.pictureBoxT1SelWin2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT1SelWin2.Image = miserdev5004M.Properties.Resources.WindowB;
+            this.pictureBoxT1SelWin2.Image = pelrerel5004M.Properties.Resources.WindowB;
             this.pictureBoxT1SelWin2.Location = new System.Drawing.Point(75, 400);
             this.pictureBoxT1SelWin2.Name = "pictureBoxT1SelWin2";
             this.pictureBoxT1SelWin2.Size = new System.Drawing.Size(33, 33);
@@ -1326,7 +1326,7 @@ namespace pelrerel5004M.Forms
             // 
             this.pictureBoxT1SelWin1.BackColor = System.Drawing.Color.Yellow;
             this.pictureBoxT1SelWin1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT1SelWin1.Image = miserdev5004M.Properties.Resources.WindowA;
+            this.pictureBoxT1SelWin1.Image = pelrerel5004M.Properties.Resources.WindowA;
             this.pictureBoxT1SelWin1.Location = new System.Drawing.Point(35, 400);
             this.pictureBoxT1SelWin1.Name = "pictureBoxT1SelWin1";
             this.pictureBoxT1SelWin1.Size = new System.Drawing.Size(33, 33);
@@ -2295,7 +2295,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxBackgroundSetting
             // 
             this.pictureBoxBackgroundSetting.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxBackgroundSetting.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxBackgroundSetting.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxBackgroundSetting.Location = new System.Drawing.Point(670, 48);
             this.pictureBoxBackgroundSetting.Name = "pictureBoxBackgroundSetting";
             this.pictureBoxBackgroundSetting.Size = new System.Drawing.Size(30, 38);
@@ -2308,7 +2308,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxSoundSetting
             // 
             this.pictureBoxSoundSetting.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxSoundSetting.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxSoundSetting.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxSoundSetting.Location = new System.Drawing.Point(362, 214);
             this.pictureBoxSoundSetting.Name = "pictureBoxSoundSetting";
             this.pictureBoxSoundSetting.Size = new System.Drawing.Size(30, 38);
@@ -2319,7 +2319,7 @@ namespace pelrerel5004M.Forms
             // 
             // pictureBox7
             // 
-            this.pictureBox7.Image = miserdev5004M.Properties.Resources.WindowD;
+            this.pictureBox7.Image = pelrerel5004M.Properties.Resources.WindowD;
             this.pictureBox7.Location = new System.Drawing.Point(16, 150);
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.Size = new System.Drawing.Size(23, 23);
@@ -2329,7 +2329,7 @@ namespace pelrerel5004M.Forms
             // 
             // pictureBox8
             // 
-            this.pictureBox8.Image = miserdev5004M.Properties.Resources.WindowC;
+            this.pictureBox8.Image = pelrerel5004M.Properties.Resources.WindowC;
             this.pictureBox8.Location = new System.Drawing.Point(16, 120);
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.Size = new System.Drawing.Size(23, 23);
@@ -2339,7 +2339,7 @@ namespace pelrerel5004M.Forms
             // 
             // pictureBox9
             // 
-            this.pictureBox9.Image = miserdev5004M.Properties.Resources.WindowB;
+            this.pictureBox9.Image = pelrerel5004M.Properties.Resources.WindowB;
             this.pictureBox9.Location = new System.Drawing.Point(16, 90);
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.Size = new System.Drawing.Size(23, 23);
@@ -2349,7 +2349,7 @@ namespace pelrerel5004M.Forms
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Image = miserdev5004M.Properties.Resources.WindowA;
+            this.pictureBox10.Image = pelrerel5004M.Properties.Resources.WindowA;
             this.pictureBox10.Location = new System.Drawing.Point(16, 60);
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.Size = new System.Drawing.Size(23, 23);
@@ -2360,7 +2360,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT2SelWin4
             // 
             this.pictureBoxT2SelWin4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT2SelWin4.Image = miserdev5004M.Properties.Resources.WindowD;
+            this.pictureBoxT2SelWin4.Image = pelrerel5004M.Properties.Resources.WindowD;
             this.pictureBoxT2SelWin4.Location = new System.Drawing.Point(134, 332);
             this.pictureBoxT2SelWin4.Name = "pictureBoxT2SelWin4";
             this.pictureBoxT2SelWin4.Size = new System.Drawing.Size(33, 28);
@@ -2372,7 +2372,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT2SelWin3
             // 
             this.pictureBoxT2SelWin3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT2SelWin3.Image = miserdev5004M.Properties.Resources.WindowC;
+            this.pictureBoxT2SelWin3.Image = pelrerel5004M.Properties.Resources.WindowC;
             this.pictureBoxT2SelWin3.Location = new System.Drawing.Point(95, 332);
             this.pictureBoxT2SelWin3.Name = "pictureBoxT2SelWin3";
             this.pictureBoxT2SelWin3.Size = new System.Drawing.Size(33, 28);
@@ -2384,7 +2384,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT2SelWin2
             // 
             this.pictureBoxT2SelWin2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT2SelWin2.Image = miserdev5004M.Properties.Resources.WindowB;
+            this.pictureBoxT2SelWin2.Image = pelrerel5004M.Properties.Resources.WindowB;
             this.pictureBoxT2SelWin2.Location = new System.Drawing.Point(56, 332);
             this.pictureBoxT2SelWin2.Name = "pictureBoxT2SelWin2";
             this.pictureBoxT2SelWin2.Size = new System.Drawing.Size(33, 28);
@@ -2397,7 +2397,7 @@ namespace pelrerel5004M.Forms
             // 
             this.pictureBoxT2SelWin1.BackColor = System.Drawing.Color.Yellow;
             this.pictureBoxT2SelWin1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT2SelWin1.Image = miserdev5004M.Properties.Resources.WindowA;
+            this.pictureBoxT2SelWin1.Image = pelrerel5004M.Properties.Resources.WindowA;
             this.pictureBoxT2SelWin1.Location = new System.Drawing.Point(17, 332);
             this.pictureBoxT2SelWin1.Name = "pictureBoxT2SelWin1";
             this.pictureBoxT2SelWin1.Size = new System.Drawing.Size(33, 28);
@@ -2409,7 +2409,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxCropSetting
             // 
             this.pictureBoxCropSetting.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxCropSetting.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxCropSetting.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxCropSetting.Location = new System.Drawing.Point(1653, 593);
             this.pictureBoxCropSetting.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.pictureBoxCropSetting.Name = "pictureBoxCropSetting";
@@ -2422,7 +2422,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxTextSetting
             // 
             this.pictureBoxTextSetting.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxTextSetting.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.pictureBoxTextSetting.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.pictureBoxTextSetting.Location = new System.Drawing.Point(362, 128);
             this.pictureBoxTextSetting.Name = "pictureBoxTextSetting";
             this.pictureBoxTextSetting.Size = new System.Drawing.Size(30, 38);
@@ -2641,7 +2641,7 @@ namespace pelrerel5004M.Forms
             // Crop_Apply
             // 
             this.Crop_Apply.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Crop_Apply.Image = miserdev5004M.Properties.Resources.ButtonOK;
+            this.Crop_Apply.Image = pelrerel5004M.Properties.Resources.ButtonOK;
             this.Crop_Apply.Location = new System.Drawing.Point(123, 212);
             this.Crop_Apply.Name = "Crop_Apply";
             this.Crop_Apply.Size = new System.Drawing.Size(42, 42);
@@ -2654,7 +2654,7 @@ namespace pelrerel5004M.Forms
             // 
             this.pictureBoxT3SelWin1.BackColor = System.Drawing.Color.Yellow;
             this.pictureBoxT3SelWin1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT3SelWin1.Image = miserdev5004M.Properties.Resources.WindowA;
+            this.pictureBoxT3SelWin1.Image = pelrerel5004M.Properties.Resources.WindowA;
             this.pictureBoxT3SelWin1.Location = new System.Drawing.Point(12, 34);
             this.pictureBoxT3SelWin1.Name = "pictureBoxT3SelWin1";
             this.pictureBoxT3SelWin1.Size = new System.Drawing.Size(33, 33);
@@ -2666,7 +2666,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT3SelWin2
             // 
             this.pictureBoxT3SelWin2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT3SelWin2.Image = miserdev5004M.Properties.Resources.WindowB;
+            this.pictureBoxT3SelWin2.Image = pelrerel5004M.Properties.Resources.WindowB;
             this.pictureBoxT3SelWin2.Location = new System.Drawing.Point(51, 34);
             this.pictureBoxT3SelWin2.Name = "pictureBoxT3SelWin2";
             this.pictureBoxT3SelWin2.Size = new System.Drawing.Size(33, 33);
@@ -2689,7 +2689,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT3SelWin3
             // 
             this.pictureBoxT3SelWin3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT3SelWin3.Image = miserdev5004M.Properties.Resources.WindowC;
+            this.pictureBoxT3SelWin3.Image = pelrerel5004M.Properties.Resources.WindowC;
             this.pictureBoxT3SelWin3.Location = new System.Drawing.Point(90, 34);
             this.pictureBoxT3SelWin3.Name = "pictureBoxT3SelWin3";
             this.pictureBoxT3SelWin3.Size = new System.Drawing.Size(33, 33);
@@ -2701,7 +2701,7 @@ namespace pelrerel5004M.Forms
             // pictureBoxT3SelWin4
             // 
             this.pictureBoxT3SelWin4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBoxT3SelWin4.Image = miserdev5004M.Properties.Resources.WindowD;
+            this.pictureBoxT3SelWin4.Image = pelrerel5004M.Properties.Resources.WindowD;
             this.pictureBoxT3SelWin4.Location = new System.Drawing.Point(129, 34);
             this.pictureBoxT3SelWin4.Name = "pictureBoxT3SelWin4";
             this.pictureBoxT3SelWin4.Size = new System.Drawing.Size(33, 33);
