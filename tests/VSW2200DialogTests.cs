@@ -23,7 +23,7 @@ namespace MXControlSuite.Tests
             DEV_VSW2200 dev = new DEV_VSW2200 { Connector = standIn.Connector };
             dev.AppData = new DevAppData();
             // Both programs ship an ApplicationData.txt into the tests' folder: read the VSW-2200's own.
-            dev.AppData.DataPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "006_evraVio", "ApplicationData.txt");
+            dev.AppData.DataPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "evraVio", "ApplicationData.txt");
             Assert.True(dev.AppData.ReadApplictionDataFromDataPath());
             return dev;
         }

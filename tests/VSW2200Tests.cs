@@ -48,7 +48,7 @@ namespace MXControlSuite.Tests
             try
             {
                 saved.SaveConnectorDataToDisk();
-                RunMain<FormMainMenu>("006_evraVio", "evraVio.Program, evraVio", menu =>
+                RunMain<FormMainMenu>("evraVio", "evraVio.Program, evraVio", menu =>
                 {
                     shown = menu.Text + ": " + Get<Label>(menu, "labelLinkState").Text;
                     menu.DevCtrl.Connector.ConnectorClose();
