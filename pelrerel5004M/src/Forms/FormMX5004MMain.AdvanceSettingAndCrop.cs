@@ -128,7 +128,7 @@ namespace pelrerel5004M.Forms
             base.Dispose(disposing);
         }
 
-        #region Issue 9: Advance Setting and Crop pages
+        #region Advance Setting and Crop pages
         /// <summary>The label texts are ASCII: other characters are not typed.</summary>
         private void TextBoxCheck_KeyPress(object sender, KeyPressEventArgs e)
         {

@@ -1108,7 +1108,7 @@ namespace pelrerel5004M.Forms
 			DevCtrl.Connector.SetPortReadTimeout(1000);
         }
 
-        #region Issue 10: EDID, Net, HDCP and Control pages
+        #region EDID, Net, HDCP and Control pages
         /// <summary>Input mask of an "Input 1-4 / All Inputs" list (as buttonEDIDLearn2_Click builds it).</summary>
         private static byte EDIDChannelMask(ComboBox channel)
         {
@@ -1655,7 +1655,7 @@ namespace pelrerel5004M.Forms
 
 		}
 
-        #region Issue 8: top bar and Output Setting page
+        #region Top bar and Output Setting page
         /// <summary>
         /// Reads the whole device again and shows it; the pages work only while it answers.
         /// </summary>
