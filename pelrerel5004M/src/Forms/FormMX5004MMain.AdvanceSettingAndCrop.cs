@@ -215,7 +215,7 @@ namespace pelrerel5004M.Forms
         }
 
         /// <summary>"Delete": deletes the stored picture chosen in comboBoxBackground (Picture 1-4).</summary>
-        private void buttonBackgroundLoad_Click(object sender, EventArgs e)
+        private void buttonBackgroundDelete_Click(object sender, EventArgs e)
         {
             bool Ret = false;
             if (GUICommandStart() == false)

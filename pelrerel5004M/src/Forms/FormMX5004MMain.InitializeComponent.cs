@@ -2039,7 +2039,7 @@ namespace pelrerel5004M.Forms
             this.buttonBackgroundDelete.Text = "Delete";
             this.buttonBackgroundDelete.UseVisualStyleBackColor = true;
             this.buttonBackgroundDelete.Visible = false;
-            this.buttonBackgroundDelete.Click += new System.EventHandler(this.buttonBackgroundLoad_Click);
+            this.buttonBackgroundDelete.Click += new System.EventHandler(this.buttonBackgroundDelete_Click);
             // 
             // comboBoxBackground
             // 
