@@ -118,8 +118,8 @@ namespace MXControlSuite.Tests
                 Assert.Equal(new int[] { 16, 32, 256, 128 }, new int[] { dev.PAPLayout.WinHStart[3], dev.PAPLayout.WinVStart[3], dev.PAPLayout.WinWidth[3], dev.PAPLayout.WinHeight[3] });
                 Assert.Equal(3, dev.WindowLayer[0]);
                 Assert.Equal("Stage", dev.WindowChannel[1].LabelText);
-                Assert.Equal(new int[] { 8, 4, 256, 144 }, new int[] { dev.WindowChannel[0].WindowCrop.PixelTop, dev.WindowChannel[0].WindowCrop.PixelBottom,
-                    dev.WindowChannel[0].WindowCrop.PixelLeft, dev.WindowChannel[0].WindowCrop.PixelRight });
+                Assert.Equal(new int[] { 8, 4, 256, 144 }, new int[] { dev.WindowChannel[0].WindowCrop.HStart, dev.WindowChannel[0].WindowCrop.VStart,
+                    dev.WindowChannel[0].WindowCrop.Width, dev.WindowChannel[0].WindowCrop.Height });
                 Assert.True(dev.DevAudioMode);
                 Assert.Equal(2, dev.OutputChannel[0].BackgroundCtrl1);
                 Assert.Equal(1, dev.IP_MODE);

@@ -5,17 +5,16 @@ using jrMixerChipDrv;
 namespace pelrerel5004M
 {
     /// <summary>
-    /// Crop of one window, in pixels of its input: PixelTop = horizontal start, PixelBottom = vertical start,
-    /// PixelLeft = width, PixelRight = height (the names the forms give them). Grid: the crop array
+    /// Crop of one window, in pixels of its input: start and size. Grid: the crop array
     /// (horizontal divide, start, end, vertical divide, start, end).
     /// </summary>
     public class MX5004MWindowCrop
     {
         public bool CropAllFunction;
-        public int PixelTop;
-        public int PixelBottom;
-        public int PixelLeft;
-        public int PixelRight;
+        public int HStart;
+        public int VStart;
+        public int Width;
+        public int Height;
         public byte[] Grid = new byte[6];
     }
 
@@ -290,10 +289,10 @@ namespace pelrerel5004M
             }
             channel.Tally = tally == 1;
             channel.WindowCrop.CropAllFunction = crop == 1;
-            channel.WindowCrop.PixelTop = Word(position, 0);
-            channel.WindowCrop.PixelBottom = Word(position, 2);
-            channel.WindowCrop.PixelLeft = Word(position, 4);
-            channel.WindowCrop.PixelRight = Word(position, 6);
+            channel.WindowCrop.HStart = Word(position, 0);
+            channel.WindowCrop.VStart = Word(position, 2);
+            channel.WindowCrop.Width = Word(position, 4);
+            channel.WindowCrop.Height = Word(position, 6);
             channel.WindowCrop.Grid = grid;
             return true;
         }
@@ -496,10 +495,10 @@ namespace pelrerel5004M
                 return false;
             }
             MX5004MWindowCrop crop = WindowChannel[window].WindowCrop;
-            crop.PixelTop = (int)hStart;
-            crop.PixelBottom = (int)vStart;
-            crop.PixelLeft = (int)width;
-            crop.PixelRight = (int)height;
+            crop.HStart = (int)hStart;
+            crop.VStart = (int)vStart;
+            crop.Width = (int)width;
+            crop.Height = (int)height;
             return true;
         }
 

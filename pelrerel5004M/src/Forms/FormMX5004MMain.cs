@@ -200,10 +200,10 @@ namespace pelrerel5004M.Forms
             checkBoxWindowTally.Checked = channel.Tally;
 
             Crop_Enable.Checked = channel.WindowCrop.CropAllFunction;
-            Crop_HStart.Text = channel.WindowCrop.PixelTop.ToString();
-            Crop_VStart.Text = channel.WindowCrop.PixelBottom.ToString();
-            Crop_Width.Text = channel.WindowCrop.PixelLeft.ToString();
-            Crop_Height.Text = channel.WindowCrop.PixelRight.ToString();
+            Crop_HStart.Text = channel.WindowCrop.HStart.ToString();
+            Crop_VStart.Text = channel.WindowCrop.VStart.ToString();
+            Crop_Width.Text = channel.WindowCrop.Width.ToString();
+            Crop_Height.Text = channel.WindowCrop.Height.ToString();
             Update_Crop_Preview();
             GUIFlag = flag;
         }
@@ -1250,14 +1250,14 @@ namespace pelrerel5004M.Forms
 			int Height = DevCtrl.InputHeight[inputSel];
 			double dHRatio = Math.Max(Width, 1) * 2*12.0/Crop_Preview.Width;
 			double dVRatio = Math.Max(Height, 1) * 2*12.0/Crop_Preview.Height;
-			int tx1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop;
-			int ty1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom;
-			int tx2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft;
-			int ty2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight;
-			rtCropImage.X = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop * 2*12 / dHRatio);
-			rtCropImage.Y = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom * 2*12 / dVRatio);
-			rtCropImage.Width = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft * 2*12 / dHRatio);
-			rtCropImage.Height = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight * 2*12 / dVRatio);
+			int tx1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.HStart;
+			int ty1 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.VStart;
+			int tx2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.Width;
+			int ty2 = DevCtrl.WindowChannel[FocusWindow].WindowCrop.Height;
+			rtCropImage.X = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.HStart * 2*12 / dHRatio);
+			rtCropImage.Y = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.VStart * 2*12 / dVRatio);
+			rtCropImage.Width = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.Width * 2*12 / dHRatio);
+			rtCropImage.Height = (int)(DevCtrl.WindowChannel[FocusWindow].WindowCrop.Height * 2*12 / dVRatio);
 
 			if(tx1 + tx2 > Width ||ty1 + ty2 > Height)
 			{
@@ -1293,10 +1293,10 @@ namespace pelrerel5004M.Forms
 
 			if(bRet)
 			{
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelTop = Convert.ToUInt16(Crop_HStart.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelBottom = Convert.ToUInt16(Crop_VStart.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelLeft = Convert.ToUInt16(Crop_Width.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.PixelRight = Convert.ToUInt16(Crop_Height.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.HStart = Convert.ToUInt16(Crop_HStart.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.VStart = Convert.ToUInt16(Crop_VStart.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Width = Convert.ToUInt16(Crop_Width.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Height = Convert.ToUInt16(Crop_Height.Text);
 				Update_Crop_Preview();
 			}
 
