@@ -134,7 +134,7 @@ namespace pelrerel5004M.Forms
 
                 case (byte)Page.PageSplashScreenUpdate:
                     {
-                        pictureBoxSplashScreen.Image = (Image)OSDFileSplashScreen.SourceImage;
+                        pictureBoxSplashScreen.Image = OSDFileSplashScreen.SourceImage;
                         break;
                     }
                 default:
@@ -213,7 +213,7 @@ namespace pelrerel5004M.Forms
                 return;
             }
 
-            pictureBoxUpdateFirmware.Image =  (Image)jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
+            pictureBoxUpdateFirmware.Image =  jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
             this.FWUpdateCtrl.ForceBreakBootLoad();
 
             Thread.Sleep(700);
@@ -248,7 +248,7 @@ namespace pelrerel5004M.Forms
             	
 
             		
-                pictureBoxUpdateFirmware.Image = (Image)BaseSource.PortClose;
+                pictureBoxUpdateFirmware.Image = BaseSource.PortClose;
                 FormFirmwareUpdateCtrl.ChipCtrl.pConnector.ConnectorClose();
                 FormFirmwareUpdateCtrl.ChipCtrl.pConnector.ConnectorOpen();
 
@@ -256,10 +256,10 @@ namespace pelrerel5004M.Forms
             }
             else
             {
-                pictureBoxUpdateFirmware.Image = (Image)BaseSource.PortOpen;
-                pictureBoxUpdateFirmwareSub.Image = (Image)BaseSource.Run.ToBitmap();
+                pictureBoxUpdateFirmware.Image = BaseSource.PortOpen;
+                pictureBoxUpdateFirmwareSub.Image = BaseSource.Run.ToBitmap();
                 FormSubFirmwareUpdateCtrl.Icon = FormFirmwareUpdateCtrl.Icon;
-                pictureBoxUpdateFirmwareSub.Image = (FormSubFirmwareUpdateCtrl.ShowDialog() == DialogResult.OK) ? (Image)BaseSource.PortOpen : (Image)BaseSource.PortClose;
+                pictureBoxUpdateFirmwareSub.Image = (FormSubFirmwareUpdateCtrl.ShowDialog() == DialogResult.OK) ? BaseSource.PortOpen : BaseSource.PortClose;
             }
 
 

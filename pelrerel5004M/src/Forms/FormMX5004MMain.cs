@@ -400,16 +400,16 @@ namespace pelrerel5004M.Forms
                     bVal = 1;
                     break;
                 case 1:
-                    bVal = (byte)2;
+                    bVal = 2;
                     break;
                 case 2:
-                    bVal = (byte)4;
+                    bVal = 4;
                     break;
                 case 3:
-                    bVal = (byte)8;
+                    bVal = 8;
                     break;
                 case 4:
-                    bVal = (byte)0xF;
+                    bVal = 0xF;
                     break;
             }
             if (!GUICommandStart())
@@ -722,7 +722,7 @@ namespace pelrerel5004M.Forms
                 m_SendingSocket.Bind(m_ReceivingIPEndpoint);
 
                 IPEndPoint tempRemoteEP = new IPEndPoint(IPAddress.Any, 0);
-                EndPoint RemoteEP = (EndPoint)tempRemoteEP;
+                EndPoint RemoteEP = tempRemoteEP;
                 int ErrorCount = 0;
                 int EraseCount = 0;
                 int recvByteCount = 0;
@@ -1591,19 +1591,19 @@ namespace pelrerel5004M.Forms
 			{
 				if(box == CB_HDCP_RX1)
 				{
-					CB_HDCP_RX1.SelectedIndex = (int)DevCtrl.InputHDCP[0];
+					CB_HDCP_RX1.SelectedIndex = DevCtrl.InputHDCP[0];
 				}
 				else if(box == CB_HDCP_RX2)
 				{
-					CB_HDCP_RX2.SelectedIndex = (int)DevCtrl.InputHDCP[1];
+					CB_HDCP_RX2.SelectedIndex = DevCtrl.InputHDCP[1];
 				}
 				else if(box == CB_HDCP_RX3)
 				{
-					CB_HDCP_RX3.SelectedIndex = (int)DevCtrl.InputHDCP[2];
+					CB_HDCP_RX3.SelectedIndex = DevCtrl.InputHDCP[2];
 				}
 				else
 				{
-					CB_HDCP_RX4.SelectedIndex = (int)DevCtrl.InputHDCP[3];
+					CB_HDCP_RX4.SelectedIndex = DevCtrl.InputHDCP[3];
 				}
 			}
 
@@ -1627,7 +1627,7 @@ namespace pelrerel5004M.Forms
 			}
 			else
 			{
-				CB_OutputHDCP.SelectedIndex = (int)DevCtrl.OutputHDCP;
+				CB_OutputHDCP.SelectedIndex = DevCtrl.OutputHDCP;
 			}
 
 			GUICommandEnd(true);
