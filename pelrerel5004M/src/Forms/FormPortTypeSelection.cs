@@ -37,19 +37,19 @@ namespace pelrerel5004M.Forms
 
             bool re = false;
             int num = 0;
-            char[] tempportfuse = null;
+            char[] portChars = null;
             char[] portnumChar = null;
             int endindex;
             string pString;
-            foreach (string aaa in ports) {
-                if (aaa.StartsWith("/dev/")) { // a Unix port name (Mono) is listed whole; the cutting below is for "COMn"
-                    comboBoxComPort.Items.Add(aaa);
+            foreach (string portName in ports) {
+                if (portName.StartsWith("/dev/")) { // a Unix port name (Mono) is listed whole; the cutting below is for "COMn"
+                    comboBoxComPort.Items.Add(portName);
                     continue;
                 }
                 re = false;
                 num = 0;
-                tempportfuse = aaa.ToCharArray();
-                for (int i = 0; i < aaa.Length; i++) {
+                portChars = portName.ToCharArray();
+                for (int i = 0; i < portName.Length; i++) {
                     switch (i) {
                         case 0:
                             break;
@@ -58,13 +58,13 @@ namespace pelrerel5004M.Forms
                         case 2:
                             break;
                         default:
-                            if (tempportfuse[i] != '0' && tempportfuse[i] != '1' && tempportfuse[i] != '2' && tempportfuse[i] != '3' && tempportfuse[i] != '4' && tempportfuse[i] != '5' && tempportfuse[i] != '6' && tempportfuse[i] != '7' && tempportfuse[i] != '8' && tempportfuse[i] != '9') {
+                            if (portChars[i] != '0' && portChars[i] != '1' && portChars[i] != '2' && portChars[i] != '3' && portChars[i] != '4' && portChars[i] != '5' && portChars[i] != '6' && portChars[i] != '7' && portChars[i] != '8' && portChars[i] != '9') {
                                 re = true;
                                 num = i;
                             }
                             break;
                     }
-                    if ((i == aaa.Length - 1) && !re) {
+                    if ((i == portName.Length - 1) && !re) {
                         re = true;
                         num = i + 1;
                     }
@@ -72,7 +72,7 @@ namespace pelrerel5004M.Forms
                     if (re) {
                         portnumChar = new char[num];
                         for (endindex = 0; endindex < num; ++endindex) {
-                            portnumChar[endindex] = tempportfuse[endindex];
+                            portnumChar[endindex] = portChars[endindex];
                         }
                         pString = new string(portnumChar);
                         comboBoxComPort.Items.Add(pString);
