@@ -708,7 +708,7 @@ namespace pelrerel5004M.Forms
                 temp = bIPAddress[3];
                 Address += temp << 24;
 
-                byte[] myReadBuffer = new byte[1024];
+                byte[] mySendBuffer = new byte[1024];
 
                 IPEndPoint m_ServerEndpoint = new IPEndPoint(Address, 54321);
                 bool ACK_Sta = false;
@@ -716,10 +716,10 @@ namespace pelrerel5004M.Forms
                 byte[] recvByteBuff = new byte[2];
                 IPEndPoint m_ReceivingIPEndpoint =
                 new IPEndPoint(IPAddress.Any, 54321);
-                Socket m_SendingSocket =
+                Socket m_ReceivingSocket =
                 new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
-                m_SendingSocket.Bind(m_ReceivingIPEndpoint);
+                m_ReceivingSocket.Bind(m_ReceivingIPEndpoint);
 
                 IPEndPoint tempRemoteEP = new IPEndPoint(IPAddress.Any, 0);
                 EndPoint RemoteEP = tempRemoteEP;
@@ -730,23 +730,23 @@ namespace pelrerel5004M.Forms
                 Socket m_WriteSocket =
                 new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
-                m_SendingSocket.ReceiveTimeout = 50;
-                myReadBuffer[0] = 0x08;
-                myReadBuffer[1] = 0x80;	//write to splash block
-                myReadBuffer[2] = (byte)(BG_Index - 1);
-                myReadBuffer[3] = (byte)((W >> 8) & 0xFF);
-                myReadBuffer[4] = (byte)(W & 0xFF);
-                myReadBuffer[5] = (byte)((H >> 8) & 0xFF);
-                myReadBuffer[6] = (byte)(H & 0xFF);
-                myReadBuffer[7] = 0x4B;
+                m_ReceivingSocket.ReceiveTimeout = 50;
+                mySendBuffer[0] = 0x08;
+                mySendBuffer[1] = 0x80;	//write to splash block
+                mySendBuffer[2] = (byte)(BG_Index - 1);
+                mySendBuffer[3] = (byte)((W >> 8) & 0xFF);
+                mySendBuffer[4] = (byte)(W & 0xFF);
+                mySendBuffer[5] = (byte)((H >> 8) & 0xFF);
+                mySendBuffer[6] = (byte)(H & 0xFF);
+                mySendBuffer[7] = 0x4B;
 
-                m_WriteSocket.SendTo(myReadBuffer, 8, SocketFlags.None, m_ServerEndpoint);
+                m_WriteSocket.SendTo(mySendBuffer, 8, SocketFlags.None, m_ServerEndpoint);
                 do
                 {
                     ErrorCount++;
                     try
                     {
-                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        recvByteCount = m_ReceivingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
                     }
                     catch (SocketException)
                     {
@@ -759,23 +759,23 @@ namespace pelrerel5004M.Forms
                     SetStatusInfo("Error ACK");
 
                     m_WriteSocket.Close();
-                    m_SendingSocket.Close();
+                    m_ReceivingSocket.Close();
                     return;
                 }
                 //Erase the flash
-                myReadBuffer[0] = 0x03;
-                myReadBuffer[1] = 0x81;
-                myReadBuffer[2] = 0x84;		//erase command
+                mySendBuffer[0] = 0x03;
+                mySendBuffer[1] = 0x81;
+                mySendBuffer[2] = 0x84;		//erase command
                 SetStatusInfo("Erase the flash...");
                 do
                 {
-                    m_WriteSocket.SendTo(myReadBuffer, 3, SocketFlags.None, m_ServerEndpoint);
+                    m_WriteSocket.SendTo(mySendBuffer, 3, SocketFlags.None, m_ServerEndpoint);
 
                     for (ErrorCount = 0; ErrorCount < 100; ErrorCount++)
                     {
                         try
                         {
-                            recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                            recvByteCount = m_ReceivingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
                         }
                         catch (SocketException)
                         {
@@ -805,7 +805,7 @@ namespace pelrerel5004M.Forms
                 else
                 {
                     m_WriteSocket.Close();
-                    m_SendingSocket.Close();
+                    m_ReceivingSocket.Close();
                     SetStatusInfo("Erase Fail...");
                     return;
                 }
@@ -822,17 +822,17 @@ namespace pelrerel5004M.Forms
                 int z;
                 for (z = 0; z < 256 * 3; z++)
                 {
-                    myReadBuffer[z] = MyColorPalette[z];
+                    mySendBuffer[z] = MyColorPalette[z];
                 }
                 for (z = 0; z < 256; z++)
                 {
-                    myReadBuffer[z + 768] = OSDSplashData1D[z];
+                    mySendBuffer[z + 768] = OSDSplashData1D[z];
                 }
-                m_WriteSocket.SendTo(myReadBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
+                m_WriteSocket.SendTo(mySendBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
                 Thread.Sleep(30);
                 try
                 {
-                    recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                    recvByteCount = m_ReceivingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
                     if (recvByteCount > 0)
                     {
                         SetStatusInfo("Writing....");
@@ -841,7 +841,7 @@ namespace pelrerel5004M.Forms
                     {
                         SetStatusInfo("Write Fail");
                         m_WriteSocket.Close();
-                        m_SendingSocket.Close();
+                        m_ReceivingSocket.Close();
                         return;
                     }
                 }
@@ -849,7 +849,7 @@ namespace pelrerel5004M.Forms
                 {
                     SetStatusInfo("Timeout");
                     m_WriteSocket.Close();
-                    m_SendingSocket.Close();
+                    m_ReceivingSocket.Close();
                     return;
                 }
 
@@ -867,18 +867,18 @@ namespace pelrerel5004M.Forms
                     {
                         if (Lend + j < DataLT)
                         {
-                            myReadBuffer[j] = OSDSplashData1D[Lend + j];
+                            mySendBuffer[j] = OSDSplashData1D[Lend + j];
                         }
                         else
                         {
-                            myReadBuffer[j] = 0xFF;
+                            mySendBuffer[j] = 0xFF;
                         }
                     }
-                    m_WriteSocket.SendTo(myReadBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
+                    m_WriteSocket.SendTo(mySendBuffer, 1024, SocketFlags.None, m_ServerEndpoint);
                     Thread.Sleep(30);
                     try
                     {
-                        recvByteCount = m_SendingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
+                        recvByteCount = m_ReceivingSocket.ReceiveFrom(recvByteBuff, 1, SocketFlags.None, ref RemoteEP);
                         if (recvByteCount > 0)
                         {
                             ACK_Sta = true;
@@ -886,7 +886,7 @@ namespace pelrerel5004M.Forms
                         if (ACK_Sta == false)
                         {
                             m_WriteSocket.Close();
-                            m_SendingSocket.Close();
+                            m_ReceivingSocket.Close();
                             return;
                         }
                     }
@@ -894,7 +894,7 @@ namespace pelrerel5004M.Forms
                     {
                         SetStatusInfo("Timeout");
                         m_WriteSocket.Close();
-                        m_SendingSocket.Close();
+                        m_ReceivingSocket.Close();
                         return;
                     }
 
@@ -907,7 +907,7 @@ namespace pelrerel5004M.Forms
 
                 SetBarValue((int)WritingNum);
                 m_WriteSocket.Close();
-                m_SendingSocket.Close();
+                m_ReceivingSocket.Close();
                 SetStatusInfo("Finish");
 
             }
