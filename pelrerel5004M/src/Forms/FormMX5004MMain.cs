@@ -357,7 +357,6 @@ namespace pelrerel5004M.Forms
 		private void GetASSCCode_Click(object sender, System.EventArgs e)
 		{
             bool bRet = false;
-            string assCode = "";
             byte[] ASSCCode = new byte[6];
             DevCtrl.Connector.SetPortReadTimeout(8000);
             if (!GUICommandStart())
@@ -368,8 +367,7 @@ namespace pelrerel5004M.Forms
             bRet = DevCtrl.GetASSCCodeFromEagleyes(ref ASSCCode);
             if (bRet)
             {
-                assCode = System.Text.Encoding.Default.GetString(ASSCCode, 0, 6);
-                Text_CloudAssCode.Text = assCode;
+                Text_CloudAssCode.Text = System.Text.Encoding.Default.GetString(ASSCCode, 0, 6);
             }
             else
             {
@@ -1086,7 +1084,6 @@ namespace pelrerel5004M.Forms
 		private void GetRegisterCode_Click(object sender, System.EventArgs e)
         {
             bool bRet = false;
-            string assCode = "";
             byte[] ASSCCode = new byte[6];
 			DevCtrl.Connector.SetPortReadTimeout(8000);
 			if(!GUICommandStart())
@@ -1097,8 +1094,7 @@ namespace pelrerel5004M.Forms
 			bRet = DevCtrl.GetAssociationCode(ref ASSCCode);
             if(bRet)
             {
-                assCode = System.Text.Encoding.Default.GetString(ASSCCode,0,6);
-                Text_CloudAssCode.Text = assCode;
+                Text_CloudAssCode.Text = System.Text.Encoding.Default.GetString(ASSCCode,0,6);
             }
             else
             {
