@@ -511,7 +511,7 @@ namespace pelrerel5004M.Forms
                 }
                 ColorPaletteData_Splash = new Color[256];
 
-                if (Splash_Progress() == false)
+                if (Splash_Process() == false)
                 {
                     MessageBox.Show("Color over 256!");
                     return;
@@ -538,7 +538,7 @@ namespace pelrerel5004M.Forms
 
         }
 
-        private bool Splash_Progress()
+        private bool Splash_Process()
         {
             Bitmap pic = new Bitmap(PIC5.Image);
             int h = pic.Height;
