@@ -140,7 +140,7 @@ namespace valdaLio
 			uint inset_ = 4;
 
 			Pen boarderPen_ = null;
-			Pen boarderPen_2_ = null;
+			Pen whitePen_ = null;
 			SolidBrush foreBrush_ = null;
 			SolidBrush backBrush_ = null;
 			SolidBrush whiteBrush_ = null;
@@ -154,34 +154,28 @@ namespace valdaLio
 			inset_ = 2 * 2;
 
 			boarderPen_ = new Pen(BorderColor_);
-			boarderPen_2_ = new Pen(Color.FromArgb(200, 255, 255, 255));
+			whitePen_ = new Pen(Color.FromArgb(200, 255, 255, 255));
 
 			foreBrush_ = new SolidBrush(Color.FromArgb(180, BorderColor_.R, BorderColor_.G, BorderColor_.B));
 			backBrush_ = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 			whiteBrush_ = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 
-			Rectangle fram1 = new System.Drawing.Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
-			g.FillRectangle(whiteBrush_, fram1);
+			g.FillRectangle(whiteBrush_, rect);
 
-			Rectangle fram4 = new System.Drawing.Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
-			g.FillRectangle(foreBrush_, fram4);
+			g.FillRectangle(foreBrush_, rect);
 
-			Rectangle fram3 = new System.Drawing.Rectangle(rect.Left, rect.Top, rect.Width - 1, rect.Height - 1);
-			g.DrawRectangle(boarderPen_, fram3);
+			g.DrawRectangle(boarderPen_, new System.Drawing.Rectangle(rect.Left, rect.Top, rect.Width - 1, rect.Height - 1));
 
-			Rectangle fram1_2 = new System.Drawing.Rectangle(rect.Left + (int)Thickness_, rect.Top + (int)inset_, rect.Width - (int)Thickness_ * 2, rect.Height - (int)inset_ * 2);
-			g.FillRectangle(backBrush_, fram1_2);
+			g.FillRectangle(backBrush_, new System.Drawing.Rectangle(rect.Left + (int)Thickness_, rect.Top + (int)inset_, rect.Width - (int)Thickness_ * 2, rect.Height - (int)inset_ * 2));
 
-			Rectangle fram2_2 = new System.Drawing.Rectangle(rect.Left + (int)Thickness_, rect.Top + (int)inset_, rect.Width - (int)Thickness_ * 2 - 1, rect.Height - (int)inset_ * 2 - 1);
-			g.DrawRectangle(boarderPen_, fram2_2);
+			g.DrawRectangle(boarderPen_, new System.Drawing.Rectangle(rect.Left + (int)Thickness_, rect.Top + (int)inset_, rect.Width - (int)Thickness_ * 2 - 1, rect.Height - (int)inset_ * 2 - 1));
 
-			Rectangle fram4_2 = new System.Drawing.Rectangle(rect.Left + (int)(Thickness_ / 2), rect.Top + (int)(inset_ / 2), rect.Width - (int)Thickness_ - 1, rect.Height - (int)inset_ - 1);
-			g.DrawRectangle(boarderPen_2_, fram4_2);
+			g.DrawRectangle(whitePen_, new System.Drawing.Rectangle(rect.Left + (int)(Thickness_ / 2), rect.Top + (int)(inset_ / 2), rect.Width - (int)Thickness_ - 1, rect.Height - (int)inset_ - 1));
 
 			if( boarderPen_ != null)
 				boarderPen_.Dispose();
-			if( boarderPen_2_ != null)
-				boarderPen_2_.Dispose();
+			if( whitePen_ != null)
+				whitePen_.Dispose();
 			if( foreBrush_ != null)
 				foreBrush_.Dispose();
 			if( backBrush_ != null)
