@@ -50,13 +50,13 @@ namespace zalreVex.Objects
                 if ((this.Width * (long)this.ObjectMappingHeight) >= (this.Height * (long)this.ObjectMappingWidth))
                 {
                     this.ObjectCtrl.Height = this.Height;
-                    this.ObjectCtrl.Width = (int)(((this.ObjectCtrl.Height * (long)this.ObjectMappingWidth)) / ((long)this.ObjectMappingHeight));
+                    this.ObjectCtrl.Width = (int)((this.ObjectCtrl.Height * (long)this.ObjectMappingWidth) / this.ObjectMappingHeight);
                     this.ObjectCtrl.Location = new System.Drawing.Point((this.Width - this.ObjectCtrl.Width) / 2, 0);
                 }
                 else
                 {
                     this.ObjectCtrl.Width = this.Width;
-                    this.ObjectCtrl.Height = (int)(((this.ObjectCtrl.Width * (long)this.ObjectMappingHeight)) / ((long)this.ObjectMappingWidth));
+                    this.ObjectCtrl.Height = (int)((this.ObjectCtrl.Width * (long)this.ObjectMappingHeight) / this.ObjectMappingWidth);
                     this.ObjectCtrl.Location = new System.Drawing.Point(0, (this.Height - this.ObjectCtrl.Height) / 2);
                 }
             }
