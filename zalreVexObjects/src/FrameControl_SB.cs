@@ -44,25 +44,25 @@ namespace zalreVex.Objects
 
         public UInt32 CheckFocusModifyType(Point pos, SB_Frame frame)
         {
-            Rectangle gUIRect = new Rectangle(frame.GUIRect.X, frame.GUIRect.Y, frame.GUIRect.Width, frame.GUIRect.Height);
-            UInt32 num = 0;
-            if (this.CheckPixelInRectangle(pos, new Rectangle(gUIRect.X, gUIRect.Y, gUIRect.Width, this.FocusModifyWidth)))
+            Rectangle rect = new Rectangle(frame.GUIRect.X, frame.GUIRect.Y, frame.GUIRect.Width, frame.GUIRect.Height);
+            UInt32 modifyType = 0;
+            if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, rect.Y, rect.Width, this.FocusModifyWidth)))
             {
-                num |= 1;
+                modifyType |= 1;
             }
-            if (this.CheckPixelInRectangle(pos, new Rectangle(gUIRect.X, (gUIRect.Height + gUIRect.Y) - this.FocusModifyWidth, gUIRect.Width, this.FocusModifyWidth)))
+            if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, (rect.Height + rect.Y) - this.FocusModifyWidth, rect.Width, this.FocusModifyWidth)))
             {
-                num |= 2;
+                modifyType |= 2;
             }
-            if (this.CheckPixelInRectangle(pos, new Rectangle(gUIRect.X, gUIRect.Y, this.FocusModifyWidth, gUIRect.Height)))
+            if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, rect.Y, this.FocusModifyWidth, rect.Height)))
             {
-                num |= 4;
+                modifyType |= 4;
             }
-            if (this.CheckPixelInRectangle(pos, new Rectangle((gUIRect.Width + gUIRect.X) - this.FocusModifyWidth, gUIRect.Y, this.FocusModifyWidth, gUIRect.Height)))
+            if (this.CheckPixelInRectangle(pos, new Rectangle((rect.Width + rect.X) - this.FocusModifyWidth, rect.Y, this.FocusModifyWidth, rect.Height)))
             {
-                num |= 8;
+                modifyType |= 8;
             }
-            return num;
+            return modifyType;
         }
 
         protected override void Dispose(bool disposing)
@@ -92,48 +92,48 @@ namespace zalreVex.Objects
 
         public void DrawFrameControl(Graphics g, SB_Frame frame)
         {
-            int num = 6;
+            int inset = 6;
             Rectangle rectangle = new Rectangle();
             rectangle = frame.GUIRect;
             Pen pen = new Pen(frame.BorderColor);
             Brush brush = new SolidBrush(frame.BorderColor);
-            Pen pen2 = new Pen(Color.FromArgb(0xff, 0xff, 0xff, 0xff));
-            Brush brush2 = new SolidBrush(Color.FromArgb(0xff, 0, 0, 0));
+            Pen whitePen = new Pen(Color.FromArgb(0xff, 0xff, 0xff, 0xff));
+            Brush blackBrush = new SolidBrush(Color.FromArgb(0xff, 0, 0, 0));
             g.FillRectangle(Brushes.White, rectangle);
             g.FillRectangle(brush, rectangle);
             g.DrawRectangle(pen, new Rectangle(rectangle.X, rectangle.Y, rectangle.Width - 1, rectangle.Height - 1));
-            g.FillRectangle(brush2, new Rectangle(rectangle.X + num, rectangle.Y + num, rectangle.Width - (num * 2), rectangle.Height - (num * 2)));
-            g.DrawRectangle(pen, new Rectangle(rectangle.X + num, rectangle.Y + num, (rectangle.Width - (num * 2)) - 1, (rectangle.Height - (num * 2)) - 1));
-            g.DrawRectangle(pen2, new Rectangle(rectangle.X + (num / 2), rectangle.Y + (num / 2), (rectangle.Width - num) - 1, (rectangle.Height - num) - 1));
+            g.FillRectangle(blackBrush, new Rectangle(rectangle.X + inset, rectangle.Y + inset, rectangle.Width - (inset * 2), rectangle.Height - (inset * 2)));
+            g.DrawRectangle(pen, new Rectangle(rectangle.X + inset, rectangle.Y + inset, (rectangle.Width - (inset * 2)) - 1, (rectangle.Height - (inset * 2)) - 1));
+            g.DrawRectangle(whitePen, new Rectangle(rectangle.X + (inset / 2), rectangle.Y + (inset / 2), (rectangle.Width - inset) - 1, (rectangle.Height - inset) - 1));
             pen.Dispose();
             brush.Dispose();
-            pen2.Dispose();
-            brush2.Dispose();
+            whitePen.Dispose();
+            blackBrush.Dispose();
         }
 
         public void DrawFrameFocus(Graphics g, SB_Frame frame)
         {
-            int num = 6;
-            Rectangle gUIRect = frame.GUIRect;
+            int handleSize = 6;
+            Rectangle rect = frame.GUIRect;
             Pen pen = new Pen(frame.BorderColor, 1f);
             pen.DashPattern = new float[] { 4f, 2f, 4f, 2f };
-            g.DrawRectangle(pen, new Rectangle(gUIRect.X, gUIRect.Y, gUIRect.Width - 1, gUIRect.Height - 1));
-            g.FillRectangle(Brushes.White, new Rectangle(gUIRect.X, gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle(gUIRect.X, gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle(((gUIRect.Width - num) / 2) + gUIRect.X, gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle(((gUIRect.Width - num) / 2) + gUIRect.X, gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle((gUIRect.Width - num) + gUIRect.X, gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle((gUIRect.Width - num) + gUIRect.X, gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle(gUIRect.X, ((gUIRect.Height - num) / 2) + gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle(gUIRect.X, ((gUIRect.Height - num) / 2) + gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle((gUIRect.Width - num) + gUIRect.X, ((gUIRect.Height - num) / 2) + gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle((gUIRect.Width - num) + gUIRect.X, ((gUIRect.Height - num) / 2) + gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle(gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle(gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle(((gUIRect.Width - num) / 2) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle(((gUIRect.Width - num) / 2) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num - 1, num - 1));
-            g.FillRectangle(Brushes.White, new Rectangle((gUIRect.Width - num) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num, num));
-            g.DrawRectangle(pen, new Rectangle((gUIRect.Width - num) + gUIRect.X, (gUIRect.Height - num) + gUIRect.Y, num - 1, num - 1));
+            g.DrawRectangle(pen, new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1));
+            g.FillRectangle(Brushes.White, new Rectangle(rect.X, rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle(rect.X, rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle(((rect.Width - handleSize) / 2) + rect.X, rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle(((rect.Width - handleSize) / 2) + rect.X, rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle((rect.Width - handleSize) + rect.X, rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle((rect.Width - handleSize) + rect.X, rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle(rect.X, ((rect.Height - handleSize) / 2) + rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle(rect.X, ((rect.Height - handleSize) / 2) + rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle((rect.Width - handleSize) + rect.X, ((rect.Height - handleSize) / 2) + rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle((rect.Width - handleSize) + rect.X, ((rect.Height - handleSize) / 2) + rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle(rect.X, (rect.Height - handleSize) + rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle(rect.X, (rect.Height - handleSize) + rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle(((rect.Width - handleSize) / 2) + rect.X, (rect.Height - handleSize) + rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle(((rect.Width - handleSize) / 2) + rect.X, (rect.Height - handleSize) + rect.Y, handleSize - 1, handleSize - 1));
+            g.FillRectangle(Brushes.White, new Rectangle((rect.Width - handleSize) + rect.X, (rect.Height - handleSize) + rect.Y, handleSize, handleSize));
+            g.DrawRectangle(pen, new Rectangle((rect.Width - handleSize) + rect.X, (rect.Height - handleSize) + rect.Y, handleSize - 1, handleSize - 1));
             pen.Dispose();
         }
 
@@ -151,20 +151,20 @@ namespace zalreVex.Objects
 
         public bool FrameFocusCheck(Point pos, SB_Frame frame)
         {
-            bool flag = false;
+            bool hit = false;
             if (frame.ArrayChilds != null)
             {
                 for (int i = 0; i < frame.ArrayChilds.Length; i++)
                 {
                     if (frame.ArrayChildLayer[i].ArrayChilds == null)
                     {
-                        flag = this.CheckPixelInRectangle(pos, frame.ArrayChildLayer[i].GUIRect);
+                        hit = this.CheckPixelInRectangle(pos, frame.ArrayChildLayer[i].GUIRect);
                     }
                     else
                     {
-                        flag = this.FrameFocusCheck(pos, frame.ArrayChildLayer[i]);
+                        hit = this.FrameFocusCheck(pos, frame.ArrayChildLayer[i]);
                     }
-                    if (flag)
+                    if (hit)
                     {
                         this.FocusFrame = frame.ArrayChildLayer[i];
                         return true;
@@ -172,12 +172,12 @@ namespace zalreVex.Objects
                 }
                 return false;
             }
-            flag = this.CheckPixelInRectangle(pos, frame.GUIRect);
-            if (flag)
+            hit = this.CheckPixelInRectangle(pos, frame.GUIRect);
+            if (hit)
             {
                 this.FocusFrame = frame;
             }
-            return flag;
+            return hit;
         }
 
         private void InitializeComponent()
@@ -241,18 +241,18 @@ namespace zalreVex.Objects
 
         public void CalculateParentRect(ref SB_Frame frame)
         {
-            int num = frame.ArrayChilds[0].GUIRect.X;
-            int num2 = frame.ArrayChilds[0].GUIRect.Y;
-            int num3 = frame.ArrayChilds[0].GUIRect.X + frame.ArrayChilds[0].GUIRect.Width;
-            int num4 = frame.ArrayChilds[0].GUIRect.Y + frame.ArrayChilds[0].GUIRect.Height;
+            int left = frame.ArrayChilds[0].GUIRect.X;
+            int top = frame.ArrayChilds[0].GUIRect.Y;
+            int right = frame.ArrayChilds[0].GUIRect.X + frame.ArrayChilds[0].GUIRect.Width;
+            int bottom = frame.ArrayChilds[0].GUIRect.Y + frame.ArrayChilds[0].GUIRect.Height;
             for (int i = 1; i < frame.ArrayChilds.Length; i++)
             {
-                num = (frame.ArrayChilds[i].GUIRect.X < num) ? frame.ArrayChilds[i].GUIRect.X : num;
-                num2 = (frame.ArrayChilds[i].GUIRect.Y < num2) ? frame.ArrayChilds[i].GUIRect.Y : num2;
-                num3 = ((frame.ArrayChilds[i].GUIRect.X + frame.ArrayChilds[i].GUIRect.Width) > num3) ? (frame.ArrayChilds[i].GUIRect.X + frame.ArrayChilds[i].GUIRect.Width) : num3;
-                num4 = ((frame.ArrayChilds[i].GUIRect.Y + frame.ArrayChilds[i].GUIRect.Height) > num4) ? (frame.ArrayChilds[i].GUIRect.Y + frame.ArrayChilds[i].GUIRect.Height) : num4;
+                left = (frame.ArrayChilds[i].GUIRect.X < left) ? frame.ArrayChilds[i].GUIRect.X : left;
+                top = (frame.ArrayChilds[i].GUIRect.Y < top) ? frame.ArrayChilds[i].GUIRect.Y : top;
+                right = ((frame.ArrayChilds[i].GUIRect.X + frame.ArrayChilds[i].GUIRect.Width) > right) ? (frame.ArrayChilds[i].GUIRect.X + frame.ArrayChilds[i].GUIRect.Width) : right;
+                bottom = ((frame.ArrayChilds[i].GUIRect.Y + frame.ArrayChilds[i].GUIRect.Height) > bottom) ? (frame.ArrayChilds[i].GUIRect.Y + frame.ArrayChilds[i].GUIRect.Height) : bottom;
             }
-            frame.GUIRect = new Rectangle(num, num2, num3 - num, num4 - num2);
+            frame.GUIRect = new Rectangle(left, top, right - left, bottom - top);
         }
 
         public void CalculateFocusModifyRectangle(Point pos, ref SB_Frame frame)
@@ -297,20 +297,20 @@ namespace zalreVex.Objects
 
         public bool BoundaryFocusCheck(Point pos, SB_Frame frame)
         {
-            bool flag = false;
+            bool hit = false;
             if (frame.ArrayChilds != null)
             {
                 for (int i = 0; i < frame.ArrayChilds.Length; i++)
                 {
                     if (frame.ArrayChildLayer[i].ArrayChilds == null)
                     {
-                        flag = this.CheckPixelInRectangle(pos, frame.ArrayChildLayer[i].GUIRect);
+                        hit = this.CheckPixelInRectangle(pos, frame.ArrayChildLayer[i].GUIRect);
                     }
                     else
                     {
-                        flag = this.BoundaryFocusCheck(pos, frame.ArrayChildLayer[i]);
+                        hit = this.BoundaryFocusCheck(pos, frame.ArrayChildLayer[i]);
                     }
-                    if (flag)
+                    if (hit)
                     {
                         this.FocusFrame = frame;
                         return true;
