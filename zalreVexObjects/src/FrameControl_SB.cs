@@ -4,7 +4,6 @@ namespace zalreVex.Objects
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public class FrameControl_SB : UserControl
@@ -44,7 +43,7 @@ namespace zalreVex.Objects
 
         public UInt32 CheckFocusModifyType(Point pos, SB_Frame frame)
         {
-            Rectangle rect = new Rectangle(frame.GUIRect.X, frame.GUIRect.Y, frame.GUIRect.Width, frame.GUIRect.Height);
+            Rectangle rect = frame.GUIRect;
             UInt32 modifyType = 0;
             if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, rect.Y, rect.Width, this.FocusModifyWidth)))
             {
@@ -93,8 +92,7 @@ namespace zalreVex.Objects
         public void DrawFrameControl(Graphics g, SB_Frame frame)
         {
             int inset = 6;
-            Rectangle rectangle = new Rectangle();
-            rectangle = frame.GUIRect;
+            Rectangle rectangle = frame.GUIRect;
             Pen pen = new Pen(frame.BorderColor);
             Brush brush = new SolidBrush(frame.BorderColor);
             Pen whitePen = new Pen(Color.FromArgb(0xff, 0xff, 0xff, 0xff));
@@ -188,7 +186,7 @@ namespace zalreVex.Objects
             this.BackColor = Color.Black;
             this.DoubleBuffered = true;
             this.Name = "FrameControl_SB";
-            this.Size = new Size(0x266, 0x1ad);
+            this.Size = new Size(614, 429);
             this.Paint += new PaintEventHandler(this.FrameControl_SB_Paint);
             this.MouseMove += new MouseEventHandler(this.FrameControl_SB_MouseMove);
             this.MouseDown += new MouseEventHandler(this.FrameControl_SB_MouseDown);
@@ -198,8 +196,7 @@ namespace zalreVex.Objects
 
         private void SetFocusFrameCursor(UInt32 type)
         {
-            UInt32 num = type;
-            switch (num)
+            switch (type)
             {
                 case 1:
                     this.Cursor = Cursors.SizeNS;
