@@ -47,19 +47,19 @@ namespace zalreVex.Objects
             UInt32 modifyType = 0;
             if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, rect.Y, rect.Width, this.FocusModifyWidth)))
             {
-                modifyType |= 1;
+                modifyType |= (uint)FOCUSMODIFY.MODIFYTOP;
             }
             if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, (rect.Height + rect.Y) - this.FocusModifyWidth, rect.Width, this.FocusModifyWidth)))
             {
-                modifyType |= 2;
+                modifyType |= (uint)FOCUSMODIFY.MODIFYBOTTOM;
             }
             if (this.CheckPixelInRectangle(pos, new Rectangle(rect.X, rect.Y, this.FocusModifyWidth, rect.Height)))
             {
-                modifyType |= 4;
+                modifyType |= (uint)FOCUSMODIFY.MODIFYLEFT;
             }
             if (this.CheckPixelInRectangle(pos, new Rectangle((rect.Width + rect.X) - this.FocusModifyWidth, rect.Y, this.FocusModifyWidth, rect.Height)))
             {
-                modifyType |= 8;
+                modifyType |= (uint)FOCUSMODIFY.MODIFYRIGHT;
             }
             return modifyType;
         }
@@ -198,35 +198,35 @@ namespace zalreVex.Objects
         {
             switch (type)
             {
-                case 1:
+                case (uint)FOCUSMODIFY.MODIFYTOP:
                     this.Cursor = Cursors.SizeNS;
                     return;
 
-                case 2:
+                case (uint)FOCUSMODIFY.MODIFYBOTTOM:
                     this.Cursor = Cursors.SizeNS;
                     return;
 
-                case 4:
+                case (uint)FOCUSMODIFY.MODIFYLEFT:
                     this.Cursor = Cursors.SizeWE;
                     return;
 
-                case 8:
+                case (uint)FOCUSMODIFY.MODIFYRIGHT:
                     this.Cursor = Cursors.SizeWE;
                     return;
 
-                case 5:
+                case (uint)(FOCUSMODIFY.MODIFYTOP | FOCUSMODIFY.MODIFYLEFT):
                     this.Cursor = Cursors.SizeNWSE;
                     return;
 
-                case 9:
+                case (uint)(FOCUSMODIFY.MODIFYTOP | FOCUSMODIFY.MODIFYRIGHT):
                     this.Cursor = Cursors.SizeNESW;
                     return;
 
-                case 6:
+                case (uint)(FOCUSMODIFY.MODIFYBOTTOM | FOCUSMODIFY.MODIFYLEFT):
                     this.Cursor = Cursors.SizeNESW;
                     return;
 
-                case 10:
+                case (uint)(FOCUSMODIFY.MODIFYBOTTOM | FOCUSMODIFY.MODIFYRIGHT):
                     this.Cursor = Cursors.SizeNWSE;
                     return;
 
@@ -270,21 +270,21 @@ namespace zalreVex.Objects
             {
                 pos.Y = 0;
             }
-            if ((this.FocusModifyType & 1) != 0)
+            if ((this.FocusModifyType & (int)FOCUSMODIFY.MODIFYTOP) != 0)
             {
                 frame.GUIRect.Y += pos.Y - this.FocusPickPoint.Y;
                 frame.GUIRect.Height -= pos.Y - this.FocusPickPoint.Y;
             }
-            if ((this.FocusModifyType & 4) != 0)
+            if ((this.FocusModifyType & (int)FOCUSMODIFY.MODIFYLEFT) != 0)
             {
                 frame.GUIRect.X += pos.X - this.FocusPickPoint.X;
                 frame.GUIRect.Width -= pos.X - this.FocusPickPoint.X;
             }
-            if ((this.FocusModifyType & 2) != 0)
+            if ((this.FocusModifyType & (int)FOCUSMODIFY.MODIFYBOTTOM) != 0)
             {
                 frame.GUIRect.Height += pos.Y - this.FocusPickPoint.Y;
             }
-            if ((this.FocusModifyType & 8) != 0)
+            if ((this.FocusModifyType & (int)FOCUSMODIFY.MODIFYRIGHT) != 0)
             {
                 frame.GUIRect.Width += pos.X - this.FocusPickPoint.X;
             }
