@@ -134,16 +134,16 @@ namespace mixerchip0004adv.RegisterData
 
             if (dataGrid_RegisterData.Rows[e.RowIndex].IsNewRow) return;
 
-            string strRegAddr = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[3].Value;
-            string strRegAddr2 = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[2].Value;
+            string strRegSize = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[3].Value;
+            string strRegAddr = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[2].Value;
             string strRegData = dataGrid_RegisterData.Rows[e.RowIndex].Cells[4].Value as string;
             string strRegBank = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[1].Value;
 
-            ChipRegSize = Convert.ToByte(strRegAddr, 16);
+            ChipRegSize = Convert.ToByte(strRegSize, 16);
             if (1 == ChipRegSize)
-                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(2, 2), 16) & 0xff));
+                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr.Substring(2, 2), 16) & 0xff));
             else
-                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(9, 2), 16) & 0xff));
+                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr.Substring(9, 2), 16) & 0xff));
             try
             {
                 ChipRegData = Convert.ToUInt64(strRegData, 16);
@@ -331,16 +331,16 @@ namespace mixerchip0004adv.RegisterData
 
             if (dataGrid_RegisterData.Rows[e.RowIndex].IsNewRow) return;
 
-            string strRegAddr = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[3].Value;
-            string strRegAddr2 = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[2].Value;
+            string strRegSize = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[3].Value;
+            string strRegAddr = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[2].Value;
             string strRegData = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[4].Value;
             string strRegBank = (string)dataGrid_RegisterData.Rows[e.RowIndex].Cells[1].Value;
 
-            ChipRegSize = Convert.ToByte(strRegAddr, 16);
+            ChipRegSize = Convert.ToByte(strRegSize, 16);
             if (1 == ChipRegSize)
-                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(2, 2), 16) & 0xff));
+                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr.Substring(2, 2), 16) & 0xff));
             else
-                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr2.Substring(9, 2), 16) & 0xff));
+                ChipRegAddr = (ushort)((Convert.ToByte(strRegBank, 10) << 8) + (Convert.ToByte(strRegAddr.Substring(9, 2), 16) & 0xff));
             bool result = true;
 
             if (false == GUICommandStart()) return;
