@@ -12,7 +12,7 @@ namespace mixerchip0004adv.RegisterData
 
             //---------------------------------------------------------------------------------//
             //创建寄存器实例
-            banks = new ChipRegisterBank[(int)reg_des.BankNum];
+            banks = new ChipRegisterBank[reg_des.BankNum];
 
             bankCounter = 0;
             banks[bankCounter] = new ChipRegisterBank(reg_des.BankDescription[bankCounter], typeof(CHIPC732_BANK0_ADR)); //BANK0

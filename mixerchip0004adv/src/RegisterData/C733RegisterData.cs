@@ -8,7 +8,7 @@ namespace mixerchip0004adv.RegisterData
             RegisterData.CHIPC733_Registers_Description crd = new CHIPC733_Registers_Description();
 
             ChipName = "C733";
-            banks = new ChipRegisterBank[(int)crd.BankNum];
+            banks = new ChipRegisterBank[crd.BankNum];
 
             i = 0;
             banks[i] = new ChipRegisterBank(crd.BankDescription[i], typeof(RegisterData.CHIPC733_BANK0_ADR));

@@ -28,7 +28,7 @@ namespace mixerchip0004adv.RegisterData
             {
                 this.registers[a] = new ChipRegister();
                 this.registers[a].RegisterAddress = System.Convert.ToUInt16(Address.GetValue(a));
-                this.registers[a].RegisterName = Name[(int)a];
+                this.registers[a].RegisterName = Name[a];
                 this.registers[a].RegisterDesciption = ArrayDescription[a];
                 this.registers[a].RegisterSize =
                     (byte)(System.Convert.ToUInt16(Address.GetValue(a + 1)) - this.registers[a].RegisterAddress);
