@@ -171,21 +171,15 @@ namespace mixerchip0004adv
         /// </summary>
         public void UpdateSerialPortNumber()
         {
-            object ComPortString;
-
-            int i = 0;
-
             listBoxComPortDetect.Items.Clear();
 
             // Get Serial Port Name
             ArrayComPortString = System.IO.Ports.SerialPort.GetPortNames();
             ArrayComPortState = new string[ArrayComPortString.Length];
 
-            i = 0;
             foreach (Object thisCom in ArrayComPortString)
             {
-                ComPortString = thisCom as Object;
-                listBoxComPortDetect.Items.Add(ComPortString);
+                listBoxComPortDetect.Items.Add(thisCom);
             }
         }
 
@@ -622,8 +616,7 @@ namespace mixerchip0004adv
                          System.Windows.Forms.MessageBoxButtons.OK,
                          System.Windows.Forms.MessageBoxIcon.Warning);
 
-                    System.Drawing.Bitmap BitmapTemp = new System.Drawing.Bitmap(AppData.SplashScreenImage);
-                    OSDFileSplashScreen.LoadImage(BitmapTemp);
+                    OSDFileSplashScreen.LoadImage(new System.Drawing.Bitmap(AppData.SplashScreenImage));
                     pictureBoxSplashScreen.Image = OSDFileSplashScreen.SourceImage;
 
                 }

@@ -34,8 +34,7 @@ namespace mixerchip0004adv.RegisterData
 
             for (int i = 0; i < ChipData.banks.Length; i++)
             {
-                string BankItem = string.Format("{0}", i);
-                comboBoxChipBank.Items.Add(BankItem);
+                comboBoxChipBank.Items.Add(string.Format("{0}", i));
             }
             comboBoxChipBank.SelectedIndex = 0;
         }
