@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Threading;
 using jrdconnector;
 using mixerchip0004adv.RegisterData;
 
