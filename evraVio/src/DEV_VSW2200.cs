@@ -37,8 +37,8 @@ namespace evraVio
     }
 
     /// <summary>
-    /// The VSW-2200 / VMV-402-SH quad-view switcher: its settings are device parameters of the chip driver (ids below, the
-    /// stand-in declares the same ones); every set sends its command and, when the device takes it, keeps the value.
+    /// The VSW-2200 / VMV-402-SH quad-view switcher: its settings are device parameters of the chip driver (ids below);
+    /// every set sends its command and, when the device takes it, keeps the value.
     /// </summary>
     public class DEV_VSW2200 : ChipControl
     {
