@@ -1417,7 +1417,7 @@ namespace evraVio.Forms
             this.pictureBoxTabQuadView.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBoxTabQuadView.TabIndex = 4;
             this.pictureBoxTabQuadView.TabStop = false;
-            this.pictureBoxTabQuadView.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBoxTabQuadView.Click += new System.EventHandler(this.pictureBoxTabQuadView_Click);
             // 
             // pictureBoxTabProgramOut
             // 
@@ -1432,7 +1432,7 @@ namespace evraVio.Forms
             this.pictureBoxTabProgramOut.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBoxTabProgramOut.TabIndex = 6;
             this.pictureBoxTabProgramOut.TabStop = false;
-            this.pictureBoxTabProgramOut.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pictureBoxTabProgramOut.Click += new System.EventHandler(this.pictureBoxTabProgramOut_Click);
             // 
             // pictureBoxTabUtilities
             // 
@@ -1449,7 +1449,7 @@ namespace evraVio.Forms
             this.pictureBoxTabUtilities.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBoxTabUtilities.TabIndex = 5;
             this.pictureBoxTabUtilities.TabStop = false;
-            this.pictureBoxTabUtilities.Click += new System.EventHandler(this.pictureBox3_Click);
+            this.pictureBoxTabUtilities.Click += new System.EventHandler(this.pictureBoxTabUtilities_Click);
             // 
             // tableLayoutPanel8
             // 
@@ -1705,15 +1705,15 @@ namespace evraVio.Forms
             }
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBoxTabProgramOut_Click(object sender, EventArgs e)
         {
             SwitchPanel(1);
         }
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBoxTabQuadView_Click(object sender, EventArgs e)
         {
             SwitchPanel(0);
         }
-        private void pictureBox3_Click(object sender, EventArgs e)
+        private void pictureBoxTabUtilities_Click(object sender, EventArgs e)
         {
             SwitchPanel(2);
         }
