@@ -16,7 +16,7 @@ namespace evraVio.Forms
 {
     public class FormFirmwareUpdate : mixerchip0004adv.FormFirmwareUpdate
     {
-        private bool OK_Error_1;
+        private bool resultOK;
 
         private int i;
 
@@ -98,7 +98,7 @@ namespace evraVio.Forms
 
         public bool OK_Error()
         {
-            return this.OK_Error_1;
+            return this.resultOK;
         }
 
 
@@ -354,7 +354,7 @@ namespace evraVio.Forms
         private void button_OK_Click(object sender, EventArgs e)
         {
             base.DialogResult = DialogResult.OK;
-            OK_Error_1 = true;
+            resultOK = true;
         }
 
 

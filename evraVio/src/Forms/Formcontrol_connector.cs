@@ -15,7 +15,7 @@ namespace evraVio.Forms
         private System.Windows.Forms.Button button_IPSetting;
         private System.Windows.Forms.Label label1;
         
-        private bool OK_Error_6 = false;
+        private bool resultOK = false;
         #endregion
 
         #region Dispose, InitializeComponent
@@ -137,13 +137,13 @@ namespace evraVio.Forms
         #region Program
         public bool OK_Error()
         {
-            return OK_Error_6;
+            return resultOK;
         }
 
         private void button_OK_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
-            OK_Error_6 = true;
+            resultOK = true;
         }
 
         private void button_error_Click(object sender, EventArgs e)
