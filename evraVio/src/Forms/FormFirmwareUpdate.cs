@@ -107,8 +107,8 @@ namespace evraVio.Forms
         {
             FormMircoChipFWUpdate formMircoChipFWUpdate = new FormMircoChipFWUpdate();
             WaitForm waitForm = new WaitForm();
-            byte b = 0;
-            bool flag = true;
+            byte retry = 0;
+            bool updated = true;
             FWUpdateCtrl.WFBankNumMax = 5;
             FWUpdateCtrl.pConnector = ChipCtrl.Connector;
             formMircoChipFWUpdate.ChipCtrl = FWUpdateCtrl;
@@ -146,7 +146,7 @@ namespace evraVio.Forms
                     if (formMircoChipFWUpdate.ShowDialog() != DialogResult.OK)
                     {
                         pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
-                        flag = false;
+                        updated = false;
                         formMircoChipFWUpdate.ChipCtrl.pConnector.ConnectorClose();
                         formMircoChipFWUpdate.ChipCtrl.pConnector.ConnectorOpen();
                     }
@@ -154,13 +154,13 @@ namespace evraVio.Forms
                     {
                         pictureBoxUpdateFirmware.Image = jrdBaseClassSource.Source.BaseSource.PortOpen;
                     }
-                    if (flag)
+                    if (updated)
                     {
                         waitForm.SetWaitSecond(15u);
                         waitForm.SetContentString("Please wait for the device start.");
                         waitForm.ShowDialog();
                         pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
-                        for (b = 0; b < 30; b = (byte)(b + 1))
+                        for (retry = 0; retry < 30; retry++)
                         {
                             if (ChipCtrl.SetDeviceFactoryReset())
                             {
@@ -172,7 +172,7 @@ namespace evraVio.Forms
                             }
                             Thread.Sleep(1000);
                         }
-                        if (b >= 30)
+                        if (retry >= 30)
                         {
                             pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
                         }
@@ -196,7 +196,7 @@ namespace evraVio.Forms
 
             OSDColorPaletteFont sourcePalette = new OSDColorPaletteFont();
             OSDColorPalette basePalette = new OSDColorPalette();
-            MX0004ChipOSDFile mX0004ChipOSDFile = new MX0004ChipOSDFile();
+            MX0004ChipOSDFile fontOSDFile = new MX0004ChipOSDFile();
 
             DEV_VSW2200 Dev_VSW2200 = (DEV_VSW2200)ChipCtrl;
 
@@ -221,17 +221,17 @@ namespace evraVio.Forms
                     {
                         basePalette.NextPaletteIndex = 238;
                         basePalette.AddColorInPalette(Color.FromArgb(255, 0, 0));
-                        mX0004ChipOSDFile.BasePalette = basePalette;
-                        mX0004ChipOSDFile.SourcePalette = sourcePalette;
-                        mX0004ChipOSDFile.Palette_FlashSize = 0;
-                        mX0004ChipOSDFile.FlashStartAddress = 0x50000;
-                        mX0004ChipOSDFile.PaletteMode = 3;
-                        if (mX0004ChipOSDFile.LoadImage(Resource.TextLib_Arial_8Bit))
+                        fontOSDFile.BasePalette = basePalette;
+                        fontOSDFile.SourcePalette = sourcePalette;
+                        fontOSDFile.Palette_FlashSize = 0;
+                        fontOSDFile.FlashStartAddress = 0x50000;
+                        fontOSDFile.PaletteMode = 3;
+                        if (fontOSDFile.LoadImage(Resource.TextLib_Arial_8Bit))
                         {
                             formOSDWriting.ChipCtrl = ChipCtrl;
-                            formOSDWriting.OSDFile = mX0004ChipOSDFile;
+                            formOSDWriting.OSDFile = fontOSDFile;
                             formOSDWriting2.ChipCtrl = ChipCtrl;
-                            formOSDWriting2.OSDFile = mX0004ChipOSDFile;
+                            formOSDWriting2.OSDFile = fontOSDFile;
                             formOSDWriting.Text = formOSDWriting.Text + " - Chip A";
                             if (Dev_VSW2200.VSW_SwitchContorlChip(0))
                             {
@@ -303,17 +303,17 @@ namespace evraVio.Forms
         private void button3_Click(object sender, EventArgs e)
         {
             FormSubARMTIM4FWUpdate formSubARMTIM4FWUpdate = new FormSubARMTIM4FWUpdate();
-            ARM_TI_M4FirmwareUpdate aRM_TI_M4FirmwareUpdate = new ARM_TI_M4FirmwareUpdate();
+            ARM_TI_M4FirmwareUpdate m4FirmwareUpdate = new ARM_TI_M4FirmwareUpdate();
             WaitForm waitForm = new WaitForm();
             FileToolConverter fileToolConverter = new FileToolConverter();
-            byte b = 0;
+            byte retry = 0;
 
 
-            ChipCtrl.SubFWCtrl_ARMTIM4 = aRM_TI_M4FirmwareUpdate;
+            ChipCtrl.SubFWCtrl_ARMTIM4 = m4FirmwareUpdate;
             formSubARMTIM4FWUpdate.ChipCtrl = ChipCtrl;
-            aRM_TI_M4FirmwareUpdate.DetectBootLoader = true;
+            m4FirmwareUpdate.DetectBootLoader = true;
 
-            aRM_TI_M4FirmwareUpdate.LoadFile(fileToolConverter.ProcessAppPath("$App\\Scaler_Converter_M4.bin"));
+            m4FirmwareUpdate.LoadFile(fileToolConverter.ProcessAppPath("$App\\Scaler_Converter_M4.bin"));
 
             if (formSubARMTIM4FWUpdate.ShowDialog() != DialogResult.OK)
             {
@@ -324,7 +324,7 @@ namespace evraVio.Forms
             waitForm.SetContentString("Please wait for the device start.");
             waitForm.ShowDialog();
             pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.Run.ToBitmap();
-            for (b = 0; b < 40; b = (byte)(b + 1))
+            for (retry = 0; retry < 40; retry++)
             {
                 if (ChipCtrl.SetDeviceFactoryReset())
                 {
@@ -332,7 +332,7 @@ namespace evraVio.Forms
                 }
                 Thread.Sleep(1000);
             }
-            if (b >= 40)
+            if (retry >= 40)
             {
                 pictureBoxFactoryReset.Image = jrdBaseClassSource.Source.BaseSource.PortClose;
                 return;
@@ -368,13 +368,13 @@ namespace evraVio.Forms
 
         private void m4_dip_Click(object sender, EventArgs e)
         {
-            ARM_TI_M4FirmwareUpdate aRM_TI_M4FirmwareUpdate = new ARM_TI_M4FirmwareUpdate();
+            ARM_TI_M4FirmwareUpdate m4FirmwareUpdate = new ARM_TI_M4FirmwareUpdate();
             FormARMTIM4FirmwareUpdate formARMTIM4FirmwareUpdate = new FormARMTIM4FirmwareUpdate();
             FileToolConverter fileToolConverter = new FileToolConverter();
             formARMTIM4FirmwareUpdate.DetectBootLoader = true;
-            aRM_TI_M4FirmwareUpdate.pConnector = ChipCtrl.Connector;
-            formARMTIM4FirmwareUpdate.ChipCtrl = aRM_TI_M4FirmwareUpdate;
-            aRM_TI_M4FirmwareUpdate.LoadFile(fileToolConverter.ProcessAppPath("$App\\Scaler_Converter_M4.bin"));
+            m4FirmwareUpdate.pConnector = ChipCtrl.Connector;
+            formARMTIM4FirmwareUpdate.ChipCtrl = m4FirmwareUpdate;
+            m4FirmwareUpdate.LoadFile(fileToolConverter.ProcessAppPath("$App\\Scaler_Converter_M4.bin"));
             formARMTIM4FirmwareUpdate.ShowDialog();
 
         }
@@ -385,10 +385,10 @@ namespace evraVio.Forms
             this.labelDevceVersion.Text = ChipCtrl.DeviceFirmwareVersion;
 
 
-            bool flag = false;
-            bool flag2 = false;
-            byte b = 0;
-            byte b2 = 0;
+            bool found = false;
+            bool foundSeveral = false;
+            byte foundPort = 0;
+            byte port = 0;
             Cursor = Cursors.WaitCursor;
             if (ChipCtrl.Connector.RS232Close())
             {
@@ -396,26 +396,26 @@ namespace evraVio.Forms
                 ChipCtrl.Connector.ConnectorSel = 0;
                 UpdateSerialPortNumber();
             }
-            b2 = 0;
-            while (b2 < ArrayComPortString.Length)
+            port = 0;
+            while (port < ArrayComPortString.Length)
             {
-                if (CheckComPortState(ArrayComPortString[b2], ref ArrayComPortState[b2]))
+                if (CheckComPortState(ArrayComPortString[port], ref ArrayComPortState[port]))
                 {
-                    b = b2;
-                    if (flag)
+                    foundPort = port;
+                    if (found)
                     {
-                        flag2 = true;
+                        foundSeveral = true;
                     }
-                    flag = true;
+                    found = true;
                 }
-                listBoxComPortDetect.Items[b2] = ArrayComPortString[b2] + " - " + ArrayComPortState[b2];
-                b2 = (byte)(b2 + 1);
+                listBoxComPortDetect.Items[port] = ArrayComPortString[port] + " - " + ArrayComPortState[port];
+                port++;
             }
             Cursor = Cursors.Default;
-            if (flag && !flag2)
+            if (found && !foundSeveral)
             {
-                CheckComPortState(ArrayComPortString[b], ref ArrayComPortState[b]);
-                listBoxComPortDetect.SelectedIndex = b;
+                CheckComPortState(ArrayComPortString[foundPort], ref ArrayComPortState[foundPort]);
+                listBoxComPortDetect.SelectedIndex = foundPort;
                 IsScaningOK = true;
             }
             else
@@ -428,25 +428,25 @@ namespace evraVio.Forms
         {
 
             FormOSDWriting formOSDWriting = new FormOSDWriting();
-            byte b = 0;
-            bool flag = false;
+            byte index = 0;
+            bool result = false;
             Audiobar_OSDdata[0].FlashStartAddress = 0x60000;
             Audiobar_OSDdata[0].Palette_FlashSize = 896;
             Audiobar_OSDdata[0].Palette_MaxSize = 200;
 
-            Audiobar_OSDdata[b].LoadImage(Resources.AudioBar);
+            Audiobar_OSDdata[index].LoadImage(Resources.AudioBar);
 
             formOSDWriting.ChipCtrl = ChipCtrl;
             formOSDWriting.OSDFile = Audiobar_OSDdata[0];
             formOSDWriting.OSDFile.PaletteMode = 3;
-            if (Audiobar_OSDdata[b].picture_Width != 0 && formOSDWriting.ShowDialog() == DialogResult.OK)
+            if (Audiobar_OSDdata[index].picture_Width != 0 && formOSDWriting.ShowDialog() == DialogResult.OK)
             {
                 if (!GUICommandStart())
                 {
                     return;
                 }
-                flag = ChipCtrl.SetBackgroundImageSize(b, Audiobar_OSDdata[b].picture_Width, Audiobar_OSDdata[b].picture_Height);
-                GUICommandEnd(flag);
+                result = ChipCtrl.SetBackgroundImageSize(index, Audiobar_OSDdata[index].picture_Width, Audiobar_OSDdata[index].picture_Height);
+                GUICommandEnd(result);
             }
 
         }
@@ -454,16 +454,16 @@ namespace evraVio.Forms
         private void radioButtonOSDDataUpdate_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton radioButton = (RadioButton)sender;
-            byte b = 0;
-            for (b = 0; b < ArrayRadioButton.Length; b++)
+            byte index = 0;
+            for (index = 0; index < ArrayRadioButton.Length; index++)
             {
-                if (ArrayRadioButton[b] == radioButton)
+                if (ArrayRadioButton[index] == radioButton)
                 {
-                    if (b == FormPanelIndex)
+                    if (index == FormPanelIndex)
                     {
                         break;
                     }
-                    SwitchPanel(b, false);
+                    SwitchPanel(index, false);
                 }
             }
         }
