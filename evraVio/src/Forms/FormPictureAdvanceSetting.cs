@@ -42,11 +42,11 @@ namespace evraVio.Forms
         public FormPictureAdvanceSetting()
         {
             this.InitializeComponent();
-            for (byte index = 0; (int)index < this.ArrayOSDData.Length; ++index)
+            for (byte index = 0; index < this.ArrayOSDData.Length; ++index)
             {
-                this.ArrayOSDData[(int)index] = new MX0004ChipOSDFile();
-                this.ArrayOSDData[(int)index].Palette_FlashSize = 896U;
-                this.ArrayOSDData[(int)index].Palette_MaxSize = 200U;
+                this.ArrayOSDData[index] = new MX0004ChipOSDFile();
+                this.ArrayOSDData[index].Palette_FlashSize = 896U;
+                this.ArrayOSDData[index].Palette_MaxSize = 200U;
             }
             this.ArrayOSDData[0].FlashStartAddress = 393216UL;
             this.ArrayOSDData[1].FlashStartAddress = 2752512UL;
@@ -67,21 +67,21 @@ namespace evraVio.Forms
             pictureBoxFillColorImage2.BackColor = Color.Black;
             pictureBoxFillColorImage3.BackColor = Color.Black;
             pictureBoxFillColorImage4.BackColor = Color.Black;
-            this.checkBoxOutputCtrl_BKGPictureEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)128) != (byte)0;
-            this.checkBoxOutputCtrl_FillColorEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)64) != (byte)0;
+            this.checkBoxOutputCtrl_BKGPictureEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)PICCTRL_BIT.BIT_PICTUREENABLE) != 0;
+            this.checkBoxOutputCtrl_FillColorEnable.Checked = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)PICCTRL_BIT.BIT_PICTURECOLOR) != 0;
 
-            byte posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)60);
+            byte posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)(PICCTRL_BIT.BIT_PICTUREHPOS | PICCTRL_BIT.BIT_PICTUREVPOS));
             posControl = (byte)(posControl % 4 * 3 + posControl / 4);
-            this.comboBoxOutputCtrl_PicturePos.SelectedIndex = (int)posControl;
-            posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)3);
-            this.comboBoxOutputCtrl_PictureSel.SelectedIndex = (int)posControl;
+            this.comboBoxOutputCtrl_PicturePos.SelectedIndex = posControl;
+            posControl = BITCTRL.GetValue(DevCtrl.VSW_PictureControl, (byte)PICCTRL_BIT.BIT_PICTURESELECT);
+            this.comboBoxOutputCtrl_PictureSel.SelectedIndex = posControl;
         }
         private void buttonOutputCtrl_BKGPictureApply_Click(object sender, EventArgs e)
         {
-            byte num = 0;
-            BITCTRL.SetValue(ref num, 0x80, (byte) (this.checkBoxOutputCtrl_BKGPictureEnable.Checked ? 1 : 0));
-            BITCTRL.SetValue(ref num, (byte)0x40, (byte)(this.checkBoxOutputCtrl_FillColorEnable.Checked ? 1 : 0));
-            BITCTRL.SetValue(ref num, (byte) 3, (byte) this.comboBoxOutputCtrl_PictureSel.SelectedIndex);
+            byte pictureControl = 0;
+            BITCTRL.SetValue(ref pictureControl, (byte)PICCTRL_BIT.BIT_PICTUREENABLE, (byte) (this.checkBoxOutputCtrl_BKGPictureEnable.Checked ? 1 : 0));
+            BITCTRL.SetValue(ref pictureControl, (byte)PICCTRL_BIT.BIT_PICTURECOLOR, (byte)(this.checkBoxOutputCtrl_FillColorEnable.Checked ? 1 : 0));
+            BITCTRL.SetValue(ref pictureControl, (byte)PICCTRL_BIT.BIT_PICTURESELECT, (byte) this.comboBoxOutputCtrl_PictureSel.SelectedIndex);
             byte index = (byte) this.comboBoxOutputCtrl_PicturePos.SelectedIndex;
             switch (index)
             {
@@ -125,10 +125,10 @@ namespace evraVio.Forms
                     index = 0;
                     break;
             }
-            BITCTRL.SetValue(ref num, (byte) 60, index);
+            BITCTRL.SetValue(ref pictureControl, (byte)(PICCTRL_BIT.BIT_PICTUREHPOS | PICCTRL_BIT.BIT_PICTUREVPOS), index);
             if (base.GUICommandStart())
             {
-                this.CMDback = DevCtrl.VSW_PO_SetPictureControl(num);
+                this.CMDback = DevCtrl.VSW_PO_SetPictureControl(pictureControl);
                 base.GUICommandEnd(this.CMDback);
             }
         }
@@ -160,7 +160,7 @@ namespace evraVio.Forms
         private void UpdateBackgroundImage(byte index)
         {
             this.pictureBoxBack.Image = this.ArrayOSDData[index].SourceImage;
-            this.labelPictureResolution.Text = string.Format("{0} x {1}", (object) this.ArrayOSDData[index].picture_Width, (object) this.ArrayOSDData[index].picture_Height);
+            this.labelPictureResolution.Text = string.Format("{0} x {1}", this.ArrayOSDData[index].picture_Width, this.ArrayOSDData[index].picture_Height);
         }
         public byte GetFocusBackgroundImage()
         {
@@ -187,20 +187,20 @@ namespace evraVio.Forms
         {
             PictureBox box = (PictureBox) sender;
             ColorDialog dialog = new ColorDialog();
-            byte num = 0;
-            while (num < this.ArrayPBImage.Length)
+            byte index = 0;
+            while (index < this.ArrayPBImage.Length)
             {
-                if (this.ArrayPBImage[num] == box)
+                if (this.ArrayPBImage[index] == box)
                 {
                     break;
                 }
-                num = (byte) (num + 1);
+                index++;
             }
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 if (base.GUICommandStart())
                 {
-                    this.CMDback = DevCtrl.VSW_PO_SetPictureColor(num, dialog.Color);
+                    this.CMDback = DevCtrl.VSW_PO_SetPictureColor(index, dialog.Color);
                     base.GUICommandEnd(this.CMDback);
                 }
             }
@@ -237,14 +237,14 @@ namespace evraVio.Forms
 
         private void pictureBox_Update_Click(object sender, EventArgs e)
         {
-            valdaLio.WaitForm formw = new valdaLio.WaitForm();
-            formw.SetWaitSecond(5U);
-            formw.SetContentString("It will take long time for high resolution.");
-            formw.ShowDialog();
-            formw.Dispose();
+            valdaLio.WaitForm waitForm = new valdaLio.WaitForm();
+            waitForm.SetWaitSecond(5U);
+            waitForm.SetContentString("It will take long time for high resolution.");
+            waitForm.ShowDialog();
+            waitForm.Dispose();
 
             byte index = this.GetFocusBackgroundImage();
-            bool buf = false;
+            bool result = false;
           
             if (!DevCtrl.Connector.ConnectorOpen())
             {
@@ -283,8 +283,8 @@ namespace evraVio.Forms
                         DevCtrl.SetDeviceDebugMode(0);
                         return;
                     }
-                    buf = DevCtrl.SetBackgroundImageSize(index, this.ArrayOSDData[index].picture_Width, this.ArrayOSDData[index].picture_Height);
-                    base.GUICommandEnd(buf);
+                    result = DevCtrl.SetBackgroundImageSize(index, this.ArrayOSDData[index].picture_Width, this.ArrayOSDData[index].picture_Height);
+                    base.GUICommandEnd(result);
                 }
             }
             write.Dispose();
