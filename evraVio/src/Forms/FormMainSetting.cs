@@ -1764,13 +1764,13 @@ namespace evraVio.Forms
         private void pictureBoxStillStore_Click(object sender, EventArgs e)
         {
             byte value = DevCtrl.VSW_PictureControl;
-            if (BITCTRL.GetValue(value, 0x80) != 0x00)
+            if (BITCTRL.GetValue(value, (byte)PICCTRL_BIT.BIT_PICTUREENABLE) != 0x00)
             {
-                BITCTRL.SetValue(ref value, 0x80, 0x00);
+                BITCTRL.SetValue(ref value, (byte)PICCTRL_BIT.BIT_PICTUREENABLE, 0x00);
             }
             else
             {
-                value |= 0x80;
+                value |= (byte)PICCTRL_BIT.BIT_PICTUREENABLE;
             }
             if (!GUICommandStart()) return;
             CMDback = DevCtrl.VSW_PO_SetPictureControl(value);
@@ -2125,9 +2125,9 @@ namespace evraVio.Forms
             System.Drawing.Graphics graphics = panelQuadView.CreateGraphics();
             Point[] curvePoints = {
                                      new Point {X=1 , Y=0 },
-                                     new Point {X=1 , Y=(int)panelQuadView.Height-2 },
-                                     new Point {X=(int)panelQuadView.Width-3 , Y=(int)panelQuadView.Height-2 },
-                                     new Point {X=(int)panelQuadView.Width-3 , Y=0 }
+                                     new Point {X=1 , Y=panelQuadView.Height-2 },
+                                     new Point {X=panelQuadView.Width-3 , Y=panelQuadView.Height-2 },
+                                     new Point {X=panelQuadView.Width-3 , Y=0 }
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
@@ -2145,9 +2145,9 @@ namespace evraVio.Forms
             System.Drawing.Graphics graphics = panelProgramOut.CreateGraphics();
             Point[] curvePoints = {
                                      new Point {X=1 , Y=0 },
-                                     new Point {X=1 , Y=(int)panelProgramOut.Height-2 },
-                                     new Point {X=(int)panelProgramOut.Width-3 , Y=(int)panelProgramOut.Height-2 },
-                                     new Point {X=(int)panelProgramOut.Width-3 , Y=0 }
+                                     new Point {X=1 , Y=panelProgramOut.Height-2 },
+                                     new Point {X=panelProgramOut.Width-3 , Y=panelProgramOut.Height-2 },
+                                     new Point {X=panelProgramOut.Width-3 , Y=0 }
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
@@ -2165,9 +2165,9 @@ namespace evraVio.Forms
             System.Drawing.Graphics graphics = panelUtilities.CreateGraphics();
             Point[] curvePoints = {
                                      new Point {X=1 , Y=0 },
-                                     new Point {X=1 , Y=(int)panelUtilities.Height-2 },
-                                     new Point {X=(int)panelUtilities.Width-3 , Y=(int)panelUtilities.Height-2 },
-                                     new Point {X=(int)panelUtilities.Width-3 , Y=0 }
+                                     new Point {X=1 , Y=panelUtilities.Height-2 },
+                                     new Point {X=panelUtilities.Width-3 , Y=panelUtilities.Height-2 },
+                                     new Point {X=panelUtilities.Width-3 , Y=0 }
                                      };
             Pen pen = new Pen(Color.White, 1);
             graphics.DrawLines(pen, curvePoints);
@@ -2272,13 +2272,13 @@ namespace evraVio.Forms
             {
                 if (data[2] == 0x01)
                 {
-                    BITCTRL.SetValue(ref DevCtrl.VSW_SystemControl, 4, 0);
+                    BITCTRL.SetValue(ref DevCtrl.VSW_SystemControl, (byte)SYSCTRL_BIT.BIT_DISABLEAUDIO, 0);
                     Thread.Sleep(500);
                     GUICommandEnd(true);
                 }
                 else if (data[2] == 0x00)
                 {
-                    BITCTRL.SetValue(ref DevCtrl.VSW_SystemControl, 4, 1);
+                    BITCTRL.SetValue(ref DevCtrl.VSW_SystemControl, (byte)SYSCTRL_BIT.BIT_DISABLEAUDIO, 1);
                     Thread.Sleep(500);
                     GUICommandEnd(true);
                 }
