@@ -2063,10 +2063,10 @@ namespace evraVio.Forms
         }
         private void pictureBoxInformation_Click(object sender, EventArgs e)
         {
-            FormInformation fmm = new FormInformation();
-            fmm.DevCtrl = DevCtrl;
-            fmm.ShowDialog();
-            fmm.Dispose();
+            FormInformation information = new FormInformation();
+            information.DevCtrl = DevCtrl;
+            information.ShowDialog();
+            information.Dispose();
 
         }
 
@@ -2225,14 +2225,14 @@ namespace evraVio.Forms
         }
         private void pictureBoxFirmwareUpdate_Click(object sender, EventArgs e)
         {
-            FormFirmwareUpdate fmm = new FormFirmwareUpdate();
-            fmm.ChipCtrl = DevCtrl;
-            fmm.AppData = DevCtrl.AppData;
-            fmm.UpdateSerialPortNumber();
-            fmm.UpdateApplictionData();
+            FormFirmwareUpdate firmwareUpdate = new FormFirmwareUpdate();
+            firmwareUpdate.ChipCtrl = DevCtrl;
+            firmwareUpdate.AppData = DevCtrl.AppData;
+            firmwareUpdate.UpdateSerialPortNumber();
+            firmwareUpdate.UpdateApplictionData();
             timer1.Enabled = false;
-            fmm.ShowDialog();
-            fmm.Dispose();
+            firmwareUpdate.ShowDialog();
+            firmwareUpdate.Dispose();
             timer1.Enabled = true;
         }
 
