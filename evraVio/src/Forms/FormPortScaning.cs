@@ -83,7 +83,7 @@ namespace evraVio.Forms
             System.Net.IPAddress ipAddress = System.Net.IPAddress.Parse(DiscoveryAddress);
             System.Net.IPEndPoint myIPEP = new System.Net.IPEndPoint(ipAddress, 9760);
             System.Net.IPEndPoint myServerEP = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 9760);
-            System.Net.EndPoint recvEP = (System.Net.EndPoint)myIPEP;//沒有意義，只是為了吃ReceiveFrom(碰)指令
+            System.Net.EndPoint recvEP = myIPEP;//沒有意義，只是為了吃ReceiveFrom(碰)指令
             MySocket.EnableBroadcast = true;
             int size=0;
 
@@ -102,8 +102,7 @@ namespace evraVio.Forms
                         if (list_index_selected < 0)
                             list_index_selected = cnt;
                     }
-                    string suffix = ArrayComPortString[cnt] + " - " + ArrayComPortState[cnt];
-                    listBoxComPortDetect.Items.Add(suffix);
+                    listBoxComPortDetect.Items.Add(ArrayComPortString[cnt] + " - " + ArrayComPortState[cnt]);
                 }
             }
             else if (DevCtrl.Connector.ConnectorSel == 1)
@@ -151,8 +150,7 @@ namespace evraVio.Forms
                 cnt = 0;
                 for (cnt = 0; cnt < size; cnt++)
                 {
-                    string suffix = ((ArrayUDPPortData[cnt].dhcp_state == 1) ? "DHCP IP: " : "Static IP: ") + ArrayUDPPortData[cnt].ip_str + " - " + ArrayUDPPortData[cnt].name;
-                    listBoxComPortDetect.Items.Add(suffix);
+                    listBoxComPortDetect.Items.Add(((ArrayUDPPortData[cnt].dhcp_state == 1) ? "DHCP IP: " : "Static IP: ") + ArrayUDPPortData[cnt].ip_str + " - " + ArrayUDPPortData[cnt].name);
                 }
             }
             if (list_index_selected >= 0)
