@@ -153,14 +153,14 @@ namespace evraVio.Forms
 
         private void button_IPSetting_Click(object sender, EventArgs e)
         {
-            mixerchip0004adv.FormIPAddressSetting Form = new mixerchip0004adv.FormIPAddressSetting();
-            Form.ChipCtrl = DevCtrl;
-            if (Form.ChipCtrl.GetDeviceIPInformation())
+            mixerchip0004adv.FormIPAddressSetting ipSetting = new mixerchip0004adv.FormIPAddressSetting();
+            ipSetting.ChipCtrl = DevCtrl;
+            if (ipSetting.ChipCtrl.GetDeviceIPInformation())
             {
-                Form.UpdateIPDataFromDevice();
-                Form.ShowDialog();
+                ipSetting.UpdateIPDataFromDevice();
+                ipSetting.ShowDialog();
             }
-            Form.Dispose();
+            ipSetting.Dispose();
 
         }
 
@@ -174,11 +174,11 @@ namespace evraVio.Forms
 
         private void button1_Click(object sender, EventArgs e)
         {
-            jrdconnector.FormSerialPort Form = new jrdconnector.FormSerialPort();
-            Form.ConnectorCtrl = DevCtrl.Connector;
-            Form.RefreshFromData();
-            Form.ShowDialog();
-            Form.Dispose();
+            jrdconnector.FormSerialPort connectForm = new jrdconnector.FormSerialPort();
+            connectForm.ConnectorCtrl = DevCtrl.Connector;
+            connectForm.RefreshFromData();
+            connectForm.ShowDialog();
+            connectForm.Dispose();
         }
 
         #endregion
