@@ -11,8 +11,8 @@ namespace evraVio.GUIObject
         public Point[] polyPoints = null;
         public Point point1, point2, point3, point4, point5, point6;
  
-        public Image img_N = null;
-        public Image img_V = null;
+        public Image img_Pending = null;
+        public Image img_Done = null;
         public Bitmap bmp_outres = new Bitmap(300, 300);
         public int step_process = 0;
         public bool show = false;
@@ -70,16 +70,16 @@ namespace evraVio.GUIObject
             int CenterX = this.Width / 2;
             int CenterY = this.Height / 2;
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
-            if (img_V != null)
-                img_V.Dispose();
-            if (img_N != null)
-                img_N.Dispose();
-            img_V = new Bitmap(this.Width, this.Height);
-            img_N = new Bitmap(this.Width, this.Height);
-            g = Graphics.FromImage(img_N);
+            if (img_Done != null)
+                img_Done.Dispose();
+            if (img_Pending != null)
+                img_Pending.Dispose();
+            img_Done = new Bitmap(this.Width, this.Height);
+            img_Pending = new Bitmap(this.Width, this.Height);
+            g = Graphics.FromImage(img_Pending);
             g.DrawImage(Resources.Loading_transparent, rect);
             g.Dispose();
-            g = Graphics.FromImage(img_V);
+            g = Graphics.FromImage(img_Done);
             g.DrawImage(Resources.Loading, rect);
             g.Dispose();
             point1 = new Point(CenterX, CenterY);
@@ -131,20 +131,20 @@ namespace evraVio.GUIObject
             path.Dispose();
             if (cur_num == 0)
             {
-                g.DrawImage(img_N, rect);
+                g.DrawImage(img_Pending, rect);
                 region.Dispose();
                 return;
             }
             else if (cur_num == part * 8)
             {
-                g.DrawImage(img_V, rect);
+                g.DrawImage(img_Done, rect);
                 region.Dispose();
                 return;
             }
-            g.DrawImage(img_N, rect);
+            g.DrawImage(img_Pending, rect);
        
             g.SetClip(region, CombineMode.Replace);
-            g.DrawImage(img_V, rect);
+            g.DrawImage(img_Done, rect);
             region.Dispose();
         }
     }
