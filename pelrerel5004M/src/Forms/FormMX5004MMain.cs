@@ -1289,10 +1289,10 @@ namespace pelrerel5004M.Forms
 
 			if(bRet)
 			{
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.HStart = Convert.ToUInt16(Crop_HStart.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.VStart = Convert.ToUInt16(Crop_VStart.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Width = Convert.ToUInt16(Crop_Width.Text);
-				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Height = Convert.ToUInt16(Crop_Height.Text);
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.HStart = tx1;
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.VStart = ty1;
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Width = tx2;
+				DevCtrl.WindowChannel[FocusWindow].WindowCrop.Height = ty2;
 				Update_Crop_Preview();
 			}
 
